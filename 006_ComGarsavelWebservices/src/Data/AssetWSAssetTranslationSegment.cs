@@ -1,0 +1,10 @@
+namespace Com.Garsavel.Webservices.Data {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.Xml.Serialization.SoapTypeAttribute("AssetWSAssetTranslationSegment", "http://www.garsavel.org/com.garsavel.webservices.AssetWSAssetTranslationSegmen" +
+        "t")]
+    public partial class AssetWSAssetTranslationSegment
+    {
+    }
+}

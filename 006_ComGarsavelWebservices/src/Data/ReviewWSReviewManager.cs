@@ -1,0 +1,10 @@
+namespace Com.Garsavel.Webservices.Data {
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// No members; only its SOAP type name travels on the wire.
+    /// </summary>
+    [System.Xml.Serialization.SoapTypeAttribute("ReviewWSReviewManager", "http://webservices.garsavel.com/data")]
+    public class ReviewWSReviewManager : WSObject {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Com.Garsavel.Webservices.Data {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.Xml.Serialization.SoapTypeAttribute("TmWSTmGroup", "http://www.garsavel.org/com.garsavel.webservices.TmWSTmGroup")]
+    public partial class TmWSTmGroup
+    {
+    }
+}
