@@ -19,7 +19,7 @@ namespace MachineTranslate
 		private string _PortNumber = "";
 		private string _SelectedLangPair = "";
 		private Boolean _FirstRun = true;
-		private string[] googleTransCodes = {"ar","bg","zh-CN","hr","cs","da","nl","en","fi","fr","de","el","hi","it","ja","ko","no","po","pt","ro","ru","es","sv"};
+		private string[] googleTransCodes = {"ar","bg","zh-CN","hr","cs","da","nl","en","fi","fr","de","el","hi","it","ja","ko","no","pl","pt","ro","ru","es","sv"};
 		
 		public MachTrans()
 		{
@@ -281,8 +281,8 @@ namespace MachineTranslate
 				if(_SelectedLangPair == "" || (_ProxySettings == true && (_ProxyServer == "" || _PortNumber == "")) || _FirstRun == true)
 				{
 					MTSettings.ShowDialog();
-					// The dialog's chosen indexes replace the generated pair; a -1 from GetLangNum
-					// left unchanged by the dialog would throw here.
+					// The dialog's chosen indexes replace the generated pair; the dialog turns a -1
+					// from GetLangNum into a valid index.
 					_SelectedLangPair = googleTransCodes[MTSettings.SourceLang] + "|" + googleTransCodes[MTSettings.TargetLang];
 					_ProxySettings = MTSettings.ProxySettings;
 					_ProxyServer = MTSettings.ProxyServer;

@@ -19,6 +19,7 @@ namespace Host
             {
                 case "extension": return ExtensionCommands.Extension(rest);
                 case "configure": return ExtensionCommands.Configure(rest);
+                case "mt": return MtCommands.Mt(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;

@@ -1,0 +1,140 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Windows.Forms;
+using MachineTranslate;
+using Microsoft.Win32;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>Starts the MT stand-in on a free port and removes this run's settings keys afterwards.</summary>
+    public class MtServiceFixture : IDisposable
+    {
+        public readonly string Root = "BackEndTests" + Guid.NewGuid().ToString("N");
+        public readonly int Port = FreePort();
+        readonly Process service;
+
+        public MtServiceFixture()
+        {
+            string dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MtService");
+            service = Process.Start(new ProcessStartInfo("mono", "MtService.exe " + Port)
+                { WorkingDirectory = dir, UseShellExecute = false, RedirectStandardOutput = true });
+            service.StandardOutput.ReadLine();
+        }
+
+        public static int FreePort()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        public void Dispose()
+        {
+            service.Kill();
+            Registry.CurrentUser.DeleteSubKeyTree(Root, false);
+        }
+    }
+
+    public class MtTests : IClassFixture<MtServiceFixture>
+    {
+        readonly MtServiceFixture mt;
+        public MtTests(MtServiceFixture mt) { this.mt = mt; }
+
+        // Settings as the README saves them: through the proxy at 127.0.0.1:port, first run over.
+        string Saved(string name, int port)
+        {
+            string key = mt.Root + "\\" + name;
+            using (RegistryKey k = Registry.CurrentUser.CreateSubKey(key + "\\MTSettings"))
+            {
+                k.SetValue("HasProxy", "True");
+                k.SetValue("ServerName", "127.0.0.1");
+                k.SetValue("PortNum", port.ToString());
+                k.SetValue("FirstRun", "False");
+            }
+            return key;
+        }
+
+        // Calls GetMtTranslation; when the dialog opens, fill (if any) sets it and OK is clicked.
+        static string Translate(string target, string key, Action<MTSetup> fill, out int opened, string trans = "")
+        {
+            int seen = 0;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                MTSetup dlg = Application.OpenForms.OfType<MTSetup>().FirstOrDefault();
+                if (dlg == null || !dlg.Visible) return;
+                seen++;
+                if (fill != null) fill(dlg);
+                dlg.AcceptButton.PerformClick();
+            };
+            timer.Start();
+            try { new MachTrans().GetMtTranslation("Hello world", "English (United States)", target, ref trans, key); }
+            finally { timer.Dispose(); }
+            opened = seen;
+            return trans;
+        }
+
+        [Fact]
+        public void SegmentIsTranslatedThroughTheSavedProxySettings()
+        {
+            int opened;
+            Assert.Equal("Bonjour monde", Translate("French (France)", Saved("job3", mt.Port), null, out opened));
+            Assert.Equal(0, opened);
+        }
+
+        [Fact]
+        public void FirstRunOpensTheDialogWhoseSettingsAreUsedAndSaved()
+        {
+            string key = mt.Root + "\\job4";
+            int opened;
+            string trans = Translate("French (France)", key, d =>
+            {
+                d.ProxySettings = true;
+                d.ProxyServer = "127.0.0.1";
+                d.PortNumber = mt.Port.ToString();
+                d.TargetLang = 10;    // German
+            }, out opened);
+            Assert.Equal(1, opened);
+            Assert.Equal("Hallo welt", trans);
+            using (RegistryKey k = Registry.CurrentUser.OpenSubKey(key + "\\MTSettings"))
+            {
+                Assert.Equal("True", k.GetValue("HasProxy").ToString());
+                Assert.Equal("127.0.0.1", k.GetValue("ServerName"));
+                Assert.Equal(mt.Port.ToString(), k.GetValue("PortNum"));
+                Assert.Equal("False", k.GetValue("FirstRun").ToString());
+            }
+        }
+
+        [Fact]
+        public void UnsupportedPairOpensTheDialog()
+        {
+            // Welsh is not in the list: confirmed unchanged, the dialog holds the first language (Arabic),
+            // for which the word list has no words, so the text comes back as it went.
+            int opened;
+            Assert.Equal("Hello world", Translate("Welsh (United Kingdom)", Saved("unsupported", mt.Port), null, out opened));
+            Assert.Equal(1, opened);
+        }
+
+        [Fact]
+        public void FailedCallLeavesTheCallersTextUnchanged()
+        {
+            int opened;
+            Assert.Equal("kept", Translate("French (France)", Saved("failed", MtServiceFixture.FreePort()), null, out opened, "kept"));
+        }
+
+        [Fact]
+        public void PolishIsFound()
+        {
+            int opened;
+            Assert.Equal("Witaj świat", Translate("Polish (Poland)", Saved("polish", mt.Port), null, out opened));
+            Assert.Equal(0, opened);
+        }
+    }
+}
