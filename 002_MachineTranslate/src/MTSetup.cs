@@ -33,14 +33,14 @@ namespace MachineTranslate
 			
 			cboSource.DropDownStyle = ComboBoxStyle.DropDownList;
 			cboSource.Items.AddRange(languages);
-			cboSource.SetBounds(110, 12, 170, 21);
+			cboSource.SetBounds(118, 12, 162, 21);
 			cboTarget.DropDownStyle = ComboBoxStyle.DropDownList;
 			cboTarget.Items.AddRange(languages);
-			cboTarget.SetBounds(110, 40, 170, 21);
+			cboTarget.SetBounds(118, 40, 162, 21);
 			chkProxy.Text = "Use a proxy";
 			chkProxy.SetBounds(12, 72, 200, 20);
-			txtServer.SetBounds(110, 98, 170, 20);
-			txtPort.SetBounds(110, 124, 60, 20);
+			txtServer.SetBounds(118, 98, 162, 20);
+			txtPort.SetBounds(118, 124, 60, 20);
 			btnOK.Text = "OK";
 			btnOK.DialogResult = DialogResult.OK;
 			btnOK.SetBounds(205, 156, 75, 23);
@@ -68,7 +68,7 @@ namespace MachineTranslate
 		{
 			Label label = new Label();
 			label.Text = text;
-			label.SetBounds(12, top, 95, 20);
+			label.SetBounds(12, top, 104, 20);
 			return label;
 		}
 		
