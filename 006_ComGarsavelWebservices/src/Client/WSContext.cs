@@ -30,7 +30,6 @@ using System.Web.Services.Protocols;
 using Com.Garsavel.Webservices.Data;
 
 using WSObject = Com.Garsavel.Webservices.Client.WSObject;
-using ArrayOfObject = Com.Garsavel.Webservices.Data.ArrayOfObject;
 using WSVersion = Com.Garsavel.Webservices.Client.WSVersion;
 using WSContextService = Com.Garsavel.Webservices.Data.WSContextService;
 using WSContext = Com.Garsavel.Webservices.Client.WSContext;

@@ -11,8 +11,6 @@ using Com.Garsavel.Webservices.Data;
 
 using SoapRpcMethodAttribute = System.Web.Services.Protocols.SoapRpcMethodAttribute;
 using WSObject = Com.Garsavel.Webservices.Client.WSObject;
-using ArrayOfObject = Com.Garsavel.Webservices.Data.ArrayOfObject;
-using WSModule = Com.Garsavel.Webservices.Client.WSModule;
 using WSStream = Com.Garsavel.Webservices.Client.WSStream;
 
 namespace Com.Garsavel.Webservices.Client {

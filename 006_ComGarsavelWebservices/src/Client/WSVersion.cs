@@ -4,8 +4,6 @@ using System.Collections;
 using System.Xml.Serialization;
 
 using WSObject = Com.Garsavel.Webservices.Client.WSObject;
-using ArrayOfObject = Com.Garsavel.Webservices.Data.ArrayOfObject;
-using WSAbstractObject = Com.Garsavel.Webservices.Client.WSAbstractObject;
 using WSVersion = Com.Garsavel.Webservices.Client.WSVersion;
 using WSVersionDataTransferObject = Com.Garsavel.Webservices.Data.WSVersion;
 

@@ -6,7 +6,7 @@ namespace Com.Garsavel.Webservices.Data
  /// serializer will not map it.
  /// </summary>
  [System.Xml.Serialization.XmlType(TypeName="WSIssueManager")]     
-public class IssueWSIssueManager : WSObject {
+public partial class IssueWSIssueManager : WSObject {
 
 
 public IssueWSIssueManager() {

@@ -6,7 +6,7 @@ namespace Com.Garsavel.Webservices.Data
  /// Serialized under the schema name WSLicense; the numeric licence type derives from it.
  /// </summary>
  [System.Xml.Serialization.XmlType(TypeName="WSLicense")]     
-public class LicenseWSLicense : WSObject {
+public partial class LicenseWSLicense : WSObject {
 	/// <summary>
 	/// Plain data carrier; every field maps to an element of the same name in the SOAP payload.
 	/// </summary>

@@ -5,7 +5,7 @@ namespace Com.Garsavel.Webservices.Data
  /// Serialized under the schema name WSLicenseManager; it carries no fields of its own.
  /// </summary>
  [System.Xml.Serialization.XmlType(TypeName="WSLicenseManager")]     
-public class LicenseWSLicenseManager : WSObject {
+public partial class LicenseWSLicenseManager : WSObject {
 
 
 public LicenseWSLicenseManager() {

@@ -5,7 +5,7 @@ namespace Com.Garsavel.Webservices.Data
  /// Numeric licence adds counts of concurrent licences on top of WSLicense.
  /// </summary>
  [System.Xml.Serialization.XmlType(TypeName="WSNumericLicense")]     
-public class LicenseWSNumericLicense : LicenseWSLicense {
+public partial class LicenseWSNumericLicense : LicenseWSLicense {
 	private int _availableLicenses;
 	/// <summary>
 	/// Java-style setter that writes the same field as the availableLicenses property.

@@ -5,7 +5,7 @@ namespace Com.Garsavel.Webservices.Data
  /// Data object pairing a filter with a named configuration of that filter.
  /// </summary>
  [System.Xml.Serialization.XmlType(TypeName="WSFilterConfiguration")]     
-public class LinguisticWSFilterConfiguration : WSObject {
+public partial class LinguisticWSFilterConfiguration : WSObject {
 	private string _configurationName;
 
     public string configurationName {

@@ -5,7 +5,7 @@ namespace Com.Garsavel.Webservices.Data
  /// Language data object; the id comes from the WSObject base.
  /// </summary>
  [System.Xml.Serialization.XmlType(TypeName="WSLanguage")]     
-public class LinguisticWSLanguage : WSObject {
+public partial class LinguisticWSLanguage : WSObject {
 	private string _name;
 
     public string name {

@@ -5,7 +5,7 @@ namespace Com.Garsavel.Webservices.Data
  /// A translation direction; both sides may be null when not set.
  /// </summary>
  [System.Xml.Serialization.XmlType(TypeName="WSLanguagePair")]     
-public class LinguisticWSLanguagePair : WSObject {
+public partial class LinguisticWSLanguagePair : WSObject {
 	private LinguisticWSLanguage _targetLanguage;
 
     public LinguisticWSLanguage targetLanguage {

@@ -4,9 +4,7 @@ namespace Com.Garsavel.Webservices.Data {
     
     /// <remarks/>
     [System.Xml.Serialization.SoapTypeAttribute("LinguisticWSLanguage", "http://webservices.garsavel.com/data")]
-    public class LinguisticWSLanguage : WSObject {
-        /// <remarks/>
-        public string name;
+    public partial class LinguisticWSLanguage : WSObject {
     }
     
     /// <remarks/>
@@ -148,28 +146,12 @@ namespace Com.Garsavel.Webservices.Data {
     /// <remarks/>
     [System.Xml.Serialization.SoapTypeAttribute("LicenseWSLicense", "http://webservices.garsavel.com/data")]
     [System.Xml.Serialization.SoapIncludeAttribute(typeof(LicenseWSNumericLicense))]
-    public class LicenseWSLicense : WSObject {
-        /// <remarks/>
-        public System.DateTime expirationDate;
-        
-        /// <remarks/>
-        public string licenseType;
-        
-        /// <remarks/>
-        public bool isExpired;
-        
-        /// <remarks/>
-        public string companyId;
+    public partial class LicenseWSLicense : WSObject {
     }
     
     /// <remarks/>
     [System.Xml.Serialization.SoapTypeAttribute("LicenseWSNumericLicense", "http://webservices.garsavel.com/data")]
-    public class LicenseWSNumericLicense : LicenseWSLicense {
-        /// <remarks/>
-        public int availableLicenses;
-        
-        /// <remarks/>
-        public int totalLicenses;
+    public partial class LicenseWSNumericLicense : LicenseWSLicense {
     }
     
     /// <remarks/>
@@ -545,7 +527,7 @@ namespace Com.Garsavel.Webservices.Data {
     
     /// <remarks/>
     [System.Xml.Serialization.SoapTypeAttribute("LicenseWSLicenseManager", "http://webservices.garsavel.com/data")]
-    public class LicenseWSLicenseManager : WSObject {
+    public partial class LicenseWSLicenseManager : WSObject {
     }
 
     /// <remarks/>
@@ -627,12 +609,7 @@ namespace Com.Garsavel.Webservices.Data {
     
     /// <remarks/>
     [System.Xml.Serialization.SoapTypeAttribute("LinguisticWSFilterConfiguration", "http://webservices.garsavel.com/data")]
-    public class LinguisticWSFilterConfiguration : WSObject {
-        /// <remarks/>
-        public string configurationName;
-        
-        /// <remarks/>
-        public string filterName;
+    public partial class LinguisticWSFilterConfiguration : WSObject {
     }
 
     /// <remarks/>
@@ -1100,12 +1077,7 @@ namespace Com.Garsavel.Webservices.Data {
 
     /// <remarks/>
     [System.Xml.Serialization.SoapTypeAttribute("LinguisticWSLanguagePair", "http://webservices.garsavel.com/data")]
-    public class LinguisticWSLanguagePair : WSObject {
-        /// <remarks/>
-        public LinguisticWSLanguage targetLanguage;
-        
-        /// <remarks/>
-        public LinguisticWSLanguage sourceLanguage;
+    public partial class LinguisticWSLanguagePair : WSObject {
     }
 
     /// <remarks/>
@@ -1324,7 +1296,7 @@ namespace Com.Garsavel.Webservices.Data {
 
     /// <remarks/>
     [System.Xml.Serialization.SoapTypeAttribute("IssueWSIssueManager", "http://webservices.garsavel.com/data")]
-    public class IssueWSIssueManager : WSObject {
+    public partial class IssueWSIssueManager : WSObject {
     }
 
     /// <remarks/>

@@ -9,8 +9,6 @@ using Microsoft.Web.Services2;
 
 using Com.Garsavel.Webservices;
 using Com.Garsavel.Webservices.Client;
-using Com.Garsavel.Webservices.Exceptions;
-using Com.Garsavel.Webservices.Client.Utils;
 using Com.Garsavel.Webservices.Client.Ais;
 
 namespace Com.Garsavel.Webservices.Client.Ais {

@@ -5,12 +5,7 @@ using System.Collections;
 using Com.Garsavel.Webservices;
 using Com.Garsavel.Webservices.Client;
 using Com.Garsavel.Webservices.Client.Ais;
-using Com.Garsavel.Webservices.Client.Common;
-using Com.Garsavel.Webservices.Client.Fdtaligner;
-using Com.Garsavel.Webservices.Client.Job;
 using Com.Garsavel.Webservices.Client.Linguistic;
-using Com.Garsavel.Webservices.Client.Project;
-using Com.Garsavel.Webservices.Client.Project.Planning;
 using Com.Garsavel.Webservices.Client.User;
 using Com.Garsavel.Webservices.Data;
 

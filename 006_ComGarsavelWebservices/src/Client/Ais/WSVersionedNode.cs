@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 
-using Com.Garsavel.Webservices.Client.Support;
 using Com.Garsavel.Webservices.Client.User;
 using Com.Garsavel.Webservices.Data;
 using Com.Garsavel.Webservices;

@@ -1,12 +1,9 @@
 using System;
 using System.Collections;
 using WSObject = Com.Garsavel.Webservices.Client.WSObject;
-using WSObjectCollectionIterator = Com.Garsavel.Webservices.Client.WSObjectCollectionIterator;
 using Com.Garsavel;
 using Com.Garsavel.Webservices;
 using Com.Garsavel.Webservices.Client;
-using Com.Garsavel.Webservices.Client.Management;
-using Com.Garsavel.Webservices.Client.JobInfo;
 using Com.Garsavel.Webservices.Data;
 
 namespace Com.Garsavel.Webservices.Client.Costmodel {

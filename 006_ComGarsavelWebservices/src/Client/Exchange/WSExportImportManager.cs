@@ -8,7 +8,6 @@ using Com.Garsavel.Webservices.Client.Td;
 using Com.Garsavel.Webservices.Client.Tm;
 using Com.Garsavel.Webservices.Client.User;
 using Com.Garsavel.Webservices.Client.Workflow;
-using KeyValue = Com.Garsavel.Webservices.Client.KeyValue;
 
 namespace Com.Garsavel.Webservices.Client.Exchange {
 	/// <summary>

@@ -4,7 +4,6 @@ using Com.Garsavel.Webservices;
 using Com.Garsavel.Webservices.Client;
 using Com.Garsavel.Webservices.Data;
 using Com.Garsavel.Webservices.Client.Exchange;
-using KeyValue = Com.Garsavel.Webservices.Client.KeyValue;
 
 namespace Com.Garsavel.Webservices.Client.Exchange {
 	/// <summary>

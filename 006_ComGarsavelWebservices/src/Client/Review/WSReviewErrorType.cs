@@ -3,8 +3,6 @@ using System.Collections;
 using System.Web.Services.Protocols;
 using Microsoft.Web.Services2;
 using DTO = Com.Garsavel.Webservices.Data;
-using Exception = Com.Garsavel.Webservices.Common.WSException;
-using WSWebServiceUtils = Com.Garsavel.Webservices.Util.WSWebServiceUtils;
 
 namespace Com.Garsavel.Webservices.Client.Review
 {

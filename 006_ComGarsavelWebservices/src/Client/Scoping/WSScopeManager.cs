@@ -79,9 +79,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   // The token is cast to TokenClientParameters on every call. A token of any other type fails
-   // with InvalidCastException before the request is sent.
-   Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration result = webService.getDefaultScopingConfiguration((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter);
+   Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration result = webService.getDefaultScopingConfiguration(tokenParameter);
    WSScopingConfiguration e1 = null;
    // A null reply from the service is returned as null, not as a wrapper around nothing. Every
    // single-object method below does the same.
@@ -102,7 +100,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
    // A null argument is sent to the service as null. The wrapper does not reject it, so the server
    // decides what a missing value means.
    Com.Garsavel.Webservices.Data.AssetWSAssetTranslation a2 = (( asset == null ) ? null : asset.getWSAssetTranslationDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2);
+   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope(tokenParameter, a2);
    WSAssetTranslationScope e1 = null;
    e1 = (result == null ? null : WSAssetTranslationScope.createWSAssetTranslationScope(this, result));
    return e1;
@@ -136,7 +134,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
    // A null configuration is sent as null. The wrapper does not fill in the default configuration
    // itself.
    Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration a5 = (( config == null ) ? null : config.getWSScopingConfigurationDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope10((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2,a3,a4,a5);
+   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope10(tokenParameter, a2,a3,a4,a5);
    WSAggregateTranslationScope e1 = null;
    e1 = (result == null ? null : WSAggregateTranslationScope.createWSAggregateTranslationScope(this, result));
    return e1;
@@ -153,7 +151,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope10_((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, assets,targetLocale,tm,config);
+   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope10_(tokenParameter, assets,targetLocale,tm,config);
    WSAggregateTranslationScope e1 = null;
    e1 = (result == null ? null : WSAggregateTranslationScope.createWSAggregateTranslationScope(this, result));
    return e1;
@@ -171,7 +169,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
   try {
    Com.Garsavel.Webservices.Data.UserWSLocale a2 = (( targetLocale == null ) ? null : targetLocale.getWSLocaleDataTransferObject());
    Com.Garsavel.Webservices.Data.TmWSTm a3 = (( tm == null ) ? null : tm.getWSTmDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope11((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, asset,a2,a3);
+   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope11(tokenParameter, asset,a2,a3);
    WSAggregateTranslationScope e1 = null;
    e1 = (result == null ? null : WSAggregateTranslationScope.createWSAggregateTranslationScope(this, result));
    return e1;
@@ -184,7 +182,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope11_((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, asset,targetLocale,tm);
+   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope11_(tokenParameter, asset,targetLocale,tm);
    WSAggregateTranslationScope e1 = null;
    e1 = (result == null ? null : WSAggregateTranslationScope.createWSAggregateTranslationScope(this, result));
    return e1;
@@ -202,7 +200,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
   try {
    Com.Garsavel.Webservices.Data.AssetWSAsset a2 = (( asset == null ) ? null : asset.getWSAssetDataTransferObject());
    Com.Garsavel.Webservices.Data.UserWSLocale a3 = (( targetLocale == null ) ? null : targetLocale.getWSLocaleDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope2((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2,a3);
+   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope2(tokenParameter, a2,a3);
    WSAssetTranslationScope e1 = null;
    e1 = (result == null ? null : WSAssetTranslationScope.createWSAssetTranslationScope(this, result));
    return e1;
@@ -215,7 +213,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope2_((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, asset,targetLocale);
+   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope2_(tokenParameter, asset,targetLocale);
    WSAssetTranslationScope e1 = null;
    e1 = (result == null ? null : WSAssetTranslationScope.createWSAssetTranslationScope(this, result));
    return e1;
@@ -234,7 +232,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
    Com.Garsavel.Webservices.Data.AssetWSAsset a2 = (( asset == null ) ? null : asset.getWSAssetDataTransferObject());
    Com.Garsavel.Webservices.Data.UserWSLocale a3 = (( targetLocale == null ) ? null : targetLocale.getWSLocaleDataTransferObject());
    Com.Garsavel.Webservices.Data.TmWSTm a4 = (( tm == null ) ? null : tm.getWSTmDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope3((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2,a3,a4);
+   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope3(tokenParameter, a2,a3,a4);
    WSAssetTranslationScope e1 = null;
    e1 = (result == null ? null : WSAssetTranslationScope.createWSAssetTranslationScope(this, result));
    return e1;
@@ -247,7 +245,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope3_((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, asset,targetLocale,tm);
+   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope3_(tokenParameter, asset,targetLocale,tm);
    WSAssetTranslationScope e1 = null;
    e1 = (result == null ? null : WSAssetTranslationScope.createWSAssetTranslationScope(this, result));
    return e1;
@@ -268,7 +266,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
    Com.Garsavel.Webservices.Data.AssetWSAsset[] a2 = (Com.Garsavel.Webservices.Data.AssetWSAsset[]) new  Com.Garsavel.Webservices.Data.AssetWSAsset[assets.Length] ;
    for (int i = 0; i < a2.Length; i++) a2[i] = (( assets[i] == null ) ? null : assets[i].getWSAssetDataTransferObject());
    Com.Garsavel.Webservices.Data.UserWSLocale a3 = (( targetLocale == null ) ? null : targetLocale.getWSLocaleDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope4((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2,a3);
+   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope4(tokenParameter, a2,a3);
    WSAggregateTranslationScope e1 = null;
    e1 = (result == null ? null : WSAggregateTranslationScope.createWSAggregateTranslationScope(this, result));
    return e1;
@@ -281,7 +279,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope4_((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, assets,targetLocale);
+   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope4_(tokenParameter, assets,targetLocale);
    WSAggregateTranslationScope e1 = null;
    e1 = (result == null ? null : WSAggregateTranslationScope.createWSAggregateTranslationScope(this, result));
    return e1;
@@ -303,7 +301,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
    for (int i = 0; i < a2.Length; i++) a2[i] = (( assets[i] == null ) ? null : assets[i].getWSAssetDataTransferObject());
    Com.Garsavel.Webservices.Data.UserWSLocale a3 = (( targetLocale == null ) ? null : targetLocale.getWSLocaleDataTransferObject());
    Com.Garsavel.Webservices.Data.TmWSTm a4 = (( tm == null ) ? null : tm.getWSTmDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope5((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2,a3,a4);
+   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope5(tokenParameter, a2,a3,a4);
    WSAggregateTranslationScope e1 = null;
    e1 = (result == null ? null : WSAggregateTranslationScope.createWSAggregateTranslationScope(this, result));
    return e1;
@@ -316,7 +314,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope5_((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, assets,targetLocale,tm);
+   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope5_(tokenParameter, assets,targetLocale,tm);
    WSAggregateTranslationScope e1 = null;
    e1 = (result == null ? null : WSAggregateTranslationScope.createWSAggregateTranslationScope(this, result));
    return e1;
@@ -334,7 +332,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
   try {
    Com.Garsavel.Webservices.Data.AssetWSAssetTranslation a2 = (( asset == null ) ? null : asset.getWSAssetTranslationDataTransferObject());
    Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration a3 = (( configuration == null ) ? null : configuration.getWSScopingConfigurationDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope6((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2,a3);
+   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope6(tokenParameter, a2,a3);
    WSAssetTranslationScope e1 = null;
    e1 = (result == null ? null : WSAssetTranslationScope.createWSAssetTranslationScope(this, result));
    return e1;
@@ -353,7 +351,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
    Com.Garsavel.Webservices.Data.AssetWSAsset a2 = (( asset == null ) ? null : asset.getWSAssetDataTransferObject());
    Com.Garsavel.Webservices.Data.UserWSLocale a3 = (( targetLocale == null ) ? null : targetLocale.getWSLocaleDataTransferObject());
    Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration a4 = (( config == null ) ? null : config.getWSScopingConfigurationDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope7((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2,a3,a4);
+   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope7(tokenParameter, a2,a3,a4);
    WSAssetTranslationScope e1 = null;
    e1 = (result == null ? null : WSAssetTranslationScope.createWSAssetTranslationScope(this, result));
    return e1;
@@ -366,7 +364,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope7_((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, asset,targetLocale,config);
+   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope7_(tokenParameter, asset,targetLocale,config);
    WSAssetTranslationScope e1 = null;
    e1 = (result == null ? null : WSAssetTranslationScope.createWSAssetTranslationScope(this, result));
    return e1;
@@ -386,7 +384,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
    Com.Garsavel.Webservices.Data.UserWSLocale a3 = (( targetLocale == null ) ? null : targetLocale.getWSLocaleDataTransferObject());
    Com.Garsavel.Webservices.Data.TmWSTm a4 = (( tm == null ) ? null : tm.getWSTmDataTransferObject());
    Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration a5 = (( config == null ) ? null : config.getWSScopingConfigurationDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope8((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2,a3,a4,a5);
+   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope8(tokenParameter, a2,a3,a4,a5);
    WSAssetTranslationScope e1 = null;
    e1 = (result == null ? null : WSAssetTranslationScope.createWSAssetTranslationScope(this, result));
    return e1;
@@ -399,7 +397,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope8_((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, asset,targetLocale,tm,config);
+   Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope result = webService.getScope8_(tokenParameter, asset,targetLocale,tm,config);
    WSAssetTranslationScope e1 = null;
    e1 = (result == null ? null : WSAssetTranslationScope.createWSAssetTranslationScope(this, result));
    return e1;
@@ -421,7 +419,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
    for (int i = 0; i < a2.Length; i++) a2[i] = (( assets[i] == null ) ? null : assets[i].getWSAssetDataTransferObject());
    Com.Garsavel.Webservices.Data.UserWSLocale a3 = (( targetLocale == null ) ? null : targetLocale.getWSLocaleDataTransferObject());
    Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration a4 = (( config == null ) ? null : config.getWSScopingConfigurationDataTransferObject());
-   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope9((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2,a3,a4);
+   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope9(tokenParameter, a2,a3,a4);
    WSAggregateTranslationScope e1 = null;
    e1 = (result == null ? null : WSAggregateTranslationScope.createWSAggregateTranslationScope(this, result));
    return e1;
@@ -434,7 +432,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope9_((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, assets,targetLocale,config);
+   Com.Garsavel.Webservices.Data.ScopingWSAggregateTranslationScope result = webService.getScope9_(tokenParameter, assets,targetLocale,config);
    WSAggregateTranslationScope e1 = null;
    e1 = (result == null ? null : WSAggregateTranslationScope.createWSAggregateTranslationScope(this, result));
    return e1;
@@ -450,7 +448,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSScopeRange[] result = webService.getScopeRanges((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter);
+   Com.Garsavel.Webservices.Data.ScopingWSScopeRange[] result = webService.getScopeRanges(tokenParameter);
    // The service's array is used without a null check. A null reply throws NullReferenceException
    // here instead of returning null. An empty reply gives an empty array.
    WSScopeRange[] e1 = new WSScopeRange[result.Length] ;
@@ -470,7 +468,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   string result = webService.getScopeReport((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, asset,targetLocale,tm);
+   string result = webService.getScopeReport(tokenParameter, asset,targetLocale,tm);
    return result;
 } finally {
   returnWebService(services, webService);
@@ -484,7 +482,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration result = webService.getScopingConfiguration((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, name);
+   Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration result = webService.getScopingConfiguration(tokenParameter, name);
    WSScopingConfiguration e1 = null;
    e1 = (result == null ? null : WSScopingConfiguration.createWSScopingConfiguration(this, result));
    return e1;
@@ -504,7 +502,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration result = webService.getScopingConfiguration2((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, id);
+   Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration result = webService.getScopingConfiguration2(tokenParameter, id);
    WSScopingConfiguration e1 = null;
    e1 = (result == null ? null : WSScopingConfiguration.createWSScopingConfiguration(this, result));
    return e1;
@@ -517,7 +515,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration[] result = webService.getScopingConfigurations((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter);
+   Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration[] result = webService.getScopingConfigurations(tokenParameter);
    // As with the scope ranges, a null reply throws here. An empty reply yields an empty array, and
    // null entries keep their positions.
    WSScopingConfiguration[] e1 = new WSScopingConfiguration[result.Length] ;
@@ -537,7 +535,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
 
   try {
    Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration a2 = (( config == null ) ? null : config.getWSScopingConfigurationDataTransferObject());
-   webService.setDefaultScopingConfiguration((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, a2);
+   webService.setDefaultScopingConfiguration(tokenParameter, a2);
    return ;
 } finally {
   returnWebService(services, webService);
@@ -551,7 +549,7 @@ namespace Com.Garsavel.Webservices.Client.Scoping {
       Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService webService = (Com.Garsavel.Webservices.Data.ScopingWSScopeManagerService) getWebService(services, url);
 
   try {
-   webService.setDefaultScopingConfiguration_((Com.Garsavel.Webservices.Data.TokenClientParameters) tokenParameter, config);
+   webService.setDefaultScopingConfiguration_(tokenParameter, config);
    return ;
 } finally {
   returnWebService(services, webService);

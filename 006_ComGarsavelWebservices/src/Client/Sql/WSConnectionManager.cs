@@ -4,7 +4,6 @@ using System.Web.Services;
 using System.Web.Services.Protocols;
 using Com.Garsavel.Webservices.Data;
 using Com.Garsavel.Webservices.Client;
-using Com.Garsavel.Webservices.Data.Exceptions;
 namespace Com.Garsavel.Webservices.Client.Sql
 {
  /// <summary>

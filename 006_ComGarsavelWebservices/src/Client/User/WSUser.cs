@@ -1,6 +1,5 @@
 using Com.Garsavel.Webservices.Client;
 using Com.Garsavel.Webservices.Data;
-using Com.Garsavel.Webservices.Client.Exception;
 using System;
 using System.Collections;
 using System.Web.Services.Protocols;

@@ -4,7 +4,6 @@ using System.Web.Services.Protocols;
 using Com.Garsavel.Webservices;
 using Com.Garsavel.Webservices.Data;
 using Com.Garsavel.Webservices.Client;
-using Com.Garsavel.Webservices.Client.Base;
 using Com.Garsavel.Webservices.Client.Linguistic;
 using Com.Garsavel.Webservices.Client.Workflow;
 

@@ -9,7 +9,6 @@ namespace Com.Garsavel.Webservices.Client.Workflow
     using System.Xml.Serialization;
 
     using Com.Garsavel.Webservices;
-    using Com.Garsavel.Webservices.Util;
 
     /// <summary>
     /// Client wrapper around a WorkflowWSTask data object. Property setters only change that local

@@ -1,6 +1,5 @@
 using System;
 using Com.Garsavel.Webservices.Client;
-using Com.Garsavel.Webservices.Filter;
 
 namespace Com.Garsavel.Webservices.Client.Workflow
 {
