@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Windows.Forms;
-using CatEditor.Designers;
 using System.Security;
 using System.Security.Policy;
 using System.Runtime.Remoting;

@@ -9,7 +9,6 @@ using System.Drawing.Text;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Xml;
-using WorkItemHandlerNmspc;
 using CustomDebugNmspe;
 
 namespace CatEditor

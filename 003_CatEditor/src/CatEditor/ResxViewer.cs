@@ -535,7 +535,7 @@ namespace CatEditor
 				ControlMapping[] aMapping = new ControlMapping[m_ParseManager.m_vControlMappings.Count];
 				foreach(DictionaryEntry de in m_ParseManager.m_vControlMappings)
 				{
-					ControlMapping vMapping;
+					ControlMapping vMapping = new ControlMapping();
 					vMapping.Custom = (string)de.Key;
 					vMapping.Native = (string)de.Value;
 					aMapping[nIndex] = vMapping;
