@@ -19,6 +19,11 @@ namespace Host
             {
                 case "extension": return ExtensionCommands.Extension(rest);
                 case "configure": return ExtensionCommands.Configure(rest);
+                case "locales": return LorreTroCommands.Locales(rest);
+                case "query": return LorreTroCommands.Query(rest);
+                case "parse": return LorreTroCommands.Parse(rest);
+                case "layout": return LorreTroCommands.Layout(rest);
+                case "resx": return LorreTroCommands.Resx(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;
