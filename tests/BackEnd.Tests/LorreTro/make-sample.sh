@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Builds the LorreTro test inputs into folder $1 (default: .), as a user would have them:
 # Sample.exe (.NET 2.0, a localizable form and a string table), its French satellite
-# fr/Sample.resources.dll, and MainForm.resx.
+# fr/Sample.resources.dll, a renamed copy Renamed.exe, and MainForm.resx.
 set -euo pipefail
 src="$(cd "$(dirname "$0")" && pwd)"
 out="${1:-.}"
@@ -14,3 +14,4 @@ cp Sample.Strings.resources Sample.Strings.fr.resources
 mcs -sdk:2 -nologo -target:winexe -out:Sample.exe -r:System.Windows.Forms -r:System.Drawing \
     -resource:Sample.MainForm.resources -resource:Sample.Strings.resources "$src/MainForm.cs"
 al -nologo -culture:fr -template:Sample.exe -embed:Sample.Strings.fr.resources -out:fr/Sample.resources.dll
+cp Sample.exe Renamed.exe
