@@ -19,6 +19,7 @@ namespace Host
             {
                 case "extension": return ExtensionCommands.Extension(rest);
                 case "configure": return ExtensionCommands.Configure(rest);
+                case "ws": return WsCommands.Ws(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;

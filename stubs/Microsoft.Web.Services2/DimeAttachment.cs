@@ -26,6 +26,15 @@ namespace Microsoft.Web.Services2.Dime {
       this.stream = new FileStream(path, FileMode.Open, FileAccess.Read);
     }
 
+    /// <summary>
+    /// The content is the stream, as a reply brings it.
+    /// </summary>
+    internal DimeAttachment (string type, TypeFormat typeFormat, Stream stream) {
+      this.type = type;
+      this.typeFormat = typeFormat;
+      this.stream = stream;
+    }
+
     public string Type {
       get { return type; }
     }

@@ -1,6 +1,9 @@
 // Stand-in for WSE 2.0 (Microsoft.Web.Services2): the SOAP client proxy base with a SOAP context
 // for the request and one for the response.
+using System;
+using System.Net;
 using System.Web.Services.Protocols;
+using Microsoft.Web.Services2.Dime;
 
 namespace Microsoft.Web.Services2 {
   /// <summary>
@@ -17,6 +20,23 @@ namespace Microsoft.Web.Services2 {
 
     public SoapContext ResponseSoapContext {
       get { return responseSoapContext; }
+    }
+
+    /// <summary>
+    /// A request with attachments goes out as one DIME message, the envelope first; without, as
+    /// plain text/xml.
+    /// </summary>
+    protected override WebRequest GetWebRequest (Uri uri) {
+      WebRequest request = base.GetWebRequest(uri);
+      responseSoapContext = new SoapContext();
+      return requestSoapContext.Attachments.Count == 0 ? request : new DimeWebRequest(request, requestSoapContext.Attachments);
+    }
+
+    /// <summary>
+    /// A DIME reply is split into the envelope and ResponseSoapContext.Attachments.
+    /// </summary>
+    protected override WebResponse GetWebResponse (WebRequest request) {
+      return DimeWebResponse.Split(base.GetWebResponse(request), responseSoapContext.Attachments);
     }
   }
 }

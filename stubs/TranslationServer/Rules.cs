@@ -1,0 +1,255 @@
+// Stand-in translation server (not the server): how it answers. Every answer is computed from what
+// the calls send, over the store; nothing is made up. The rules over operation names:
+//
+// - WSContext.loginUser(userName, password): the seeded user with that password, else a fault; the
+//   reply is a new context with a fresh token, the user and the seeded version. loginWithToken(token)
+//   answers so for a live token. Every other operation takes the token first (a client fingerprint may
+//   follow it after a comma): an unknown token is a fault.
+// - The name less a trailing number or "_" (getTm2, remove_) gives the verb. The subject is the argument
+//   of the service's own data type (TmWSTmService: the TmWSTm), or for "_" operations the object its
+//   first string argument names. Object arguments stand for the stored objects of the same type and id.
+// - get/find... returning an array of T: the subject's own T[] member when it has one, else the stored
+//   objects of type T that the subject owns or names in a member (without a subject: all stored T),
+//   kept when their same-named members equal the other arguments.
+// - get/find... returning one object T: the first stored T whose members equal the same-named
+//   arguments (a lone string argument with no such member is its name); without arguments the
+//   subject's member of type T, else the first stored T; nil when none.
+// - get/is... returning a plain value: the subject's member named after the operation (getName: name).
+// - add/remove/set<X> returning the subject's own type, where the subject has a member X or an array of
+//   the argument's type: add to, take from or set that member, and return the subject.
+// - create/add/insert...: a new T of the return type, members filled from the same-named arguments,
+//   with a new id, stored, owned by the subject, and returned.
+// - update/set/save...: with no other argument the subject takes the members of the object sent for
+//   it; set<X>(value) sets X; else the subject takes the same-named arguments. When the subject's
+//   service has getHistory, a history record of the old content is kept first.
+// - remove/delete...: the last object named is taken out of the store and out of the arrays holding it.
+// - Anything else, and what a rule can't map: the return type's empty value (an empty array, 0, false,
+//   nil).
+// - Attachments: the bytes a call brings are stored under the path argument it names (a string
+//   argument whose name holds "path"), else under its subject; a call with an attachedFileResult
+//   argument gets the bytes stored under the same key back as an attachment.
+// - Licences: no key is valid (is... is false) and adding a licence is a fault.
+// - Translation memories: see Memory.cs.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Com.Garsavel.Webservices.Data;
+
+namespace TranslationServer
+{
+    partial class Rules
+    {
+        readonly Store store;
+
+        public Rules(Store store)
+        {
+            this.store = store;
+        }
+
+        public object Answer(Call call)
+        {
+            MethodInfo method = call.Method;
+            ParameterInfo[] parameters = method.GetParameters();
+            if (call.Service == "WSContext" && method.Name.StartsWith("login")) return Login(call.Args);
+            UserWSUser user;
+            if (parameters.Length == 0 || parameters[0].Name != "token" || !store.Sessions.TryGetValue(((string)call.Args[0] ?? "").Split(',')[0], out user))
+                throw new Fault("Client", "invalid token");
+            string verb = method.Name.TrimEnd('_', '0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
+            object[] args = call.Args.Select(store.Resolve).ToArray();
+            Type type = typeof(WSObject).Assembly.GetType(typeof(WSObject).Namespace + "." + call.Service);
+            int at = Array.FindIndex(parameters, p => p.ParameterType == type);
+            if (at < 0 && method.Name.EndsWith("_") && type != null)
+                at = Array.FindIndex(parameters, 1, p => p.ParameterType == typeof(string));
+            WSObject subject = at < 0 ? null : args[at] as WSObject ?? store.Named(type, args[at] as string);
+            WSObject sent = at < 0 ? null : call.Args[at] as WSObject;
+            // The other arguments by name: the token and the subject left out.
+            Dictionary<string, object> named = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            for (int i = 1; i < args.Length; i++)
+                if (i != at) named[parameters[i].Name] = args[i];
+
+            Attachments(call, named, subject);
+            if (parameters.Any(p => p.Name == "licenseKey"))
+            {
+                if (method.ReturnType == typeof(bool)) return false;
+                throw new Fault("Client", "invalid licence key");
+            }
+            object answer;
+            if (Memory(verb, subject as TmWSTm, named, user, out answer)) return answer;
+            return Generic(verb, method, subject, sent, named, user) ?? Empty(method.ReturnType);
+        }
+
+        WSContext Login(object[] args)
+        {
+            UserWSUser user;
+            string token = (string)args[0];
+            if (args.Length == 2)
+            {
+                user = (UserWSUser)store.Named(typeof(UserWSUser), (string)args[0]);
+                if (user == null || !store.Passwords.ContainsKey(user) || store.Passwords[user] != (string)args[1])
+                    throw new Fault("Client", "wrong user name or password");
+                token = Guid.NewGuid().ToString("N");
+                store.Sessions[token] = user;
+            }
+            else if (token == null || !store.Sessions.TryGetValue(token.Split(',')[0], out user))
+                throw new Fault("Client", "invalid token");
+            return new WSContext { token = token.Split(',')[0], user = user, version = store.Objects.OfType<WSVersion>().FirstOrDefault() };
+        }
+
+        object Generic(string verb, MethodInfo method, WSObject subject, WSObject sent, Dictionary<string, object> named, UserWSUser user)
+        {
+            Type result = method.ReturnType;
+            bool get = verb.StartsWith("get") || verb.StartsWith("find");
+            if (get && result.IsArray && typeof(WSObject).IsAssignableFrom(result.GetElementType()))
+            {
+                Type t = result.GetElementType();
+                MemberInfo own = subject == null ? null : Store.Members(subject.GetType()).FirstOrDefault(m => Store.Type(m) == result);
+                if (own != null) return Store.Get(subject, own);
+                IEnumerable<WSObject> found = store.Objects.Where(o => o.GetType() == t && Matches(o, named));
+                if (subject != null) found = found.Where(o => store.Owner.ContainsKey(o) && store.Owner[o] == subject || Refers(o, subject));
+                return ToArray(t, found);
+            }
+            if (get && typeof(WSObject).IsAssignableFrom(result))
+            {
+                if (named.Count > 0) return store.Objects.FirstOrDefault(o => o.GetType() == result && Matches(o, named));
+                MemberInfo own = subject == null ? null : Store.Members(subject.GetType()).FirstOrDefault(m => Store.Type(m) == result);
+                if (own != null) return Store.Get(subject, own);
+                return subject == null ? store.Objects.FirstOrDefault(o => o.GetType() == result) : null;
+            }
+            string rest = new string(verb.SkipWhile(char.IsLower).ToArray());
+            if ((get || verb.StartsWith("is")) && subject != null && Store.Member(subject.GetType(), rest) != null)
+                return Store.Get(subject, Store.Member(subject.GetType(), rest));
+            if (subject != null && result == subject.GetType() && (verb.StartsWith("add") || verb.StartsWith("remove") || verb.StartsWith("set")) && named.Count == 1)
+            {
+                object value = named.Values.Single();
+                MemberInfo m = Store.Member(subject.GetType(), rest)
+                    ?? Store.Members(subject.GetType()).FirstOrDefault(a => value != null && Store.Type(a).IsArray && Store.Type(a).GetElementType().IsInstanceOfType(value));
+                if (m != null)
+                {
+                    if (Store.Type(m).IsArray && !(value is Array))
+                    {
+                        IEnumerable<object> items = ((IEnumerable)Store.Get(subject, m) ?? new object[0]).Cast<object>().Where(o => o != value);
+                        value = ToArray(Store.Type(m).GetElementType(), verb.StartsWith("add") ? items.Concat(new[] { value }) : items);
+                    }
+                    Store.Set(subject, m, value);
+                    return subject;
+                }
+            }
+            if ((verb.StartsWith("create") || verb.StartsWith("add") || verb.StartsWith("insert")) && typeof(WSObject).IsAssignableFrom(result) && !result.IsAbstract)
+            {
+                WSObject made = (WSObject)Activator.CreateInstance(result);
+                Fill(made, named);
+                Stamp(made, "created", user);
+                if (named.ContainsKey("password")) store.Passwords[made] = (string)named["password"];
+                return store.Add(made, subject);
+            }
+            if ((verb.StartsWith("update") || verb.StartsWith("set") || verb.StartsWith("save")) && subject != null)
+            {
+                Keep(subject);
+                if (named.Count == 0 && sent != null)
+                    foreach (MemberInfo m in Store.Members(subject.GetType()).Where(m => m.Name != "id" && m.Name != "token"))
+                        Store.Set(subject, m, store.Resolve(Store.Get(sent, m)));
+                else if (named.Count == 1 && named.ContainsKey("value") && Store.Member(subject.GetType(), rest) != null)
+                    Store.Set(subject, Store.Member(subject.GetType(), rest), named["value"]);
+                else Fill(subject, named);
+                Stamp(subject, "modified", user);
+                return result == subject.GetType() ? subject : null;
+            }
+            if (verb.StartsWith("remove") || verb.StartsWith("delete"))
+            {
+                WSObject gone = named.Values.OfType<WSObject>().LastOrDefault() ?? subject
+                    ?? named.Values.OfType<string>().Select(n => store.Named(typeof(WSObject), n)).FirstOrDefault(o => o != null);
+                if (gone != null) Remove(gone);
+            }
+            return null;
+        }
+
+        /// <summary>Keeps the subject's old content as a history record, when its service has getHistory.</summary>
+        void Keep(WSObject subject)
+        {
+            Type service = subject.GetType().Assembly.GetType(subject.GetType().FullName + "Service");
+            MethodInfo history = service == null ? null : service.GetMethod("getHistory");
+            if (history == null || !history.ReturnType.IsArray) return;
+            WSObject record = (WSObject)Activator.CreateInstance(history.ReturnType.GetElementType());
+            foreach (MemberInfo m in Store.Members(record.GetType()).Where(m => m.Name != "id" && m.Name != "token"))
+                if (Store.Member(subject.GetType(), m.Name) != null) Store.Set(record, m, Store.Get(subject, Store.Member(subject.GetType(), m.Name)));
+            store.Add(record, subject);
+        }
+
+        void Remove(WSObject gone)
+        {
+            store.Objects.Remove(gone);
+            store.Owner.Remove(gone);
+            foreach (WSObject o in store.Objects)
+                foreach (MemberInfo m in Store.Members(o.GetType()).Where(m => Store.Type(m).IsArray && Store.Get(o, m) is WSObject[]))
+                    Store.Set(o, m, ToArray(Store.Type(m).GetElementType(), ((WSObject[])Store.Get(o, m)).Where(x => x != gone)));
+        }
+
+        /// <summary>
+        /// Stores the bytes a call brings under the key it names, and sends back what is stored under
+        /// that key when the call asks for an attachedFileResult.
+        /// </summary>
+        void Attachments(Call call, Dictionary<string, object> named, WSObject subject)
+        {
+            string key = named.Where(p => p.Key.IndexOf("path", StringComparison.OrdinalIgnoreCase) >= 0).Select(p => p.Value as string).FirstOrDefault()
+                ?? (subject == null ? null : subject.GetType().Name + ":" + subject.id);
+            if (key == null) return;
+            if (call.Attachments.Count > 0) store.Files[key] = call.Attachments[0];
+            if (named.ContainsKey("attachedFileResult") && store.Files.ContainsKey(key)) call.Reply.Add(store.Files[key]);
+        }
+
+        /// <summary>True when every argument named as a member of o equals that member.</summary>
+        static bool Matches(WSObject o, Dictionary<string, object> named)
+        {
+            bool any = false;
+            foreach (KeyValuePair<string, object> arg in named)
+            {
+                MemberInfo m = Store.Member(o.GetType(), arg.Key);
+                if (m == null) continue;
+                any = true;
+                if (!Equals(Store.Get(o, m), arg.Value)) return false;
+            }
+            return any || named.Count != 1 || !(named.Values.Single() is string) || Store.NameOf(o) == (string)named.Values.Single();
+        }
+
+        /// <summary>True when a member of o is the target, or an array member holds it.</summary>
+        static bool Refers(WSObject o, WSObject target)
+        {
+            return Store.Members(o.GetType()).Select(m => Store.Get(o, m))
+                .Any(v => v == target || v is WSObject[] && ((WSObject[])v).Contains(target));
+        }
+
+        /// <summary>Sets the members named as the arguments (the case of the letters aside).</summary>
+        void Fill(WSObject o, Dictionary<string, object> named)
+        {
+            foreach (KeyValuePair<string, object> arg in named)
+            {
+                MemberInfo m = Store.Member(o.GetType(), arg.Key);
+                if (m != null && m.Name != "id" && (arg.Value == null || Store.Type(m).IsInstanceOfType(arg.Value))) Store.Set(o, m, arg.Value);
+            }
+        }
+
+        /// <summary>Sets who and when, where o has string members <c>prefix</c>By and <c>prefix</c>Date.</summary>
+        static void Stamp(WSObject o, string prefix, UserWSUser user)
+        {
+            MemberInfo by = Store.Member(o.GetType(), prefix + "By"), date = Store.Member(o.GetType(), prefix + "Date");
+            if (by != null && Store.Type(by) == typeof(string)) Store.Set(o, by, user.userName);
+            if (date != null && Store.Type(date) == typeof(string)) Store.Set(o, date, DateTime.UtcNow.ToString("s"));
+        }
+
+        static Array ToArray(Type element, IEnumerable<object> items)
+        {
+            object[] list = items.ToArray();
+            Array array = Array.CreateInstance(element, list.Length);
+            Array.Copy(list, array, list.Length);
+            return array;
+        }
+
+        static object Empty(Type type)
+        {
+            if (type.IsArray) return Array.CreateInstance(type.GetElementType(), 0);
+            return type.IsValueType && type != typeof(void) ? Activator.CreateInstance(type) : null;
+        }
+    }
+}
