@@ -7,13 +7,14 @@
 //   follow it after a comma): an unknown token is a fault.
 // - The name less a trailing number or "_" (getTm2, remove_) gives the verb. The subject is the argument
 //   of the service's own data type (TmWSTmService: the TmWSTm), or for "_" operations the object its
-//   first string argument names. Object arguments stand for the stored objects of the same type and id.
+//   first string argument names. Object arguments stand for the stored objects of the same type and
+//   id (or name).
 // - get/find... returning an array of T: the subject's own T[] member when it has one, else the stored
 //   objects of type T that the subject owns or names in a member (without a subject: all stored T),
 //   kept when their same-named members equal the other arguments.
 // - get/find... returning one object T: the first stored T whose members equal the same-named
 //   arguments (a lone string argument with no such member is its name); without arguments the
-//   subject's member of type T, else the first stored T; nil when none.
+//   subject's member of type T, or when there is no subject the first stored T; nil when none.
 // - get/is... returning a plain value: the subject's member named after the operation (getName: name).
 // - add/remove/set<X> returning the subject's own type, where the subject has a member X or an array of
 //   the argument's type: add to, take from or set that member, and return the subject.
