@@ -10,7 +10,8 @@ namespace BackEnd.Tests
 {
     /// <summary>
     /// Starts the stand-in translation server (stubs/TranslationServer) as the README does, on a free
-    /// port with its own seed, once for every test class of the "TranslationServer" collection.
+    /// port with its own seed, once for every test class of the "TranslationServer" collection. The
+    /// classes share its data: they add their own objects and leave the seeded ones as they are.
     /// </summary>
     public class TranslationServerFixture : IDisposable
     {

@@ -32,7 +32,7 @@ namespace BackEnd.Tests
         {
             WSTmManager manager = server.SignIn().getTmManager();
             Assert.Contains("Manuals", manager.getAllTms().Select(t => t.getName));
-            Assert.Equal(new[] { "Manuals", "Software" }, manager.getTmGroup("All memories").getTMs.Select(t => t.getName));
+            Assert.Equal(new[] { "Manuals", "Software" }, manager.getAllTmGroups().Single(g => g.getName == "All memories").getTMs.Select(t => t.getName));
             Assert.Equal(1, manager.getScoringConfiguration().getWordWeight);
             WSTm manuals = manager.getTm("Manuals");
             WSTm tm = manager.createTm("Job 22", "made by the test");
@@ -42,7 +42,11 @@ namespace BackEnd.Tests
             WSLanguage en = manuals.getSourceLanguages[0], de = manuals.getTargetLanguages[0];
             tm.insert("Open the lid.", "Öffnen Sie den Deckel.", en, de);
 
-            WSTmEntry entry = manager.getTm("Job 22").exactLookup("Open the lid.", en, de).Single().getTmEntry;
+            WSTm stored = manager.getTm("Job 22");
+            Assert.Equal(new[] { "German (Germany)", "French (France)" }, stored.getTargetLanguages.Select(l => l.getName));
+            WSTmHit exact = stored.exactLookup("Open the lid.", en, de).Single();
+            Assert.Equal(100, exact.getScore);
+            WSTmEntry entry = exact.getTmEntry;
             entry.setContent("Open the lid.", "Den Deckel öffnen.");
             entry.getTarget = "Deckel öffnen.";
             entry.update();
