@@ -1,6 +1,5 @@
 // Stand-in translation server (not the server): the in-memory store of data objects and its seed.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
