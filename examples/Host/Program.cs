@@ -25,6 +25,8 @@ namespace Host
                 case "parse": return LorreTroCommands.Parse(rest);
                 case "layout": return LorreTroCommands.Layout(rest);
                 case "resx": return LorreTroCommands.Resx(rest);
+                case "write-resx": return WriterCommands.WriteResx(rest);
+                case "satellite": return WriterCommands.Satellite(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;

@@ -478,8 +478,17 @@ namespace CatEditor
 								// node and move onto the next node
 								if(originalXmlReader.Name!=originalTempXmlReader.Name)
 								{	
-									writer.WriteNode(originalTempXmlReader, false);
-									writer.WriteNode(originalTempXmlReader, false);
+									// at the original's closing tag, what only the generated
+									// file has left (new keys) is written before it
+									if(originalTempXmlReader.NodeType == XmlNodeType.EndElement)
+									{
+										writer.WriteNode(originalXmlReader, false);
+									}
+									else
+									{
+										writer.WriteNode(originalTempXmlReader, false);
+										writer.WriteNode(originalTempXmlReader, false);
+									}
 								}
 								else // we are at the same node
 								{
@@ -586,11 +595,11 @@ namespace CatEditor
 			{
 				throw new CustomException("Localised Winform Object is not named");
 			}
-			if(szParentName.CompareTo("") == 0)
+			if(szTargetCulture.CompareTo("") == 0)
 			{
 				throw new CustomException("No target culture specified");
 			}
-			if(szParentName.CompareTo("") == 0)
+			if(szCultureInfosPath.CompareTo("") == 0)
 			{
 				throw new CustomException("No path specified");
 			}
