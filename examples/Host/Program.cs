@@ -25,6 +25,7 @@ namespace Host
                 case "parse": return LorreTroCommands.Parse(rest);
                 case "layout": return LorreTroCommands.Layout(rest);
                 case "resx": return LorreTroCommands.Resx(rest);
+                case "view": return ViewerCommands.View(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;
