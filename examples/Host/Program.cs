@@ -26,6 +26,7 @@ namespace Host
                 case "layout": return LorreTroCommands.Layout(rest);
                 case "resx": return LorreTroCommands.Resx(rest);
                 case "view": return ViewerCommands.View(rest);
+                case "check": return ViewerCommands.Check(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;

@@ -30,6 +30,48 @@ namespace Host
 			return 0;
 		}
 
+		// check <binary> <section> [<key>=<value> ...]
+		public static int Check(string[] args)
+		{
+			string binary = Path.GetFullPath(args[0]), section = args[1];
+			string[] names = ControlNames(binary, section);
+			BinaryViewer v = new BinaryViewer();
+			v.Setup(binary, binary);
+			int major = 0, minor = 0;
+			v.LoadTTKAssembly(binary, File.ReadAllBytes(binary), ref major, ref minor);
+			IntPtr hwnd = IntPtr.Zero;
+			bool created = v.CreateTempContainer(binary, section, ref hwnd);
+			Console.WriteLine("CreateTempContainer: " + created + " window=" + (hwnd != IntPtr.Zero));
+			if (!created) return 2;
+			string[] values, types;
+			string[] keys = Translations(args, 2, out values, out types);
+			Console.WriteLine("UpdateContainer: " + v.UpdateContainer(Path.GetFileName(binary), section, new string[0], keys, values, types, false));
+			int n = 0;
+			string[] clipped = new string[names.Length];
+			Console.WriteLine("TestForClippedText: " + v.TestForClippedText(section, true, ref clipped, ref n) + " " + n + " "
+				+ string.Join(", ", clipped, 0, n));
+			string[,] pairs = new string[names.Length * names.Length, 2];
+			n = 0;
+			Console.WriteLine("TestForOverLappingControls: " + v.TestForOverLappingControls(section, true, ref pairs, ref n) + " " + n);
+			for (int i = 0; i < n; i++)
+				Console.WriteLine("  " + pairs[i, 0] + " overlaps " + pairs[i, 1]);
+			n = 0;
+			Console.WriteLine("TestForDuplicateHotKeys: " + v.TestForDuplicateHotKeys(section, true, ref pairs, ref n) + " " + n);
+			for (int i = 0; i < n; i++)
+				Console.WriteLine("  " + pairs[i, 0] + " repeats the hot key of " + pairs[i, 1]);
+			foreach (string name in names)
+			{
+				if (name == "$this") continue;
+				int cx = 0, cy = 0;
+				bool sized = v.TidyGetRequiredControlSize(section, name, "$this", ref cx, ref cy);
+				Console.WriteLine("  " + name + ": TidyCheckForClippedText " + v.TidyCheckForClippedText(section, name, "$this")
+					+ ", TidyGetRequiredControlSize " + sized + " " + cx + "x" + cy);
+			}
+			Console.WriteLine("CloseTempContainer: " + v.CloseTempContainer());
+			Console.WriteLine("CleanUp: " + v.CleanUp());
+			return 0;
+		}
+
 		/// <summary>The names of the form's controls, as the host has them from parsing the binary (job 8).</summary>
 		static string[] ControlNames(string binary, string section)
 		{
