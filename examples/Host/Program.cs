@@ -27,6 +27,7 @@ namespace Host
                 case "resx": return LorreTroCommands.Resx(rest);
                 case "view": return ViewerCommands.View(rest);
                 case "check": return ViewerCommands.Check(rest);
+                case "resx-view": return ViewerCommands.ResxView(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;

@@ -341,10 +341,9 @@ namespace CatEditor
 				{
 					bool bAlreadyParsed = false;
 					int nPreParsedFormCount = m_ParseManager.m_vListPreParsedForms.Count;
-					// This cache lookup uses the section name as the key, while
-					// CreateContainerFromResx uses the file path. If the section is not cached, or
-					// its form is disposed, false is returned and nothing is rebuilt.
-					int nIndex = m_ParseManager.m_vListPreParsedForms.IndexOfKey(szSectionName);
+					// Forms are cached under their file path, as CreateContainerFromResx stores them.
+					// If the form is not cached, or is disposed, false is returned and nothing is rebuilt.
+					int nIndex = m_ParseManager.m_vListPreParsedForms.IndexOfKey(szAssemblyName);
 					if(-1 != nIndex)
 					{
 						m_vTemplate = (CContainerTemplate)m_ParseManager.m_vListPreParsedForms.GetByIndex(nIndex);
