@@ -28,6 +28,9 @@ namespace Host
                 case "ws": return WsCommands.Ws(rest);
                 case "write-resx": return WriterCommands.WriteResx(rest);
                 case "satellite": return WriterCommands.Satellite(rest);
+                case "view": return ViewerCommands.View(rest);
+                case "check": return ViewerCommands.Check(rest);
+                case "resx-view": return ViewerCommands.ResxView(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;
