@@ -19,6 +19,10 @@ namespace Host
             {
                 case "extension": return ExtensionCommands.Extension(rest);
                 case "configure": return ExtensionCommands.Configure(rest);
+                case "thumbs": return UtilCommands.Thumbs(rest);
+                case "bmp": return UtilCommands.Bmp(rest);
+                case "tbx": return UtilCommands.Tbx(rest);
+                case "gloss": return UtilCommands.Gloss(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;
