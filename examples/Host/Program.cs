@@ -31,6 +31,10 @@ namespace Host
                 case "view": return ViewerCommands.View(rest);
                 case "check": return ViewerCommands.Check(rest);
                 case "resx-view": return ViewerCommands.ResxView(rest);
+                case "thumbs": return UtilCommands.Thumbs(rest);
+                case "bmp": return UtilCommands.Bmp(rest);
+                case "tbx": return UtilCommands.Tbx(rest);
+                case "gloss": return UtilCommands.Gloss(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;
