@@ -1,7 +1,6 @@
 using System;
 using Com.Garsavel.Webservices.Client;
 using Com.Garsavel.Webservices.Client.Linguistic;
-using Com.Garsavel.Webservices.Client.Exception;
 namespace WSConnector
 {
     struct FuzzyMatches
