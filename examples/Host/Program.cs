@@ -19,6 +19,8 @@ namespace Host
             {
                 case "extension": return ExtensionCommands.Extension(rest);
                 case "configure": return ExtensionCommands.Configure(rest);
+                case "tm-wizard": return TmCommands.Wizard(rest);
+                case "tm": return TmCommands.Lookup(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;

@@ -1,0 +1,60 @@
+using System;
+using TMConnector;
+
+namespace Host
+{
+    /// <summary>Jobs 19 and 20: the TM connection wizard and TM lookups through TmBridge.</summary>
+    static class TmCommands
+    {
+        // tm-wizard "<source language>;<target language>"
+        public static int Wizard(string[] args)
+        {
+            string cs = args[0];
+            bool ok = new TmBridge().CreateNewTMConnection(ref cs);
+            Console.WriteLine(ok ? "connection string: " + cs : "no connection");
+            return ok ? 0 : 2;
+        }
+
+        // tm "<connection string>" "<text>" [<fuzzy percent>]
+        public static int Lookup(string[] args)
+        {
+            int fuzzyPercent = args.Length > 2 ? int.Parse(args[2]) : 70;
+            TmBridge bridge = new TmBridge();
+            if (!bridge.CreateTMConnection(args[0]))
+            {
+                Console.WriteLine("cannot connect");
+                return 2;
+            }
+            int count = 0;
+            bridge.GetTMCount(ref count);
+            string[] names = new string[count];
+            bridge.GetTMNames(ref names);
+            Console.WriteLine("memories (" + count + "): " + string.Join(" | ", names));
+
+            int exact = 0;
+            bridge.GetTranslationCount(args[1], null, null, ref exact);
+            Console.WriteLine("exact matches: " + exact);
+            for (int i = 0; i < exact; i++)
+            {
+                string source = "", trans = "";
+                bridge.GetSingleTranslation(i, null, null, ref source, ref trans);
+                Console.WriteLine("  " + source + " => " + trans);
+            }
+
+            int fuzzy = 0;
+            bridge.GetFuzzyTranslationCount(args[1], null, null, fuzzyPercent, ref fuzzy);
+            Console.WriteLine("fuzzy matches at " + fuzzyPercent + "% or more: " + fuzzy);
+            for (int i = 0; i < fuzzy; i++)
+            {
+                int percent = 0;
+                string source = "", trans = "";
+                bridge.GetSingleFuzzyTranslation(i, null, null, ref percent, ref source, ref trans);
+                Console.WriteLine("  " + percent + "% " + source + " => " + trans);
+            }
+            string[] results = null;
+            bridge.GetFuzzyTranslations(args[1], null, null, fuzzyPercent, ref results);
+            Console.WriteLine("fuzzy translations: " + string.Join(" | ", results));
+            return 0;
+        }
+    }
+}
