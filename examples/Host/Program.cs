@@ -21,6 +21,7 @@ namespace Host
                 case "configure": return ExtensionCommands.Configure(rest);
                 case "tm-wizard": return TmCommands.Wizard(rest);
                 case "tm": return TmCommands.Lookup(rest);
+                case "ws": return WsCommands.Ws(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;
