@@ -9,7 +9,7 @@ namespace BackEnd.Tests
     [Collection("TranslationServer")]
     public class TmConnectorTests
     {
-        const string English = "English (United States)", German = "German (Germany)";
+        const string English = "English (United States)", German = "German (Germany)", French = "French (France)";
         readonly string server;
 
         public TmConnectorTests(TranslationServerFixture fixture)
@@ -52,9 +52,9 @@ namespace BackEnd.Tests
                 }
             };
             timer.Start();
-            string cs = English + ";" + German;
+            string cs = English + ";" + French;
             Assert.True(new TmBridge().CreateNewTMConnection(ref cs));
-            Assert.Equal("Idiom://" + server + ";admin;admin;Manuals;" + English + ";" + German, cs);
+            Assert.Equal("Idiom://" + server + ";admin;admin;Manuals;" + English + ";" + French, cs);
         }
 
         [Fact]
