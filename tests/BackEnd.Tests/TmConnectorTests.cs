@@ -53,7 +53,9 @@ namespace BackEnd.Tests
             };
             timer.Start();
             string cs = English + ";" + French;
-            Assert.True(new TmBridge().CreateNewTMConnection(ref cs));
+            bool ok = new TmBridge().CreateNewTMConnection(ref cs);
+            timer.Dispose();
+            Assert.True(ok);
             Assert.Equal("Idiom://" + server + ";admin;admin;Manuals;" + English + ";" + French, cs);
         }
 
