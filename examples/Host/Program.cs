@@ -25,6 +25,8 @@ namespace Host
                 case "parse": return LorreTroCommands.Parse(rest);
                 case "layout": return LorreTroCommands.Layout(rest);
                 case "resx": return LorreTroCommands.Resx(rest);
+                case "tm-wizard": return TmCommands.Wizard(rest);
+                case "tm": return TmCommands.Lookup(rest);
                 case "ws": return WsCommands.Ws(rest);
                 case "write-resx": return WriterCommands.WriteResx(rest);
                 case "satellite": return WriterCommands.Satellite(rest);
