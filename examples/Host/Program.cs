@@ -20,6 +20,7 @@ namespace Host
                 case "extension": return ExtensionCommands.Extension(rest);
                 case "configure": return ExtensionCommands.Configure(rest);
                 case "mt": return MtCommands.Mt(rest);
+                case "ws": return WsCommands.Ws(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;
