@@ -11,15 +11,18 @@
 //   id (or name).
 // - get/find... returning an array of T: the subject's own T[] member when it has one, else the stored
 //   objects of type T that the subject owns or names in a member (without a subject: all stored T),
-//   kept when their same-named members equal the other arguments.
+//   kept when their same-named members equal the other arguments (or, for an array member Xs, hold X).
 // - get/find... returning one object T: the first stored T whose members equal the same-named
-//   arguments (a lone string argument with no such member is its name); without arguments the
+//   arguments (a lone string argument with no such member is its name, a lone int its id); without arguments the
 //   subject's member of type T, or when there is no subject the first stored T; nil when none.
-// - get/is... returning a plain value: the subject's member named after the operation (getName: name).
+// - get/is... returning a plain value: the subject's member named after the operation (getName: name;
+//   a member X may be named isX). Without a subject or arguments: the setting X (seeded, or set by
+//   set<X>(value) without a subject), else for a string array get<X>s the X members of stored objects.
 // - add/remove/set<X> returning the subject's own type, where the subject has a member X or an array of
 //   the argument's type: add to, take from or set that member, and return the subject.
 // - create/add/insert...: a new T of the return type, members filled from the same-named arguments,
-//   with a new id, stored, owned by the subject, and returned.
+//   with a new id, stored, owned by the subject, and returned (a lone string argument with no such
+//   member is its name; a string member takes the name of an object argument).
 // - update/set/save...: with no other argument the subject takes the members of the object sent for
 //   it; set<X>(value) sets X; else the subject takes the same-named arguments. When the subject's
 //   service has getHistory, a history record of the old content is kept first.
@@ -27,7 +30,8 @@
 // - Anything else, and what a rule can't map: the return type's empty value (an empty array, 0, false,
 //   nil).
 // - Attachments: the bytes a call brings are stored under the path argument it names (a string
-//   argument whose name holds "path"), else under its subject; a call with an attachedFileResult
+//   argument whose name holds "path", or attachedFile), else under its subject; a call returning bool
+//   answers true once they are stored; a call with an attachedFileResult
 //   argument gets the bytes stored under the same key back as an attachment.
 // - Licences: no key is valid (is... is false) and adding a licence is a fault.
 // - Translation memories: see Memory.cs.
@@ -78,6 +82,7 @@ namespace TranslationServer
             }
             object answer;
             if (Memory(verb, subject as TmWSTm, named, user, out answer)) return answer;
+            if (method.ReturnType == typeof(bool) && call.Attachments.Count > 0) return true;
             return Generic(verb, method, subject, sent, named, user) ?? Empty(method.ReturnType);
         }
 
@@ -121,6 +126,16 @@ namespace TranslationServer
             string rest = new string(verb.SkipWhile(char.IsLower).ToArray());
             if ((get || verb.StartsWith("is")) && subject != null && Store.Member(subject.GetType(), rest) != null)
                 return Store.Get(subject, Store.Member(subject.GetType(), rest));
+            if (subject == null && get && named.Count == 0 && store.Settings.ContainsKey(rest))
+                return store.Settings[rest];
+            if (subject == null && get && named.Count == 0 && result == typeof(string[]))
+                return store.Objects.Where(o => Store.Member(o.GetType(), rest.TrimEnd('s')) != null)
+                    .Select(o => Store.Get(o, Store.Member(o.GetType(), rest.TrimEnd('s')))).OfType<string>().Distinct().ToArray();
+            if (subject == null && verb.StartsWith("set") && named.Count == 1 && !(named.Values.Single() is WSObject))
+            {
+                store.Settings[rest] = named.Values.Single();
+                return null;
+            }
             if (subject != null && result == subject.GetType() && (verb.StartsWith("add") || verb.StartsWith("remove") || verb.StartsWith("set")) && named.Count == 1)
             {
                 object value = named.Values.Single();
@@ -140,7 +155,8 @@ namespace TranslationServer
             if ((verb.StartsWith("create") || verb.StartsWith("add") || verb.StartsWith("insert")) && typeof(WSObject).IsAssignableFrom(result) && !result.IsAbstract)
             {
                 WSObject made = (WSObject)Activator.CreateInstance(result);
-                Fill(made, named);
+                bool lone = named.Count == 1 && named.Values.Single() is string && Store.Member(result, named.Keys.Single()) == null;
+                Fill(made, lone ? new Dictionary<string, object> { { "name", named.Values.Single() } } : named);
                 Stamp(made, "created", user);
                 if (named.ContainsKey("password")) store.Passwords[made] = (string)named["password"];
                 return store.Add(made, subject);
@@ -193,7 +209,7 @@ namespace TranslationServer
         /// </summary>
         void Attachments(Call call, Dictionary<string, object> named, WSObject subject)
         {
-            string key = named.Where(p => p.Key.IndexOf("path", StringComparison.OrdinalIgnoreCase) >= 0).Select(p => p.Value as string).FirstOrDefault()
+            string key = named.Where(p => p.Key.IndexOf("path", StringComparison.OrdinalIgnoreCase) >= 0 || p.Key == "attachedFile").Select(p => p.Value as string).FirstOrDefault()
                 ?? (subject == null ? null : subject.GetType().Name + ":" + subject.id);
             if (key == null) return;
             if (call.Attachments.Count > 0) store.Files[key] = call.Attachments[0];
@@ -206,12 +222,15 @@ namespace TranslationServer
             bool any = false;
             foreach (KeyValuePair<string, object> arg in named)
             {
-                MemberInfo m = Store.Member(o.GetType(), arg.Key);
+                MemberInfo m = Store.Member(o.GetType(), arg.Key), all = Store.Member(o.GetType(), arg.Key + "s");
+                if (m == null && all != null && Store.Type(all).IsArray)
+                    m = all;
                 if (m == null) continue;
                 any = true;
-                if (!Equals(Store.Get(o, m), arg.Value)) return false;
+                if (m == all ? !((IEnumerable)Store.Get(o, m) ?? new object[0]).Cast<object>().Contains(arg.Value) : !Equals(Store.Get(o, m), arg.Value)) return false;
             }
-            return any || named.Count != 1 || !(named.Values.Single() is string) || Store.NameOf(o) == (string)named.Values.Single();
+            object lone = named.Count == 1 ? named.Values.Single() : null;
+            return any || named.Count != 1 || (lone is string ? Store.NameOf(o) == (string)lone : !(lone is int) || o.id == (int)lone);
         }
 
         /// <summary>True when a member of o is the target, or an array member holds it.</summary>
@@ -227,7 +246,8 @@ namespace TranslationServer
             foreach (KeyValuePair<string, object> arg in named)
             {
                 MemberInfo m = Store.Member(o.GetType(), arg.Key);
-                if (m != null && m.Name != "id" && (arg.Value == null || Store.Type(m).IsInstanceOfType(arg.Value))) Store.Set(o, m, arg.Value);
+                object value = m != null && Store.Type(m) == typeof(string) && arg.Value is WSObject ? Store.NameOf(arg.Value) : arg.Value;
+                if (m != null && m.Name != "id" && (value == null || Store.Type(m).IsInstanceOfType(value))) Store.Set(o, m, value);
             }
         }
 

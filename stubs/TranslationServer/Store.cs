@@ -12,7 +12,8 @@ namespace TranslationServer
 {
     /// <summary>
     /// The stored data objects, who owns whom (an entry its memory, a history record its entry), the
-    /// users' passwords, live sessions, memory entries' language pairs and stored attachment bytes.
+    /// users' passwords, live sessions, memory entries' language pairs, stored attachment bytes and
+    /// plain settings.
     /// </summary>
     class Store
     {
@@ -22,13 +23,15 @@ namespace TranslationServer
         public readonly Dictionary<string, UserWSUser> Sessions = new Dictionary<string, UserWSUser>();
         public readonly Dictionary<WSObject, string[]> Pairs = new Dictionary<WSObject, string[]>();
         public readonly Dictionary<string, byte[]> Files = new Dictionary<string, byte[]>();
+        public readonly Dictionary<string, object> Settings = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         int lastId;
 
         /// <summary>
         /// The seed holds one element per object, named as its Data type, in the order they are made;
         /// attributes fill the same-named fields (objects and arrays of objects by name, arrays comma
         /// separated). Three attributes are not fields: password (a user's), in (the owner's name) and
-        /// languages (a memory entry's source and target language).
+        /// languages (a memory entry's source and target language). A setting element holds a plain
+        /// value by name.
         /// </summary>
         public Store(string seedFile)
         {
@@ -36,6 +39,11 @@ namespace TranslationServer
             seed.Load(seedFile);
             foreach (XmlElement element in seed.DocumentElement.ChildNodes.OfType<XmlElement>())
             {
+                if (element.Name == "setting")
+                {
+                    Settings[element.GetAttribute("name")] = element.GetAttribute("value");
+                    continue;
+                }
                 Type type = typeof(WSObject).Assembly.GetType(typeof(WSObject).Namespace + "." + element.Name, true);
                 WSObject o = Add((WSObject)Activator.CreateInstance(type), null);
                 foreach (XmlAttribute a in element.Attributes)
@@ -104,7 +112,8 @@ namespace TranslationServer
         /// <summary>The member named so, the case of the letters aside; null when none.</summary>
         public static MemberInfo Member(Type type, string name)
         {
-            return Members(type).FirstOrDefault(m => string.Equals(m.Name, name, StringComparison.OrdinalIgnoreCase));
+            return Members(type).FirstOrDefault(m => string.Equals(m.Name, name, StringComparison.OrdinalIgnoreCase))
+                ?? Members(type).FirstOrDefault(m => string.Equals(m.Name, "is" + name, StringComparison.OrdinalIgnoreCase));
         }
 
         public static Type Type(MemberInfo m)
