@@ -13,8 +13,9 @@
 //   objects of type T that the subject owns or names in a member (without a subject: all stored T),
 //   kept when their same-named members equal the other arguments (or, for an array member Xs, hold X).
 // - get/find... returning one object T: the first stored T whose members equal the same-named
-//   arguments (a lone string argument with no such member is its name, a lone int its id); without arguments the
-//   subject's member of type T, or when there is no subject the first stored T; nil when none.
+//   arguments (a lone string argument with no such member is its name, a lone int its id); without
+//   arguments the subject's member of type T, or when there is no subject the first stored T; nil
+//   when none.
 // - get/is... returning a plain value: the subject's member named after the operation (getName: name;
 //   a member X may be named isX). Without a subject or arguments: the setting X (seeded, or set by
 //   set<X>(value) without a subject), else for a string array get<X>s the X members of stored objects.
@@ -31,8 +32,8 @@
 //   nil).
 // - Attachments: the bytes a call brings are stored under the path argument it names (a string
 //   argument whose name holds "path", or attachedFile), else under its subject; a call returning bool
-//   answers true once they are stored; a call with an attachedFileResult
-//   argument gets the bytes stored under the same key back as an attachment.
+//   answers true once they are stored; a call with an attachedFileResult argument gets the bytes
+//   stored under the same key back as an attachment.
 // - Licences: no key is valid (is... is false) and adding a licence is a fault.
 // - Translation memories: see Memory.cs.
 using System;
