@@ -37,7 +37,6 @@ namespace Host
                 case "bmp": return UtilCommands.Bmp(rest);
                 case "tbx": return UtilCommands.Tbx(rest);
                 case "gloss": return UtilCommands.Gloss(rest);
-                case "ws": return WsCommands.Ws(rest);
                 default:
                     Console.WriteLine("unknown subcommand: " + args[0]);
                     return 1;
