@@ -28,7 +28,7 @@ namespace Host
             bool valid = false, renamed = false, badFormat = false, security = false;
             string original = "", cultureAbbrev = "", culture = "", satelliteVersion = "";
             int major = 0, minor = 0, error = 0;
-            bool ran = q.IsFrameworkAssembly(args[0], ref valid, ref renamed, ref original, ref badFormat, ref cultureAbbrev,
+            bool ran = q.IsFrameworkAssembly(System.IO.Path.GetFullPath(args[0]), ref valid, ref renamed, ref original, ref badFormat, ref cultureAbbrev,
                 ref culture, ref satelliteVersion, ref security, ref major, ref minor);
             Console.WriteLine("IsFrameworkAssembly: " + ran + " valid=" + valid + " renamed=" + renamed + " original=" + original
                 + " badFormat=" + badFormat + " culture=" + cultureAbbrev + " (" + culture + ") satelliteContractVersion=" + satelliteVersion
