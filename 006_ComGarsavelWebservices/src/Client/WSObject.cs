@@ -34,6 +34,7 @@ namespace Com.Garsavel.Webservices.Client {
 
     public WSObject (WSObject wSObject)
     {
+      this.dataTransferObject = new Com.Garsavel.Webservices.Data.WSObject();
       this.url = wSObject.url;
       this.token = wSObject.token;
       this.clientFingerprint = wSObject.clientFingerprint;
