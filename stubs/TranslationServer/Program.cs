@@ -77,7 +77,8 @@ namespace TranslationServer
             try
             {
                 call.Service = context.Request.Url.Segments.Last();
-                Type proxy = Data.GetType(typeof(Com.Garsavel.Webservices.Data.WSObject).Namespace + "." + call.Service + "Service");
+                Type proxy = call.Service == "rpcrouter" ? typeof(Com.Garsavel.Webservices.Client.WSStreamService)
+                    : Data.GetType(typeof(Com.Garsavel.Webservices.Data.WSObject).Namespace + "." + call.Service + "Service");
                 if (proxy == null) throw new Fault("Client", "no service " + call.Service);
                 XmlReader reader = XmlReader.Create(new MemoryStream(envelope));
                 reader.MoveToContent();
@@ -87,7 +88,7 @@ namespace TranslationServer
                 reader.MoveToContent();
                 reader.ReadStartElement("Body", SoapNs);
                 reader.MoveToContent();
-                call.Method = proxy.GetMethods().FirstOrDefault(m => m.Name == reader.LocalName && m.IsDefined(typeof(SoapRpcMethodAttribute), false));
+                call.Method = proxy.GetMethods().FirstOrDefault(m => Operation(m) == reader.LocalName && m.IsDefined(typeof(SoapRpcMethodAttribute), false));
                 if (call.Method == null) throw new Fault("Client", "no operation " + reader.LocalName + " in " + call.Service);
                 XmlSerializer[] pair = Serializers(proxy, call.Method);
                 call.Args = (object[])pair[0].Deserialize(reader);
@@ -139,6 +140,13 @@ namespace TranslationServer
         /// SOAP-encoded member mappings of each operation's parameters and of its return part `result`,
         /// for all operations of the proxy at once, since each batch is compiled.
         /// </summary>
+        /// <summary>The operation's name on the wire: its MessageName when it has one.</summary>
+        static string Operation(MethodInfo method)
+        {
+            WebMethodAttribute web = (WebMethodAttribute)Attribute.GetCustomAttribute(method, typeof(WebMethodAttribute));
+            return web == null || string.IsNullOrEmpty(web.MessageName) ? method.Name : web.MessageName;
+        }
+
         static XmlSerializer[] Serializers(Type proxy, MethodInfo method)
         {
             if (serializers.ContainsKey(method)) return serializers[method];
@@ -157,10 +165,10 @@ namespace TranslationServer
                 {
                     MemberName = "result", MemberType = m.ReturnType, SoapAttributes = new SoapAttributes(m.ReturnTypeCustomAttributes)
                 } };
-                mappings.Add(importer.ImportMembersMapping(m.Name, rpc.RequestNamespace, parameters, true, true, false));
-                mappings.Add(importer.ImportMembersMapping(m.Name + "Response", rpc.ResponseNamespace, results, true, true, false));
-                mappings[mappings.Count - 2].SetKey(m.Name + ":Request");
-                mappings[mappings.Count - 1].SetKey(m.Name + ":Response");
+                mappings.Add(importer.ImportMembersMapping(Operation(m), rpc.RequestNamespace, parameters, true, true, false));
+                mappings.Add(importer.ImportMembersMapping(Operation(m) + "Response", rpc.ResponseNamespace, results, true, true, false));
+                mappings[mappings.Count - 2].SetKey(Operation(m) + ":Request");
+                mappings[mappings.Count - 1].SetKey(Operation(m) + ":Response");
             }
             XmlSerializer[] all = XmlSerializer.FromMappings(mappings.ToArray());
             for (int i = 0; i < methods.Length; i++) serializers[methods[i]] = new[] { all[2 * i], all[2 * i + 1] };

@@ -30,7 +30,9 @@
 //   argument whose name holds "path"), else under its subject; a call with an attachedFileResult
 //   argument gets the bytes stored under the same key back as an attachment.
 // - Licences: no key is valid (is... is false) and adding a licence is a fault.
-// - Translation memories: see Memory.cs.
+// - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute): Keyed.cs. The stream
+//   service (WSStream): Streams.cs.
+// - "Stored T" counts T's subtypes when no object of T itself is stored (getMounts: the filesystem mounts).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -54,6 +56,7 @@ namespace TranslationServer
             MethodInfo method = call.Method;
             ParameterInfo[] parameters = method.GetParameters();
             if (call.Service == "WSContext" && method.Name.StartsWith("login")) return Login(call.Args);
+            if (call.Service == "rpcrouter") return Stream(call);
             UserWSUser user;
             if (parameters.Length == 0 || parameters[0].Name != "token" || !store.Sessions.TryGetValue(((string)call.Args[0] ?? "").Split(',')[0], out user))
                 throw new Fault("Client", "invalid token");
@@ -77,6 +80,7 @@ namespace TranslationServer
                 throw new Fault("Client", "invalid licence key");
             }
             object answer;
+            if (Keyed(verb, subject, named, method.ReturnType, out answer)) return answer;
             if (Memory(verb, subject as TmWSTm, named, user, out answer)) return answer;
             return Generic(verb, method, subject, sent, named, user) ?? Empty(method.ReturnType);
         }
@@ -107,16 +111,16 @@ namespace TranslationServer
                 Type t = result.GetElementType();
                 MemberInfo own = subject == null ? null : Store.Members(subject.GetType()).FirstOrDefault(m => Store.Type(m) == result);
                 if (own != null) return Store.Get(subject, own);
-                IEnumerable<WSObject> found = store.Objects.Where(o => o.GetType() == t && Matches(o, named));
+                IEnumerable<WSObject> found = store.Objects.Where(o => Of(o, t) && Matches(o, named));
                 if (subject != null) found = found.Where(o => store.Owner.ContainsKey(o) && store.Owner[o] == subject || Refers(o, subject));
                 return ToArray(t, found);
             }
             if (get && typeof(WSObject).IsAssignableFrom(result))
             {
-                if (named.Count > 0) return store.Objects.FirstOrDefault(o => o.GetType() == result && Matches(o, named));
+                if (named.Count > 0) return store.Objects.FirstOrDefault(o => Of(o, result) && Matches(o, named));
                 MemberInfo own = subject == null ? null : Store.Members(subject.GetType()).FirstOrDefault(m => Store.Type(m) == result);
                 if (own != null) return Store.Get(subject, own);
-                return subject == null ? store.Objects.FirstOrDefault(o => o.GetType() == result) : null;
+                return subject == null ? store.Objects.FirstOrDefault(o => Of(o, result)) : null;
             }
             string rest = new string(verb.SkipWhile(char.IsLower).ToArray());
             if ((get || verb.StartsWith("is")) && subject != null && Store.Member(subject.GetType(), rest) != null)
@@ -198,6 +202,12 @@ namespace TranslationServer
             if (key == null) return;
             if (call.Attachments.Count > 0) store.Files[key] = call.Attachments[0];
             if (named.ContainsKey("attachedFileResult") && store.Files.ContainsKey(key)) call.Reply.Add(store.Files[key]);
+        }
+
+        /// <summary>True when o is a t, or of a subtype of t when no t of its own type is stored.</summary>
+        bool Of(WSObject o, Type t)
+        {
+            return o.GetType() == t || t.IsInstanceOfType(o) && !store.Objects.Any(s => s.GetType() == t);
         }
 
         /// <summary>True when every argument named as a member of o equals that member.</summary>

@@ -122,7 +122,8 @@ public class WSStream : WSObject {
   public static readonly int STARTED_COMPLETED = 3;
 
   public WSStream() {
-    //empty constructor for serialization
+    //constructor for serialization: the token it reads lives on a data object
+    dataTransferObject = new Com.Garsavel.Webservices.Data.WSObject();
   }
 
   /// <summary>

@@ -1,0 +1,42 @@
+// Stand-in translation server (not the server): the stream service (WSStream), which the client
+// reaches at <server>/servlet/rpcrouter itself. Its calls carry the token in the stream they send.
+// - upload(stream, aisPath, unzip) and upload2(stream): the chunk in the stream's content is stored
+//   under aisPath (upload2: under "/streams/" + the file name, which it returns); a chunk in state
+//   STARTED or STARTED_COMPLETED starts the file afresh, the others append.
+// - download(stream, aisPath): the bytes stored under aisPath, one chunk of the stream's buffer size per
+//   call in state IN_PROGRESS, then an empty chunk in state COMPLETED. A stream in state STARTED starts
+//   from the first byte.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Com.Garsavel.Webservices.Client;
+
+namespace TranslationServer
+{
+    partial class Rules
+    {
+        /// <summary>How far each download (by stream id) has got.</summary>
+        readonly Dictionary<string, int> sent = new Dictionary<string, int>();
+
+        object Stream(Call call)
+        {
+            WSStream stream = (WSStream)call.Args[0];
+            if (!store.Sessions.ContainsKey((stream.token ?? "").Split(',')[0])) throw new Fault("Client", "invalid token");
+            string path = call.Args.Length > 1 ? (string)call.Args[1] : "/streams/" + stream.getFilename;
+            if (call.Method.Name == "upload")
+            {
+                byte[] before = stream.getState == WSStream.STARTED || stream.getState == WSStream.STARTED_COMPLETED || !store.Files.ContainsKey(path) ? new byte[0] : store.Files[path];
+                store.Files[path] = before.Concat(stream.getContent ?? new byte[0]).ToArray();
+                return path;
+            }
+            if (!store.Files.ContainsKey(path)) throw new Fault("Client", "no file " + path);
+            int from = stream.getState == WSStream.STARTED || !sent.ContainsKey(stream.getId) ? 0 : sent[stream.getId];
+            int count = Math.Min(stream.getBufferSize, store.Files[path].Length - from);
+            sent[stream.getId] = from + count;
+            stream.getContent = store.Files[path].Skip(from).Take(count).ToArray();
+            stream.getState = count > 0 ? WSStream.IN_PROGRESS : WSStream.COMPLETED;
+            return stream;
+        }
+    }
+}

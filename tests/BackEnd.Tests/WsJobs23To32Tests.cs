@@ -1,0 +1,113 @@
+using System.IO;
+using System.Linq;
+using Com.Garsavel.Webservices.Client;
+using Com.Garsavel.Webservices.Client.Linguistic;
+using Com.Garsavel.Webservices.Client.Ais;
+using Com.Garsavel.Webservices.Client.Td;
+using Com.Garsavel.Webservices.Client.User;
+using Com.Garsavel.Webservices.Client.Workflow;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    /// <summary>Jobs 23-32 of the web-service client library against the stand-in translation server.</summary>
+    [Collection("TranslationServer")]
+    public class WsJobs23To32Tests
+    {
+        readonly TranslationServerFixture server;
+
+        public WsJobs23To32Tests(TranslationServerFixture server)
+        {
+            this.server = server;
+        }
+
+        WSLanguage Language(WSContext context, string name)
+        {
+            return context.getLinguisticManager().getLanguages().First(l => l.getName == name);
+        }
+
+        [Fact]
+        public void Job23TerminologyDatabasesEntriesAndTerms()
+        {
+            WSContext context = server.SignIn();
+            WSTdManager manager = context.getTdManager();
+            WSTd td = manager.createTd("Job 23", "made by the test");
+            Assert.Contains("Job 23", manager.getTds().Select(t => t.getName));
+            WSTdEntry entry = td.createTdEntry();
+            WSTdTerm term = entry.createTerm("power button", Language(context, "English (United States)"));
+            Assert.Equal("power button", manager.getTerm(int.Parse(term.getId)).getText);
+            Assert.Equal(entry.getId, td.getEntry(int.Parse(entry.getId)).getId);
+            td.getDescription = "changed";
+            td.update();
+            Assert.Equal("changed", manager.getTd("Job 23").getDescription);
+            WSTdGroup group = manager.createTdGroup("Job 23 group", "", new[] { td }, td);
+            Assert.Equal(new[] { "Job 23" }, manager.getTdGroup("Job 23 group").getTds.Select(t => t.getName));
+            manager.remove(td);
+            Assert.Null(manager.getTd("Job 23"));
+        }
+    
+        [Fact]
+        public void Job24ProjectGroupsProjectsTasksAndPhases()
+        {
+            WSContext context = server.SignIn();
+            WSWorkflowManager manager = context.getWorkflowManager();
+            WSWorkflow workflow = manager.getWorkflow("Translate and review");
+            WSLocale german = context.getUserManager().getLocale("German (Germany)");
+            WSNode asset = context.getAisManager().create("/Job 24/readme.txt", null);
+            WSProjectGroup group = manager.createProjectGroup("Job 24", "made by the test",
+                context.getUserManager().getWorkgroup("Default workgroup"), new[] { german }, new[] { asset }, workflow);
+            WSProject project = group.createProject(german, new[] { asset }, workflow);
+            WSTask task = project.createTask(asset, workflow);
+            Assert.Equal("German (Germany)", manager.getProject(int.Parse(project.getId)).getLocale.getName);
+            Assert.Equal(new[] { task.getId }, project.getTasks().Select(t => t.getId));
+            Assert.Equal("Translate and review", manager.getTask(int.Parse(task.getId)).getWorkflow.getName);
+            group.getDescription = "changed";
+            group.update();
+            Assert.Equal("changed", manager.getProjectGroup(int.Parse(group.getId)).getDescription);
+            WSWorkflowPhase phase = manager.createWorkflowPhase("Job 24 phase", "review");
+            Assert.Contains("Job 24 phase", manager.getWorkflowPhases().Select(p => p.getName));
+            manager.deleteWorkflowPhase(manager.getWorkflowPhase("Job 24 phase"));
+            Assert.Null(manager.getWorkflowPhase("Job 24 phase"));
+        }
+    
+        /// <summary>A local file holding the given bytes, and a path for the bytes that come back.</summary>
+        static string[] Files(byte[] content)
+        {
+            string sent = Path.GetTempFileName(), back = Path.GetTempFileName();
+            File.WriteAllBytes(sent, content);
+            return new[] { sent, back };
+        }
+
+        [Fact]
+        public void Job25ContentRepositoryNodesMetadataMountsTypesAndTransfers()
+        {
+            WSContext context = server.SignIn();
+            WSAisManager ais = context.getAisManager();
+            WSNode node = ais.create("/Job 25/readme.txt", null);
+            node.setProperty("owner", "job 25");
+            Assert.Equal("job 25", ais.getNode("/Job 25/readme.txt").getProperty("owner"));
+            string[] files = Files(new byte[] { 1, 2, 3 });
+            new WSStream(context).upload(files[0], "/Job 25/stream.bin", false);
+            new WSStream(context).download(files[1], "/Job 25/stream.bin");
+            Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(files[1]));
+            context.getMountManager().createFilesystemMount("Job 25 mount", "/srv/job25");
+            Assert.Contains("Job 25 mount", context.getMountManager().getMounts().Select(m => m.getName));
+            WSMimeType type = context.getMimeTypeManager().createMimeType("text/x-job25", "job 25 text", true);
+            Assert.Contains(type.getId, context.getMimeTypeManager().getTypes().Select(t => t.getId));
+            ais.delete(node);
+            Assert.Null(ais.getNode("/Job 25/readme.txt"));
+        }
+
+        [Fact]
+        public void AnUploadThenADownloadBringsBackTheSameBytes()
+        {
+            WSAisManager ais = server.SignIn().getAisManager();
+            byte[] content = new byte[70000];
+            new System.Random(25).NextBytes(content);
+            string[] files = Files(content);
+            ais.upload(files[0], "/Transfers/data.bin", false);
+            ais.download(files[1], "/Transfers/data.bin");
+            Assert.Equal(content, File.ReadAllBytes(files[1]));
+        }
+    }
+}
