@@ -27,16 +27,18 @@ namespace TranslationServer
         /// The seed holds one element per object, named as its Data type, in the order they are made;
         /// attributes fill the same-named fields (objects and arrays of objects by name, arrays comma
         /// separated). Three attributes are not fields: password (a user's), in (the owner's name) and
-        /// languages (a memory entry's source and target language).
+        /// languages (a memory entry's source and target language). An element inside another is owned
+        /// by it and joins its array member of that type (an asset translation's text segments).
         /// </summary>
         public Store(string seedFile)
         {
             XmlDocument seed = new XmlDocument();
             seed.Load(seedFile);
-            foreach (XmlElement element in seed.DocumentElement.ChildNodes.OfType<XmlElement>())
+            Dictionary<XmlNode, WSObject> made = new Dictionary<XmlNode, WSObject>();
+            foreach (XmlElement element in seed.DocumentElement.SelectNodes(".//*").OfType<XmlElement>())
             {
                 Type type = typeof(WSObject).Assembly.GetType(typeof(WSObject).Namespace + "." + element.Name, true);
-                WSObject o = Add((WSObject)Activator.CreateInstance(type), null);
+                WSObject o = made[element] = Add((WSObject)Activator.CreateInstance(type), null);
                 foreach (XmlAttribute a in element.Attributes)
                 {
                     if (a.Name == "password") Passwords[o] = a.Value;
@@ -45,7 +47,20 @@ namespace TranslationServer
                     else Set(o, Member(type, a.Name), Parse(Type(Member(type, a.Name)), a.Value));
                 }
                 if (o is TmWSTmEntry) ((TmWSTmEntry)o).tmDatabaseId = Owner[o].id;
+                if (made.ContainsKey(element.ParentNode)) Join(made[element.ParentNode], o);
             }
+        }
+
+        /// <summary>Makes part owned by owner and adds it to owner's array member of its type.</summary>
+        void Join(WSObject owner, WSObject part)
+        {
+            Owner[part] = owner;
+            MemberInfo m = Members(owner.GetType()).First(a => Type(a).IsArray && Type(a).GetElementType().IsInstanceOfType(part));
+            Array before = (Array)Get(owner, m) ?? Array.CreateInstance(Type(m).GetElementType(), 0);
+            Array after = Array.CreateInstance(Type(m).GetElementType(), before.Length + 1);
+            before.CopyTo(after, 0);
+            after.SetValue(part, before.Length);
+            Set(owner, m, after);
         }
 
         /// <summary>Stores a new object with a new id, owned by owner when there is one.</summary>

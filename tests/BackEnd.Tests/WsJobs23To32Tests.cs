@@ -3,6 +3,7 @@ using System.Linq;
 using Com.Garsavel.Webservices.Client;
 using Com.Garsavel.Webservices.Client.Linguistic;
 using Com.Garsavel.Webservices.Client.Ais;
+using Com.Garsavel.Webservices.Client.Asset;
 using Com.Garsavel.Webservices.Client.Td;
 using Com.Garsavel.Webservices.Client.User;
 using Com.Garsavel.Webservices.Client.Workflow;
@@ -108,6 +109,21 @@ namespace BackEnd.Tests
             ais.upload(files[0], "/Transfers/data.bin", false);
             ais.download(files[1], "/Transfers/data.bin");
             Assert.Equal(content, File.ReadAllBytes(files[1]));
+        }
+    
+        [Fact]
+        public void Job26AssetsAndSegmentTranslations()
+        {
+            WSAssetManager manager = server.SignIn().getAssetManager();
+            Assert.Equal("/Job 26/readme.txt", manager.getAsset("/Job 26/readme.txt").getPath);
+            WSAssetTranslation translation = manager.getAssetTranslation("/Job 26/readme.txt", "/Job 26/readme.de.txt");
+            Assert.Equal("German (Germany)", translation.getTargetLanguage.getName);
+            WSTextSegmentTranslation segment = translation.textSegments.First(s => s.getSource == "Read me first.");
+            segment.getTarget = "Zuerst lesen.";
+            segment.update();
+            translation = manager.getAssetTranslation("/Job 26/readme.txt", "/Job 26/readme.de.txt");
+            Assert.Equal("Zuerst lesen.", translation.textSegments.First(s => s.getSource == "Read me first.").getTarget);
+            Assert.Single(segment.getHistory());
         }
     }
 }
