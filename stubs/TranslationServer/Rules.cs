@@ -18,7 +18,8 @@
 // - get/is... returning a plain value: the subject's member named after the operation (getName: name).
 // - add/remove/set<X> returning the subject's own type, where the subject has a member X or an array of
 //   the argument's type: add to, take from or set that member, and return the subject.
-// - create/add/insert...: a new T of the return type, members filled from the same-named arguments,
+// - create/add/insert...: a new T of the return type, members filled from the same-named arguments
+//   (its name, when no argument is so named, from one named ...Name: createLocale(localeName, ...)),
 //   with a new id, stored, owned by the subject, and returned.
 // - update/set/save...: with no other argument the subject takes the members of the object sent for
 //   it; set<X>(value) sets X; else the subject takes the same-named arguments. When the subject's
@@ -125,7 +126,7 @@ namespace TranslationServer
             string rest = new string(verb.SkipWhile(char.IsLower).ToArray());
             if ((get || verb.StartsWith("is")) && subject != null && Store.Member(subject.GetType(), rest) != null)
                 return Store.Get(subject, Store.Member(subject.GetType(), rest));
-            if (subject != null && result == subject.GetType() && (verb.StartsWith("add") || verb.StartsWith("remove") || verb.StartsWith("set")) && named.Count == 1)
+            if (subject != null && result.IsInstanceOfType(subject) && (verb.StartsWith("add") || verb.StartsWith("remove") || verb.StartsWith("set")) && named.Count == 1)
             {
                 object value = named.Values.Single();
                 MemberInfo m = Store.Member(subject.GetType(), rest)
@@ -145,6 +146,9 @@ namespace TranslationServer
             {
                 WSObject made = (WSObject)Activator.CreateInstance(result);
                 Fill(made, named);
+                MemberInfo name = Store.Member(result, "name");
+                if (name != null && Store.Get(made, name) == null)
+                    Store.Set(made, name, named.Where(p => p.Key.EndsWith("Name") && p.Value is string).Select(p => p.Value).FirstOrDefault());
                 Stamp(made, "created", user);
                 if (named.ContainsKey("password")) store.Passwords[made] = (string)named["password"];
                 return store.Add(made, subject);
@@ -159,7 +163,7 @@ namespace TranslationServer
                     Store.Set(subject, Store.Member(subject.GetType(), rest), named["value"]);
                 else Fill(subject, named);
                 Stamp(subject, "modified", user);
-                return result == subject.GetType() ? subject : null;
+                return result.IsInstanceOfType(subject) ? subject : null;
             }
             if (verb.StartsWith("remove") || verb.StartsWith("delete"))
             {

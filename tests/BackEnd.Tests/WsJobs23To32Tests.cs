@@ -125,5 +125,30 @@ namespace BackEnd.Tests
             Assert.Equal("Zuerst lesen.", translation.textSegments.First(s => s.getSource == "Read me first.").getTarget);
             Assert.Single(segment.getHistory());
         }
+    
+        [Fact]
+        public void Job27UsersGroupsRolesLocalesClientsAndVendors()
+        {
+            WSContext context = server.SignIn();
+            WSUserManager manager = context.getUserManager();
+            WSUser user = manager.createUser("job27", "pw27", "Jo", "Seven", manager.createUserType("Job 27 type"));
+            Assert.Equal("Jo", manager.getUser("job27").getFirstName);
+            Assert.Equal("Job 27 type", new WSContext("job27", "pw27", server.Url).getUser.getUserType.getName);
+            user.getEmail = "jo@localhost";
+            user.update();
+            Assert.Equal("jo@localhost", manager.getUser(int.Parse(user.getId)).getEmail);
+            manager.createWorkgroup("Job 27 workgroup").addUser(user);
+            Assert.Equal(new[] { "Job 27 workgroup" }, user.getWorkgroups().Select(g => g.getName));
+            WSRole role = manager.createRole("Job 27 role");
+            Assert.Equal(role.getId, manager.getRole("Job 27 role").getId);
+            WSLocale locale = manager.createLocale("French (job 27)", Language(context, "French (France)"), "UTF-8");
+            Assert.Contains(locale.getId, manager.getLocales().Select(l => l.getId));
+            manager.createClient("Job 27 client", "a client", "/Clients/27", new[] { user });
+            Assert.Equal("job27", manager.getClient("Job 27 client").getAccountManagers.Single().getUserName);
+            WSVendor vendor = manager.createVendor("Job 27 vendor", "a vendor");
+            Assert.Equal(vendor.getId, manager.getVendor("Job 27 vendor").getId);
+            manager.deleteUser(user);
+            Assert.Null(manager.getUser("job27"));
+        }
     }
 }
