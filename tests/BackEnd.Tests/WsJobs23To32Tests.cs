@@ -4,6 +4,9 @@ using Com.Garsavel.Webservices.Client;
 using Com.Garsavel.Webservices.Client.Linguistic;
 using Com.Garsavel.Webservices.Client.Ais;
 using Com.Garsavel.Webservices.Client.Asset;
+using Com.Garsavel.Webservices.Client.Costmodel;
+using Com.Garsavel.Webservices.Client.Scoping;
+using WSCostModel = Com.Garsavel.Webservices.Client.Costmodel.WSCostModel;
 using Com.Garsavel.Webservices.Client.Td;
 using Com.Garsavel.Webservices.Client.User;
 using Com.Garsavel.Webservices.Client.Workflow;
@@ -149,6 +152,24 @@ namespace BackEnd.Tests
             Assert.Equal(vendor.getId, manager.getVendor("Job 27 vendor").getId);
             manager.deleteUser(user);
             Assert.Null(manager.getUser("job27"));
+        }
+    
+        [Fact]
+        public void Job28CostModelsAndScoping()
+        {
+            WSContext context = server.SignIn();
+            WSScopeManager scoping = context.getScopeManager();
+            WSScopingConfiguration config = scoping.getScopingConfiguration("Standard scoping");
+            Assert.Equal(new[] { 100, 75, 0 }, config.getRanges.Select(r => r.getMinScore));
+            Assert.Contains(config.getId, scoping.getScopingConfigurations().Select(c => c.getId));
+            WSCostManager costs = context.getCostManager();
+            WSCostModel model = costs.createCostModel("Job 28 model", "per word", context.getUserManager().getLocale("German (Germany)"), "EUR", config, null);
+            Assert.Contains("Job 28 model", costs.getCostModels().Select(m => m.getName));
+            model.getDescription = "per line";
+            model.update();
+            Assert.Equal("per line", costs.getCostModel("Job 28 model").getDescription);
+            costs.removeCostModel(model);
+            Assert.Null(costs.getCostModel("Job 28 model"));
         }
     }
 }
