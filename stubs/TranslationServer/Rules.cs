@@ -31,8 +31,8 @@
 //   argument whose name holds "path"), else under its subject; a call with an attachedFileResult
 //   argument gets the bytes stored under the same key back as an attachment.
 // - Licences: no key is valid (is... is false) and adding a licence is a fault.
-// - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute): Keyed.cs. The stream
-//   service (WSStream): Streams.cs.
+// - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute): Keyed.cs. Uploads
+//   into AIS folders and the stream service (WSStream): Transfers.cs.
 // - "Stored T" counts T's subtypes when no object of T itself is stored (getMounts: the filesystem mounts).
 using System;
 using System.Collections;
@@ -75,6 +75,7 @@ namespace TranslationServer
                 if (i != at) named[parameters[i].Name] = args[i];
 
             Attachments(call, named, subject);
+            Folders(call, named);
             if (parameters.Any(p => p.Name == "licenseKey"))
             {
                 if (method.ReturnType == typeof(bool)) return false;

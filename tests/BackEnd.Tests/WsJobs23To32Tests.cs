@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using Com.Garsavel.Webservices.Client;
 using Com.Garsavel.Webservices.Client.Linguistic;
+using Com.Garsavel.Webservices.Client.Quote;
 using Com.Garsavel.Webservices.Client.Ais;
 using Com.Garsavel.Webservices.Client.Asset;
 using Com.Garsavel.Webservices.Client.Costmodel;
@@ -170,6 +171,26 @@ namespace BackEnd.Tests
             Assert.Equal("per line", costs.getCostModel("Job 28 model").getDescription);
             costs.removeCostModel(model);
             Assert.Null(costs.getCostModel("Job 28 model"));
+        }
+    
+        [Fact]
+        public void Job29QuotesWithTheirFiles()
+        {
+            WSContext context = server.SignIn();
+            WSQuoteManager manager = context.getQuoteManager();
+            WSLocale german = context.getUserManager().getLocale("German (Germany)");
+            string[] asset = Files(new byte[] { 29, 1 }), document = Files(new byte[] { 29, 2 });
+            WSQuote quote = manager.createQuote("Job 29", "a quote", context.getUser, null, new System.DateTime(2027, 1, 29),
+                new[] { asset[0] }, new[] { "/Quotes/29/assets" }, null, new[] { german });
+            Assert.Equal("admin", manager.getQuote(int.Parse(quote.getId)).getRequestor.getUserName);
+            quote.getDescription = "changed";
+            quote.update();
+            Assert.Equal("changed", manager.getQuotes().Single(q => q.getId == quote.getId).getDescription);
+            quote.uploadQuoteDocument(document[0], "/Quotes/29");
+            context.getAisManager().download(asset[1], "/Quotes/29/assets/" + Path.GetFileName(asset[0]));
+            context.getAisManager().download(document[1], "/Quotes/29/" + Path.GetFileName(document[0]));
+            Assert.Equal(new byte[] { 29, 1 }, File.ReadAllBytes(asset[1]));
+            Assert.Equal(new byte[] { 29, 2 }, File.ReadAllBytes(document[1]));
         }
     }
 }

@@ -1,9 +1,13 @@
-// Stand-in translation server (not the server): the stream service (WSStream), which the client
-// reaches at <server>/servlet/rpcrouter itself. Its calls carry the token in the stream they send.
-// - upload(stream, aisPath, unzip) and upload2(stream): the chunk in the stream's content is stored
+// Stand-in translation server (not the server): files, on top of the attachment rule in Rules.cs.
+// - Uploads into AIS folders: the attachments of a call with an attachedFile argument (a name or
+//   names) and an aisRoot or aisRelativeRoots argument are stored, one by one, under the folder +
+//   "/" + the file's own name, where the content repository's download finds them.
+// - The stream service (WSStream), which the client reaches at <server>/servlet/rpcrouter itself. Its
+//   calls carry the token in the stream they send.
+//   upload(stream, aisPath, unzip) and upload2(stream): the chunk in the stream's content is stored
 //   under aisPath (upload2: under "/streams/" + the file name, which it returns); a chunk in state
 //   STARTED or STARTED_COMPLETED starts the file afresh, the others append.
-// - download(stream, aisPath): the bytes stored under aisPath, one chunk of the stream's buffer size per
+//   download(stream, aisPath): the bytes stored under aisPath, one chunk of the stream's buffer size per
 //   call in state IN_PROGRESS, then an empty chunk in state COMPLETED. A stream in state STARTED starts
 //   from the first byte.
 using System;
@@ -18,6 +22,18 @@ namespace TranslationServer
     {
         /// <summary>How far each download (by stream id) has got.</summary>
         readonly Dictionary<string, int> sent = new Dictionary<string, int>();
+
+        void Folders(Call call, Dictionary<string, object> named)
+        {
+            object files = named.ContainsKey("attachedFile") ? named["attachedFile"] : null;
+            object roots = named.ContainsKey("aisRelativeRoots") ? named["aisRelativeRoots"] : named.ContainsKey("aisRoot") ? named["aisRoot"] : null;
+            if (files == null || roots == null) return;
+            for (int i = 0; i < call.Attachments.Count; i++)
+            {
+                string root = roots as string ?? ((string[])roots)[i], file = files as string ?? ((string[])files)[i];
+                store.Files[root.TrimEnd('/') + "/" + Path.GetFileName(file)] = call.Attachments[i];
+            }
+        }
 
         object Stream(Call call)
         {
