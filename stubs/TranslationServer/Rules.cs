@@ -19,10 +19,11 @@
 // - add/remove/set<X> returning the subject's own type, where the subject has a member X or an array of
 //   the argument's type: add to, take from or set that member, and return the subject.
 // - create/add/insert...: a new T of the return type, members filled from the same-named arguments
-//   (its name, when no argument is so named, from one named ...Name: createLocale(localeName, ...)),
+//   or, failing that, the one member whose name ends so (severity: issueSeverity); its name, when no
+//   argument is so named, from one named ...Name (createLocale(localeName, ...)),
 //   with a new id, stored, owned by the subject, and returned.
 // - update/set/save...: with no other argument the subject takes the members of the object sent for
-//   it; set<X>(value) sets X; else the subject takes the same-named arguments. When the subject's
+//   it; set<X>(value) sets X; else the subject takes the arguments as create fills them. When the subject's
 //   service has getHistory, a history record of the old content is kept first.
 // - remove/delete...: the last object named is taken out of the store and out of the arrays holding it.
 // - Anything else, and what a rule can't map: the return type's empty value (an empty array, 0, false,
@@ -241,9 +242,16 @@ namespace TranslationServer
         {
             foreach (KeyValuePair<string, object> arg in named)
             {
-                MemberInfo m = Store.Member(o.GetType(), arg.Key);
+                MemberInfo m = Store.Member(o.GetType(), arg.Key) ?? Ending(o.GetType(), arg.Key);
                 if (m != null && m.Name != "id" && (arg.Value == null || Store.Type(m).IsInstanceOfType(arg.Value))) Store.Set(o, m, arg.Value);
             }
+        }
+
+        /// <summary>The one member whose name ends with name (severity: issueSeverity); null when none or more.</summary>
+        static MemberInfo Ending(Type type, string name)
+        {
+            MemberInfo[] members = Store.Members(type).Where(m => m.Name.EndsWith(name, StringComparison.OrdinalIgnoreCase)).ToArray();
+            return members.Length == 1 ? members[0] : null;
         }
 
         /// <summary>Sets who and when, where o has string members <c>prefix</c>By and <c>prefix</c>Date.</summary>

@@ -1,6 +1,7 @@
 using System.IO;
 using System.Linq;
 using Com.Garsavel.Webservices.Client;
+using Com.Garsavel.Webservices.Client.Issue;
 using Com.Garsavel.Webservices.Client.Linguistic;
 using Com.Garsavel.Webservices.Client.Quote;
 using Com.Garsavel.Webservices.Client.Ais;
@@ -11,6 +12,8 @@ using WSCostModel = Com.Garsavel.Webservices.Client.Costmodel.WSCostModel;
 using Com.Garsavel.Webservices.Client.Td;
 using Com.Garsavel.Webservices.Client.User;
 using Com.Garsavel.Webservices.Client.Workflow;
+using IssueWSIssueSeverity = Com.Garsavel.Webservices.Data.IssueWSIssueSeverity;
+using IssueWSIssueStatus = Com.Garsavel.Webservices.Data.IssueWSIssueStatus;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -191,6 +194,23 @@ namespace BackEnd.Tests
             context.getAisManager().download(document[1], "/Quotes/29/" + Path.GetFileName(document[0]));
             Assert.Equal(new byte[] { 29, 1 }, File.ReadAllBytes(asset[1]));
             Assert.Equal(new byte[] { 29, 2 }, File.ReadAllBytes(document[1]));
+        }
+    
+        [Fact]
+        public void Job30IssuesOfATask()
+        {
+            WSContext context = server.SignIn();
+            WSWorkflowManager workflows = context.getWorkflowManager();
+            WSWorkflow workflow = workflows.getWorkflow("Translate and review");
+            WSLocale german = context.getUserManager().getLocale("German (Germany)");
+            WSNode asset = context.getAisManager().create("/Job 30/readme.txt", null);
+            WSTask task = workflows.createProjectGroup("Job 30", "", null, new[] { german }, new[] { asset }, workflow)
+                .createProject(german, new[] { asset }, workflow).createTask(asset, workflow);
+            WSDependentIssue issue = context.getIssueManager().createDependentIssue("Job 30: wrong term", IssueWSIssueSeverity.Low, task, "seen in review");
+            Assert.Equal(IssueWSIssueSeverity.Low, task.getIssues(false).Single().getIssueSeverity);
+            issue.update(IssueWSIssueStatus.Closed, IssueWSIssueSeverity.High, "fixed");
+            Assert.Equal(IssueWSIssueStatus.Closed, task.getIssues(true).Single().getIssueStatus);
+            Assert.Single(issue.getHistory());
         }
     }
 }
