@@ -2,6 +2,8 @@
 // - set<X>(key, value), get<X>(key) and unset<X>(key), the key an argument named ...key or ...name, on a
 //   subject that has no member X (a node's setProperty, an entry's setAttribute): a value kept per
 //   subject, X and key; get gives nil when none.
+// - A service's settings: without a subject, set<X>(value) keeps the value for that service and X, and
+//   get<X>() gives it back once set (setSmtpServer, getSmtpServer).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -27,6 +29,19 @@ namespace TranslationServer
             else if (prefix == "unset") keyed.Remove(key);
             else if (keyed.TryGetValue(key, out answer) && !result.IsInstanceOfType(answer)) answer = null;
             return true;
+        }
+
+        bool Setting(string service, string verb, WSObject subject, Dictionary<string, object> named, Type result, out object answer)
+        {
+            answer = null;
+            if (subject != null || verb.Length <= 3) return false;
+            string key = service + ":" + verb.Substring(3);
+            if (verb.StartsWith("set") && named.Count == 1)
+            {
+                keyed[key] = named.Values.Single();
+                return true;
+            }
+            return verb.StartsWith("get") && named.Count == 0 && keyed.TryGetValue(key, out answer) && result.IsInstanceOfType(answer);
         }
     }
 }

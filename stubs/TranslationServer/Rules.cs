@@ -32,8 +32,9 @@
 //   argument whose name holds "path"), else under its subject; a call with an attachedFileResult
 //   argument gets the bytes stored under the same key back as an attachment.
 // - Licences: no key is valid (is... is false) and adding a licence is a fault.
-// - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute): Keyed.cs. Uploads
-//   into AIS folders and the stream service (WSStream): Transfers.cs.
+// - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute) and a service's
+//   settings (setSmtpServer): Keyed.cs. Uploads into AIS folders and the stream service (WSStream):
+//   Transfers.cs.
 // - "Stored T" counts T's subtypes when no object of T itself is stored (getMounts: the filesystem mounts).
 using System;
 using System.Collections;
@@ -84,6 +85,7 @@ namespace TranslationServer
             }
             object answer;
             if (Keyed(verb, subject, named, method.ReturnType, out answer)) return answer;
+            if (Setting(call.Service, verb, subject, named, method.ReturnType, out answer)) return answer;
             if (Memory(verb, subject as TmWSTm, named, user, out answer)) return answer;
             return Generic(verb, method, subject, sent, named, user) ?? Empty(method.ReturnType);
         }

@@ -3,6 +3,7 @@ using System.Linq;
 using Com.Garsavel.Webservices.Client;
 using Com.Garsavel.Webservices.Client.Issue;
 using Com.Garsavel.Webservices.Client.Linguistic;
+using Com.Garsavel.Webservices.Client.Notification;
 using Com.Garsavel.Webservices.Client.Quote;
 using Com.Garsavel.Webservices.Client.Ais;
 using Com.Garsavel.Webservices.Client.Asset;
@@ -211,6 +212,22 @@ namespace BackEnd.Tests
             issue.update(IssueWSIssueStatus.Closed, IssueWSIssueSeverity.High, "fixed");
             Assert.Equal(IssueWSIssueStatus.Closed, task.getIssues(true).Single().getIssueStatus);
             Assert.Single(issue.getHistory());
+        }
+    
+        [Fact]
+        public void Job31NotificationsAndTheirSettings()
+        {
+            WSContext context = server.SignIn();
+            WSNotificationManager manager = context.getNotificationManager();
+            WSUser translator = context.getUserManager().getUser("translator");
+            Assert.Equal("/Job 26/readme.txt", manager.getNotifications(translator).Single().getAsset);
+            manager.setSmtpServer("127.0.0.1");
+            manager.setNotificationInterval(15);
+            manager.setContactUser(translator);
+            Assert.Equal("127.0.0.1", manager.getSmtpServer());
+            Assert.Equal(15, manager.getNotificationInterval());
+            Assert.Equal("translator", manager.getContactUser().getUserName);
+            manager.sendNotification(new[] { translator }, "Job 31", "see the attached file", new[] { Files(new byte[] { 31 })[0] });
         }
     }
 }
