@@ -6,8 +6,8 @@
 //   answers so for a live token. Every other operation takes the token first (a client fingerprint may
 //   follow it after a comma): an unknown token is a fault.
 // - The name less a trailing number or "_" (getTm2, remove_) gives the verb. The subject is the argument
-//   of the service's own data type (TmWSTmService: the TmWSTm), or for "_" operations the object its
-//   first string argument names. Object arguments stand for the stored objects of the same type and
+//   of the service's own data type (TmWSTmService: the TmWSTm), or for "_" operations the object of
+//   that type its first string argument names (a manager's remove_(td) has none: td is an argument). Object arguments stand for the stored objects of the same type and
 //   id (or name).
 // - get/find... returning an array of T: the subject's own T[] member when it has one, else the stored
 //   objects of type T that the subject owns or names in a member (without a subject: all stored T),
@@ -33,8 +33,8 @@
 //   argument gets the bytes stored under the same key back as an attachment.
 // - Licences: no key is valid (is... is false) and adding a licence is a fault.
 // - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute) and a service's
-//   settings (setSmtpServer): Keyed.cs. Uploads into AIS folders and the stream service (WSStream):
-//   Transfers.cs.
+//   settings (setSmtpServer): Keyed.cs. Uploads into AIS folders, export and import, and the stream
+//   service (WSStream): Transfers.cs.
 // - "Stored T" counts T's subtypes when no object of T itself is stored (getMounts: the filesystem mounts).
 using System;
 using System.Collections;
@@ -70,6 +70,7 @@ namespace TranslationServer
             if (at < 0 && method.Name.EndsWith("_") && type != null)
                 at = Array.FindIndex(parameters, 1, p => p.ParameterType == typeof(string));
             WSObject subject = at < 0 ? null : args[at] as WSObject ?? store.Named(type, args[at] as string);
+            if (subject == null) at = -1;
             WSObject sent = at < 0 ? null : call.Args[at] as WSObject;
             // The other arguments by name: the token and the subject left out.
             Dictionary<string, object> named = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
@@ -86,6 +87,7 @@ namespace TranslationServer
             object answer;
             if (Keyed(verb, subject, named, method.ReturnType, out answer)) return answer;
             if (Setting(call.Service, verb, subject, named, method.ReturnType, out answer)) return answer;
+            if (Exchange(verb, named, call, user, out answer)) return answer;
             if (Memory(verb, subject as TmWSTm, named, user, out answer)) return answer;
             return Generic(verb, method, subject, sent, named, user) ?? Empty(method.ReturnType);
         }

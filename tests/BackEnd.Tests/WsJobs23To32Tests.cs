@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Web.Services.Protocols;
 using Com.Garsavel.Webservices.Client;
 using Com.Garsavel.Webservices.Client.Issue;
 using Com.Garsavel.Webservices.Client.Linguistic;
@@ -7,12 +8,15 @@ using Com.Garsavel.Webservices.Client.Notification;
 using Com.Garsavel.Webservices.Client.Quote;
 using Com.Garsavel.Webservices.Client.Ais;
 using Com.Garsavel.Webservices.Client.Asset;
+using Com.Garsavel.Webservices.Client.Background;
 using Com.Garsavel.Webservices.Client.Costmodel;
+using Com.Garsavel.Webservices.Client.Exchange;
 using Com.Garsavel.Webservices.Client.Scoping;
 using WSCostModel = Com.Garsavel.Webservices.Client.Costmodel.WSCostModel;
 using Com.Garsavel.Webservices.Client.Td;
 using Com.Garsavel.Webservices.Client.User;
 using Com.Garsavel.Webservices.Client.Workflow;
+using BackgroundWSBackgroundJobStatus = Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJobStatus;
 using IssueWSIssueSeverity = Com.Garsavel.Webservices.Data.IssueWSIssueSeverity;
 using IssueWSIssueStatus = Com.Garsavel.Webservices.Data.IssueWSIssueStatus;
 using Xunit;
@@ -228,6 +232,43 @@ namespace BackEnd.Tests
             Assert.Equal(15, manager.getNotificationInterval());
             Assert.Equal("translator", manager.getContactUser().getUserName);
             manager.sendNotification(new[] { translator }, "Job 31", "see the attached file", new[] { Files(new byte[] { 31 })[0] });
+        }
+    
+        [Fact]
+        public void Job32ExportImportAndBackgroundJobs()
+        {
+            WSContext context = server.SignIn();
+            WSExportImportManager exchange = context.getExportImportManager();
+            byte[] tmx = System.Text.Encoding.UTF8.GetBytes("<tmx version=\"1.4\"><body/></tmx>");
+            string[] files = Files(tmx);
+            exchange.importTM("Software", new[] { "EN-US=English (United States)" }, files[0]);
+            exchange.exportTM("Software", "UTF-8").download(files[1]);
+            Assert.Equal(tmx, File.ReadAllBytes(files[1]));
+            WSBackgroundManager background = context.getBackgroundManager();
+            WSBackgroundJob job = background.createBackgroundTmImportJob(files[0], "Manuals", new[] { "EN-US=English (United States)" });
+            Assert.Equal(BackgroundWSBackgroundJobStatus.Completed, background.getBackgroundJob(int.Parse(job.getId)).getJobStatus);
+            job.getProcessLogFile(files[1]);
+            Assert.Equal("imported " + tmx.Length + " bytes into TM:Manuals", File.ReadAllText(files[1]));
+        }
+    
+        [Fact]
+        public void AnUnknownTokenIsRefused()
+        {
+            WSContext context = server.SignIn();
+            context.token = "no-such-token";
+            Assert.Throws<SoapException>(() => context.getTdManager().getTds());
+            Assert.Throws<SoapException>(() => new WSStream(context).upload(Files(new byte[] { 1 })[0], "/Refused/file.bin", false));
+        }
+
+        [Fact]
+        public void ARemovedObjectIsFoundNoMoreNorInTheGroupsHoldingIt()
+        {
+            WSTdManager manager = server.SignIn().getTdManager();
+            WSTd td = manager.createTd("Removed", "");
+            manager.createTdGroup("Holding the removed", "", new[] { td }, null);
+            manager.remove_("Removed");
+            Assert.DoesNotContain("Removed", manager.getTds().Select(t => t.getName));
+            Assert.Empty(manager.getTdGroup("Holding the removed").getTds);
         }
     }
 }
