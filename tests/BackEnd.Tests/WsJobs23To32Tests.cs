@@ -244,6 +244,10 @@ namespace BackEnd.Tests
             exchange.importTM("Software", new[] { "EN-US=English (United States)" }, files[0]);
             exchange.exportTM("Software", "UTF-8").download(files[1]);
             Assert.Equal(tmx, File.ReadAllBytes(files[1]));
+            string[] tbx = Files(System.Text.Encoding.UTF8.GetBytes("<martif type=\"TBX\"/>"));
+            exchange.importTD("Terms", "UTF-8", new[] { "EN-US=English (United States)" }, tbx[0]);
+            exchange.exportTD("Terms", "TBX", "UTF-8").download(tbx[1]);
+            Assert.Equal(File.ReadAllBytes(tbx[0]), File.ReadAllBytes(tbx[1]));
             WSBackgroundManager background = context.getBackgroundManager();
             WSBackgroundJob job = background.createBackgroundTmImportJob(files[0], "Manuals", new[] { "EN-US=English (United States)" });
             Assert.Equal(BackgroundWSBackgroundJobStatus.Completed, background.getBackgroundJob(int.Parse(job.getId)).getJobStatus);
