@@ -2,23 +2,23 @@ using System.IO;
 using System.Linq;
 using System.Web.Services.Protocols;
 using Com.Garsavel.Webservices.Client;
-using Com.Garsavel.Webservices.Client.Issue;
-using Com.Garsavel.Webservices.Client.Linguistic;
-using Com.Garsavel.Webservices.Client.Notification;
-using Com.Garsavel.Webservices.Client.Quote;
 using Com.Garsavel.Webservices.Client.Ais;
 using Com.Garsavel.Webservices.Client.Asset;
 using Com.Garsavel.Webservices.Client.Background;
 using Com.Garsavel.Webservices.Client.Costmodel;
 using Com.Garsavel.Webservices.Client.Exchange;
+using Com.Garsavel.Webservices.Client.Issue;
+using Com.Garsavel.Webservices.Client.Linguistic;
+using Com.Garsavel.Webservices.Client.Notification;
+using Com.Garsavel.Webservices.Client.Quote;
 using Com.Garsavel.Webservices.Client.Scoping;
-using WSCostModel = Com.Garsavel.Webservices.Client.Costmodel.WSCostModel;
 using Com.Garsavel.Webservices.Client.Td;
 using Com.Garsavel.Webservices.Client.User;
 using Com.Garsavel.Webservices.Client.Workflow;
 using BackgroundWSBackgroundJobStatus = Com.Garsavel.Webservices.Data.BackgroundWSBackgroundJobStatus;
 using IssueWSIssueSeverity = Com.Garsavel.Webservices.Data.IssueWSIssueSeverity;
 using IssueWSIssueStatus = Com.Garsavel.Webservices.Data.IssueWSIssueStatus;
+using WSCostModel = Com.Garsavel.Webservices.Client.Costmodel.WSCostModel;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -53,7 +53,7 @@ namespace BackEnd.Tests
             td.getDescription = "changed";
             td.update();
             Assert.Equal("changed", manager.getTd("Job 23").getDescription);
-            WSTdGroup group = manager.createTdGroup("Job 23 group", "", new[] { td }, td);
+            manager.createTdGroup("Job 23 group", "", new[] { td }, td);
             Assert.Equal(new[] { "Job 23" }, manager.getTdGroup("Job 23 group").getTds.Select(t => t.getName));
             manager.remove(td);
             Assert.Null(manager.getTd("Job 23"));
