@@ -135,11 +135,6 @@ namespace TranslationServer
             if (encoded) writer.WriteAttributeString("soap", "encodingStyle", SoapNs, EncodingNs);
         }
 
-        /// <summary>
-        /// The serializers of the call's parameters and of its reply, built as the client builds them:
-        /// SOAP-encoded member mappings of each operation's parameters and of its return part `result`,
-        /// for all operations of the proxy at once, since each batch is compiled.
-        /// </summary>
         /// <summary>The operation's name on the wire: its MessageName when it has one.</summary>
         static string Operation(MethodInfo method)
         {
@@ -147,6 +142,11 @@ namespace TranslationServer
             return web == null || string.IsNullOrEmpty(web.MessageName) ? method.Name : web.MessageName;
         }
 
+        /// <summary>
+        /// The serializers of the call's parameters and of its reply, built as the client builds them:
+        /// SOAP-encoded member mappings of each operation's parameters and of its return part `result`,
+        /// for all operations of the proxy at once, since each batch is compiled.
+        /// </summary>
         static XmlSerializer[] Serializers(Type proxy, MethodInfo method)
         {
             if (serializers.ContainsKey(method)) return serializers[method];

@@ -7,8 +7,8 @@
 //   follow it after a comma): an unknown token is a fault.
 // - The name less a trailing number or "_" (getTm2, remove_) gives the verb. The subject is the argument
 //   of the service's own data type (TmWSTmService: the TmWSTm), or for "_" operations the object of
-//   that type its first string argument names (a manager's remove_(td) has none: td is an argument). Object arguments stand for the stored objects of the same type and
-//   id (or name).
+//   that type its first string argument names (a manager's remove_(td) has none: td is an argument).
+//   Object arguments stand for the stored objects of the same type and id (or name).
 // - get/find... returning an array of T: the subject's own T[] member when it has one, else the stored
 //   objects of type T that the subject owns or names in a member (without a subject: all stored T),
 //   kept when their same-named members equal the other arguments.
@@ -23,8 +23,8 @@
 //   argument is so named, from one named ...Name (createLocale(localeName, ...)),
 //   with a new id, stored, owned by the subject, and returned.
 // - update/set/save...: with no other argument the subject takes the members of the object sent for
-//   it; set<X>(value) sets X; else the subject takes the arguments as create fills them. When the subject's
-//   service has getHistory, a history record of the old content is kept first.
+//   it; set<X>(value) sets X; else the subject takes the arguments as create fills them. When the
+//   subject's service has getHistory, a history record of the old content is kept first.
 // - remove/delete...: the last object named is taken out of the store and out of the arrays holding it.
 // - Anything else, and what a rule can't map: the return type's empty value (an empty array, 0, false,
 //   nil).
