@@ -88,7 +88,8 @@ namespace TranslationServer
                 reader.MoveToContent();
                 reader.ReadStartElement("Body", SoapNs);
                 reader.MoveToContent();
-                call.Method = proxy.GetMethods().FirstOrDefault(m => Operation(m) == reader.LocalName && m.IsDefined(typeof(SoapRpcMethodAttribute), false));
+                MethodInfo[] overloads = proxy.GetMethods().Where(m => m.Name == reader.LocalName && m.IsDefined(typeof(SoapRpcMethodAttribute), false)).ToArray();
+                call.Method = overloads.Length > 1 ? overloads.FirstOrDefault(m => m.GetParameters().Length == Parts(envelope)) : overloads.FirstOrDefault();
                 if (call.Method == null) throw new Fault("Client", "no operation " + reader.LocalName + " in " + call.Service);
                 XmlSerializer[] pair = Serializers(proxy, call.Method);
                 call.Args = (object[])pair[0].Deserialize(reader);
@@ -135,11 +136,13 @@ namespace TranslationServer
             if (encoded) writer.WriteAttributeString("soap", "encodingStyle", SoapNs, EncodingNs);
         }
 
-        /// <summary>The operation's name on the wire: its MessageName when it has one.</summary>
-        static string Operation(MethodInfo method)
+        /// <summary>How many parts the call's operation element holds (which of two overloads is meant).</summary>
+        static int Parts(byte[] envelope)
         {
-            WebMethodAttribute web = (WebMethodAttribute)Attribute.GetCustomAttribute(method, typeof(WebMethodAttribute));
-            return web == null || string.IsNullOrEmpty(web.MessageName) ? method.Name : web.MessageName;
+            XmlDocument document = new XmlDocument();
+            document.Load(new MemoryStream(envelope));
+            XmlNode body = document.DocumentElement.ChildNodes.OfType<XmlElement>().Last();
+            return body.ChildNodes.OfType<XmlElement>().First().ChildNodes.OfType<XmlElement>().Count();
         }
 
         /// <summary>
@@ -165,10 +168,10 @@ namespace TranslationServer
                 {
                     MemberName = "result", MemberType = m.ReturnType, SoapAttributes = new SoapAttributes(m.ReturnTypeCustomAttributes)
                 } };
-                mappings.Add(importer.ImportMembersMapping(Operation(m), rpc.RequestNamespace, parameters, true, true, false));
-                mappings.Add(importer.ImportMembersMapping(Operation(m) + "Response", rpc.ResponseNamespace, results, true, true, false));
-                mappings[mappings.Count - 2].SetKey(Operation(m) + ":Request");
-                mappings[mappings.Count - 1].SetKey(Operation(m) + ":Response");
+                mappings.Add(importer.ImportMembersMapping(m.Name, rpc.RequestNamespace, parameters, true, true, false));
+                mappings.Add(importer.ImportMembersMapping(m.Name + "Response", rpc.ResponseNamespace, results, true, true, false));
+                mappings[mappings.Count - 2].SetKey(m + ":Request");
+                mappings[mappings.Count - 1].SetKey(m + ":Response");
             }
             XmlSerializer[] all = XmlSerializer.FromMappings(mappings.ToArray());
             for (int i = 0; i < methods.Length; i++) serializers[methods[i]] = new[] { all[2 * i], all[2 * i + 1] };

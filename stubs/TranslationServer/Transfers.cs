@@ -10,8 +10,8 @@
 //   tell how many bytes went where.
 // - The stream service (WSStream), which the client reaches at <server>/servlet/rpcrouter itself. Its
 //   calls carry the token in the stream they send.
-//   upload(stream, aisPath, unzip) and upload2(stream): the chunk in the stream's content is stored
-//   under aisPath (upload2: under "/streams/" + the file name, which it returns); a chunk in state
+//   upload(stream, aisPath, unzip) and upload(stream): the chunk in the stream's content is stored
+//   under aisPath (without one: under "/streams/" + the file name, which it returns); a chunk in state
 //   STARTED or STARTED_COMPLETED starts the file afresh, the others append.
 //   download(stream, aisPath): the bytes stored under aisPath, one chunk of the stream's buffer size per
 //   call in state IN_PROGRESS, then an empty chunk in state COMPLETED. A stream in state STARTED starts

@@ -111,18 +111,22 @@ namespace BackEnd.Tests
             Assert.Null(ais.getNode("/Job 25/readme.txt"));
         }
 
+        /// <summary>As DIME attachments, and through streams in chunks of 16384 bytes.</summary>
         [Fact]
         public void AnUploadThenADownloadBringsBackTheSameBytes()
         {
-            WSAisManager ais = server.SignIn().getAisManager();
+            WSContext context = server.SignIn();
             byte[] content = new byte[70000];
             new System.Random(25).NextBytes(content);
-            string[] files = Files(content);
-            ais.upload(files[0], "/Transfers/data.bin", false);
-            ais.download(files[1], "/Transfers/data.bin");
+            string[] files = Files(content), streamed = Files(new byte[0]);
+            context.getAisManager().upload(files[0], "/Transfers/data.bin", false);
+            context.getAisManager().download(files[1], "/Transfers/data.bin");
+            string path = new WSStream(context).upload(files[0]);
+            new WSStream(context).download(streamed[1], path);
             Assert.Equal(content, File.ReadAllBytes(files[1]));
+            Assert.Equal(content, File.ReadAllBytes(streamed[1]));
         }
-    
+
         [Fact]
         public void Job26AssetsAndSegmentTranslations()
         {
