@@ -5,7 +5,8 @@
 //
 //   mono TranslationServer.exe <port> [<seed file>]
 //
-// listens on http://127.0.0.1:<port>/servlet/rpcrouter/<Service> and prints one line when ready.
+// listens on http://127.0.0.1:<port>/servlet/rpcrouter/<Service> (the stream service, WSStreamService of
+// the client, at /servlet/rpcrouter itself) and prints one line when ready.
 using System;
 using System.Collections.Generic;
 using System.IO;
