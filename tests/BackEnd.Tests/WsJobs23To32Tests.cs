@@ -58,7 +58,7 @@ namespace BackEnd.Tests
             manager.remove(td);
             Assert.Null(manager.getTd("Job 23"));
         }
-    
+
         [Fact]
         public void Job24ProjectGroupsProjectsTasksAndPhases()
         {
@@ -82,7 +82,7 @@ namespace BackEnd.Tests
             manager.deleteWorkflowPhase(manager.getWorkflowPhase("Job 24 phase"));
             Assert.Null(manager.getWorkflowPhase("Job 24 phase"));
         }
-    
+
         /// <summary>A local file holding the given bytes, and a path for the bytes that come back.</summary>
         static string[] Files(byte[] content)
         {
@@ -141,7 +141,7 @@ namespace BackEnd.Tests
             Assert.Equal("Zuerst lesen.", translation.textSegments.First(s => s.getSource == "Read me first.").getTarget);
             Assert.Single(segment.getHistory());
         }
-    
+
         [Fact]
         public void Job27UsersGroupsRolesLocalesClientsAndVendors()
         {
@@ -166,7 +166,7 @@ namespace BackEnd.Tests
             manager.deleteUser(user);
             Assert.Null(manager.getUser("job27"));
         }
-    
+
         [Fact]
         public void Job28CostModelsAndScoping()
         {
@@ -184,7 +184,7 @@ namespace BackEnd.Tests
             costs.removeCostModel(model);
             Assert.Null(costs.getCostModel("Job 28 model"));
         }
-    
+
         [Fact]
         public void Job29QuotesWithTheirFiles()
         {
@@ -204,7 +204,7 @@ namespace BackEnd.Tests
             Assert.Equal(new byte[] { 29, 1 }, File.ReadAllBytes(asset[1]));
             Assert.Equal(new byte[] { 29, 2 }, File.ReadAllBytes(document[1]));
         }
-    
+
         [Fact]
         public void Job30IssuesOfATask()
         {
@@ -221,7 +221,7 @@ namespace BackEnd.Tests
             Assert.Equal(IssueWSIssueStatus.Closed, task.getIssues(true).Single().getIssueStatus);
             Assert.Single(issue.getHistory());
         }
-    
+
         [Fact]
         public void Job31NotificationsAndTheirSettings()
         {
@@ -237,7 +237,7 @@ namespace BackEnd.Tests
             Assert.Equal("translator", manager.getContactUser().getUserName);
             manager.sendNotification(new[] { translator }, "Job 31", "see the attached file", new[] { Files(new byte[] { 31 })[0] });
         }
-    
+
         [Fact]
         public void Job32ExportImportAndBackgroundJobs()
         {
@@ -258,7 +258,7 @@ namespace BackEnd.Tests
             job.getProcessLogFile(files[1]);
             Assert.Equal("imported " + tmx.Length + " bytes into TM:Manuals", File.ReadAllText(files[1]));
         }
-    
+
         [Fact]
         public void AnUnknownTokenIsRefused()
         {
