@@ -6,9 +6,9 @@
 //   answers so for a live token. Every other operation takes the token first (a client fingerprint may
 //   follow it after a comma): an unknown token is a fault.
 // - The name less a trailing number or "_" (getTm2, remove_) gives the verb. The subject is the argument
-//   of the service's own data type (TmWSTmService: the TmWSTm), or for "_" operations the object its
-//   first string argument names. Object arguments stand for the stored objects of the same type and
-//   id (or name).
+//   of the service's own data type (TmWSTmService: the TmWSTm), or for "_" operations the object of
+//   that type its first string argument names (a manager's remove_(td) has none: td is an argument).
+//   Object arguments stand for the stored objects of the same type and id (or name).
 // - get/find... returning an array of T: the subject's own T[] member when it has one, else the stored
 //   objects of type T that the subject owns or names in a member (without a subject: all stored T),
 //   kept when their same-named members equal the other arguments (or, for an array member Xs, hold X).
@@ -17,25 +17,30 @@
 //   arguments the subject's member of type T, or when there is no subject the first stored T; nil
 //   when none.
 // - get/is... returning a plain value: the subject's member named after the operation (getName: name;
-//   a member X may be named isX). Without a subject or arguments: the setting X (seeded, or set by
-//   set<X>(value) without a subject), else for a string array get<X>s the X members of stored objects.
+//   a member X may be named isX). Without a subject or arguments, for a string array get<X>s: the X
+//   members of stored objects.
 // - add/remove/set<X> returning the subject's own type, where the subject has a member X or an array of
 //   the argument's type: add to, take from or set that member, and return the subject.
-// - create/add/insert...: a new T of the return type, members filled from the same-named arguments,
-//   with a new id, stored, owned by the subject, and returned (a lone string argument with no such
-//   member is its name; a string member takes the name of an object argument).
+// - create/add/insert...: a new T of the return type, members filled from the same-named arguments
+//   or, failing that, the one member whose name ends so (severity: issueSeverity), with a new id,
+//   stored, owned by the subject, and returned. A lone string argument with no such member is its
+//   name; else, when no argument fills the name, one named ...Name does (createLocale(localeName, ...)).
+//   A string member takes the name of an object argument.
 // - update/set/save...: with no other argument the subject takes the members of the object sent for
-//   it; set<X>(value) sets X; else the subject takes the same-named arguments. When the subject's
-//   service has getHistory, a history record of the old content is kept first.
+//   it; set<X>(value) sets X; else the subject takes the arguments as create fills them. When the
+//   subject's service has getHistory, a history record of the old content is kept first.
 // - remove/delete...: the last object named is taken out of the store and out of the arrays holding it.
 // - Anything else, and what a rule can't map: the return type's empty value (an empty array, 0, false,
 //   nil).
 // - Attachments: the bytes a call brings are stored under the path argument it names (a string
-//   argument whose name holds "path", or attachedFile), else under its subject; a call returning bool
+//   argument whose name holds "path", else attachedFile), else under its subject; a call returning bool
 //   answers true once they are stored; a call with an attachedFileResult argument gets the bytes
 //   stored under the same key back as an attachment.
 // - Licences: no key is valid (is... is false) and adding a licence is a fault.
-// - Translation memories: see Memory.cs.
+// - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute) and a service's
+//   settings (setSmtpServer): Keyed.cs. Uploads into AIS folders, export and import, and the stream
+//   service (WSStream): Transfers.cs.
+// - "Stored T" counts T's subtypes when no object of T itself is stored (getMounts: the filesystem mounts).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -59,6 +64,7 @@ namespace TranslationServer
             MethodInfo method = call.Method;
             ParameterInfo[] parameters = method.GetParameters();
             if (call.Service == "WSContext" && method.Name.StartsWith("login")) return Login(call.Args);
+            if (call.Service == "rpcrouter") return Stream(call);
             UserWSUser user;
             if (parameters.Length == 0 || parameters[0].Name != "token" || !store.Sessions.TryGetValue(((string)call.Args[0] ?? "").Split(',')[0], out user))
                 throw new Fault("Client", "invalid token");
@@ -69,6 +75,7 @@ namespace TranslationServer
             if (at < 0 && method.Name.EndsWith("_") && type != null)
                 at = Array.FindIndex(parameters, 1, p => p.ParameterType == typeof(string));
             WSObject subject = at < 0 ? null : args[at] as WSObject ?? store.Named(type, args[at] as string);
+            if (subject == null) at = -1;
             WSObject sent = at < 0 ? null : call.Args[at] as WSObject;
             // The other arguments by name: the token and the subject left out.
             Dictionary<string, object> named = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
@@ -76,12 +83,16 @@ namespace TranslationServer
                 if (i != at) named[parameters[i].Name] = args[i];
 
             Attachments(call, named, subject);
+            Folders(call, named);
             if (parameters.Any(p => p.Name == "licenseKey"))
             {
                 if (method.ReturnType == typeof(bool)) return false;
                 throw new Fault("Client", "invalid licence key");
             }
             object answer;
+            if (Keyed(verb, subject, named, method.ReturnType, out answer)) return answer;
+            if (Setting(verb, subject, named, method.ReturnType, out answer)) return answer;
+            if (Exchange(verb, named, call, user, out answer)) return answer;
             if (Memory(verb, subject as TmWSTm, named, user, out answer)) return answer;
             if (method.ReturnType == typeof(bool) && call.Attachments.Count > 0) return true;
             return Generic(verb, method, subject, sent, named, user) ?? Empty(method.ReturnType);
@@ -113,31 +124,24 @@ namespace TranslationServer
                 Type t = result.GetElementType();
                 MemberInfo own = subject == null ? null : Store.Members(subject.GetType()).FirstOrDefault(m => Store.Type(m) == result);
                 if (own != null) return Store.Get(subject, own);
-                IEnumerable<WSObject> found = store.Objects.Where(o => o.GetType() == t && Matches(o, named));
+                IEnumerable<WSObject> found = store.Objects.Where(o => Of(o, t) && Matches(o, named));
                 if (subject != null) found = found.Where(o => store.Owner.ContainsKey(o) && store.Owner[o] == subject || Refers(o, subject));
                 return ToArray(t, found);
             }
             if (get && typeof(WSObject).IsAssignableFrom(result))
             {
-                if (named.Count > 0) return store.Objects.FirstOrDefault(o => o.GetType() == result && Matches(o, named));
+                if (named.Count > 0) return store.Objects.FirstOrDefault(o => Of(o, result) && Matches(o, named));
                 MemberInfo own = subject == null ? null : Store.Members(subject.GetType()).FirstOrDefault(m => Store.Type(m) == result);
                 if (own != null) return Store.Get(subject, own);
-                return subject == null ? store.Objects.FirstOrDefault(o => o.GetType() == result) : null;
+                return subject == null ? store.Objects.FirstOrDefault(o => Of(o, result)) : null;
             }
             string rest = new string(verb.SkipWhile(char.IsLower).ToArray());
             if ((get || verb.StartsWith("is")) && subject != null && Store.Member(subject.GetType(), rest) != null)
                 return Store.Get(subject, Store.Member(subject.GetType(), rest));
-            if (subject == null && get && named.Count == 0 && store.Settings.ContainsKey(rest))
-                return store.Settings[rest];
             if (subject == null && get && named.Count == 0 && result == typeof(string[]))
                 return store.Objects.Where(o => Store.Member(o.GetType(), rest.TrimEnd('s')) != null)
                     .Select(o => Store.Get(o, Store.Member(o.GetType(), rest.TrimEnd('s')))).OfType<string>().Distinct().ToArray();
-            if (subject == null && verb.StartsWith("set") && named.Count == 1 && !(named.Values.Single() is WSObject))
-            {
-                store.Settings[rest] = named.Values.Single();
-                return null;
-            }
-            if (subject != null && result == subject.GetType() && (verb.StartsWith("add") || verb.StartsWith("remove") || verb.StartsWith("set")) && named.Count == 1)
+            if (subject != null && result.IsInstanceOfType(subject) && (verb.StartsWith("add") || verb.StartsWith("remove") || verb.StartsWith("set")) && named.Count == 1)
             {
                 object value = named.Values.Single();
                 MemberInfo m = Store.Member(subject.GetType(), rest)
@@ -158,6 +162,9 @@ namespace TranslationServer
                 WSObject made = (WSObject)Activator.CreateInstance(result);
                 bool lone = named.Count == 1 && named.Values.Single() is string && Store.Member(result, named.Keys.Single()) == null;
                 Fill(made, lone ? new Dictionary<string, object> { { "name", named.Values.Single() } } : named);
+                MemberInfo name = Store.Member(result, "name");
+                if (name != null && Store.Get(made, name) == null)
+                    Store.Set(made, name, named.Where(p => p.Key.EndsWith("Name") && p.Value is string).Select(p => p.Value).FirstOrDefault());
                 Stamp(made, "created", user);
                 if (named.ContainsKey("password")) store.Passwords[made] = (string)named["password"];
                 return store.Add(made, subject);
@@ -172,7 +179,7 @@ namespace TranslationServer
                     Store.Set(subject, Store.Member(subject.GetType(), rest), named["value"]);
                 else Fill(subject, named);
                 Stamp(subject, "modified", user);
-                return result == subject.GetType() ? subject : null;
+                return result.IsInstanceOfType(subject) ? subject : null;
             }
             if (verb.StartsWith("remove") || verb.StartsWith("delete"))
             {
@@ -210,11 +217,18 @@ namespace TranslationServer
         /// </summary>
         void Attachments(Call call, Dictionary<string, object> named, WSObject subject)
         {
-            string key = named.Where(p => p.Key.IndexOf("path", StringComparison.OrdinalIgnoreCase) >= 0 || p.Key == "attachedFile").Select(p => p.Value as string).FirstOrDefault()
+            string key = named.Where(p => p.Key.IndexOf("path", StringComparison.OrdinalIgnoreCase) >= 0).Select(p => p.Value as string).FirstOrDefault()
+                ?? (named.ContainsKey("attachedFile") ? named["attachedFile"] as string : null)
                 ?? (subject == null ? null : subject.GetType().Name + ":" + subject.id);
             if (key == null) return;
             if (call.Attachments.Count > 0) store.Files[key] = call.Attachments[0];
             if (named.ContainsKey("attachedFileResult") && store.Files.ContainsKey(key)) call.Reply.Add(store.Files[key]);
+        }
+
+        /// <summary>True when o is a t, or of a subtype of t when no t of its own type is stored.</summary>
+        bool Of(WSObject o, Type t)
+        {
+            return o.GetType() == t || t.IsInstanceOfType(o) && !store.Objects.Any(s => s.GetType() == t);
         }
 
         /// <summary>True when every argument named as a member of o equals that member.</summary>
@@ -246,10 +260,17 @@ namespace TranslationServer
         {
             foreach (KeyValuePair<string, object> arg in named)
             {
-                MemberInfo m = Store.Member(o.GetType(), arg.Key);
+                MemberInfo m = Store.Member(o.GetType(), arg.Key) ?? Ending(o.GetType(), arg.Key);
                 object value = m != null && Store.Type(m) == typeof(string) && arg.Value is WSObject ? Store.NameOf(arg.Value) : arg.Value;
                 if (m != null && m.Name != "id" && (value == null || Store.Type(m).IsInstanceOfType(value))) Store.Set(o, m, value);
             }
+        }
+
+        /// <summary>The one member whose name ends with name (severity: issueSeverity); null when none or more.</summary>
+        static MemberInfo Ending(Type type, string name)
+        {
+            MemberInfo[] members = Store.Members(type).Where(m => m.Name.EndsWith(name, StringComparison.OrdinalIgnoreCase)).ToArray();
+            return members.Length == 1 ? members[0] : null;
         }
 
         /// <summary>Sets who and when, where o has string members <c>prefix</c>By and <c>prefix</c>Date.</summary>
