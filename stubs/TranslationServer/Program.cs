@@ -5,7 +5,8 @@
 //
 //   mono TranslationServer.exe <port> [<seed file>]
 //
-// listens on http://127.0.0.1:<port>/servlet/rpcrouter/<Service> and prints one line when ready.
+// listens on http://127.0.0.1:<port>/servlet/rpcrouter/<Service> (the stream service, WSStreamService of
+// the client, at /servlet/rpcrouter itself) and prints one line when ready.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -77,7 +78,8 @@ namespace TranslationServer
             try
             {
                 call.Service = context.Request.Url.Segments.Last();
-                Type proxy = Data.GetType(typeof(Com.Garsavel.Webservices.Data.WSObject).Namespace + "." + call.Service + "Service");
+                Type proxy = call.Service == "rpcrouter" ? typeof(Com.Garsavel.Webservices.Client.WSStreamService)
+                    : Data.GetType(typeof(Com.Garsavel.Webservices.Data.WSObject).Namespace + "." + call.Service + "Service");
                 if (proxy == null) throw new Fault("Client", "no service " + call.Service);
                 XmlReader reader = XmlReader.Create(new MemoryStream(envelope));
                 reader.MoveToContent();
@@ -87,7 +89,8 @@ namespace TranslationServer
                 reader.MoveToContent();
                 reader.ReadStartElement("Body", SoapNs);
                 reader.MoveToContent();
-                call.Method = proxy.GetMethods().FirstOrDefault(m => m.Name == reader.LocalName && m.IsDefined(typeof(SoapRpcMethodAttribute), false));
+                MethodInfo[] overloads = proxy.GetMethods().Where(m => m.Name == reader.LocalName && m.IsDefined(typeof(SoapRpcMethodAttribute), false)).ToArray();
+                call.Method = overloads.Length > 1 ? overloads.FirstOrDefault(m => m.GetParameters().Length == Parts(envelope)) : overloads.FirstOrDefault();
                 if (call.Method == null) throw new Fault("Client", "no operation " + reader.LocalName + " in " + call.Service);
                 XmlSerializer[] pair = Serializers(proxy, call.Method);
                 call.Args = (object[])pair[0].Deserialize(reader);
@@ -134,6 +137,15 @@ namespace TranslationServer
             if (encoded) writer.WriteAttributeString("soap", "encodingStyle", SoapNs, EncodingNs);
         }
 
+        /// <summary>How many parts the call's operation element holds (which of two overloads is meant).</summary>
+        static int Parts(byte[] envelope)
+        {
+            XmlDocument document = new XmlDocument();
+            document.Load(new MemoryStream(envelope));
+            XmlNode body = document.DocumentElement.ChildNodes.OfType<XmlElement>().Last();
+            return body.ChildNodes.OfType<XmlElement>().First().ChildNodes.OfType<XmlElement>().Count();
+        }
+
         /// <summary>
         /// The serializers of the call's parameters and of its reply, built as the client builds them:
         /// SOAP-encoded member mappings of each operation's parameters and of its return part `result`,
@@ -159,8 +171,8 @@ namespace TranslationServer
                 } };
                 mappings.Add(importer.ImportMembersMapping(m.Name, rpc.RequestNamespace, parameters, true, true, false));
                 mappings.Add(importer.ImportMembersMapping(m.Name + "Response", rpc.ResponseNamespace, results, true, true, false));
-                mappings[mappings.Count - 2].SetKey(m.Name + ":Request");
-                mappings[mappings.Count - 1].SetKey(m.Name + ":Response");
+                mappings[mappings.Count - 2].SetKey(m + ":Request");
+                mappings[mappings.Count - 1].SetKey(m + ":Response");
             }
             XmlSerializer[] all = XmlSerializer.FromMappings(mappings.ToArray());
             for (int i = 0; i < methods.Length; i++) serializers[methods[i]] = new[] { all[2 * i], all[2 * i + 1] };
