@@ -11,11 +11,17 @@
 //   Object arguments stand for the stored objects of the same type and id (or name).
 // - get/find... returning an array of T: the subject's own T[] member when it has one, else the stored
 //   objects of type T that the subject owns or names in a member (without a subject: all stored T),
-//   kept when their same-named members equal the other arguments (or, for an array member Xs, hold X).
+//   kept when their same-named members equal the other arguments (or, for an array member Xs, hold X);
+//   for get<X>... where T has a bool member X, only those where it is true (getEnabledLinks).
 // - get/find... returning one object T: the first stored T whose members equal the same-named
 //   arguments (a lone string argument with no such member is its name, a lone int its id); without
 //   arguments the subject's member of type T, or when there is no subject the first stored T; nil
 //   when none.
+// - An argument stands for the member of its name (the case of the letters aside), else for the one
+//   member that begins with its first word and ends with the rest (configName: configurationName);
+//   <x>Node for the member <x>Path (a node by its path). An argument ...Name or ...Path that stands for
+//   no member is met when the object, an object in its members or the owner of either has that name or
+//   path (getMTService(adapterName, configName), getAssignedMTService(targetAisPath)).
 // - get/is... returning a plain value: the subject's member named after the operation (getName: name;
 //   a member X may be named isX). Without a subject or arguments, for a string array get<X>s: the X
 //   members of stored objects.
@@ -29,7 +35,9 @@
 // - update/set/save...: with no other argument the subject takes the members of the object sent for
 //   it; set<X>(value) sets X; else the subject takes the arguments as create fills them. When the
 //   subject's service has getHistory, a history record of the old content is kept first.
-// - remove/delete...: the last object named is taken out of the store and out of the arrays holding it.
+// - remove/delete...: the last object named (else the stored object whose members equal all the
+//   arguments: removeLink2(sourcePath, targetPath)) is taken out of the store and out of the arrays
+//   holding it.
 // - Anything else, and what a rule can't map: the return type's empty value (an empty array, 0, false,
 //   nil).
 // - Attachments: the bytes a call brings are stored under the path argument it names (a string
@@ -37,8 +45,8 @@
 //   answers true once they are stored; a call with an attachedFileResult argument gets the bytes
 //   stored under the same key back as an attachment.
 // - Licences: no key is valid (is... is false) and adding a licence is a fault.
-// - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute) and a service's
-//   settings (setSmtpServer): Keyed.cs. Uploads into AIS folders, export and import, and the stream
+// - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute) and settings
+//   (setSmtpServer, seeded ones): Keyed.cs. Uploads into AIS folders, export and import, and the stream
 //   service (WSStream): Transfers.cs.
 // - "Stored T" counts T's subtypes when no object of T itself is stored (getMounts: the filesystem mounts).
 using System;
@@ -119,6 +127,7 @@ namespace TranslationServer
         {
             Type result = method.ReturnType;
             bool get = verb.StartsWith("get") || verb.StartsWith("find");
+            string rest = new string(verb.SkipWhile(char.IsLower).ToArray());
             if (get && result.IsArray && typeof(WSObject).IsAssignableFrom(result.GetElementType()))
             {
                 Type t = result.GetElementType();
@@ -126,6 +135,8 @@ namespace TranslationServer
                 if (own != null) return Store.Get(subject, own);
                 IEnumerable<WSObject> found = store.Objects.Where(o => Of(o, t) && Matches(o, named));
                 if (subject != null) found = found.Where(o => store.Owner.ContainsKey(o) && store.Owner[o] == subject || Refers(o, subject));
+                MemberInfo flag = Store.Member(t, new string(rest.Take(1).Concat(rest.Skip(1).TakeWhile(char.IsLower)).ToArray()));
+                if (flag != null && Store.Type(flag) == typeof(bool)) found = found.Where(o => (bool)Store.Get(o, flag));
                 return ToArray(t, found);
             }
             if (get && typeof(WSObject).IsAssignableFrom(result))
@@ -135,7 +146,6 @@ namespace TranslationServer
                 if (own != null) return Store.Get(subject, own);
                 return subject == null ? store.Objects.FirstOrDefault(o => Of(o, result)) : null;
             }
-            string rest = new string(verb.SkipWhile(char.IsLower).ToArray());
             if ((get || verb.StartsWith("is")) && subject != null && Store.Member(subject.GetType(), rest) != null)
                 return Store.Get(subject, Store.Member(subject.GetType(), rest));
             if (subject == null && get && named.Count == 0 && result == typeof(string[]))
@@ -184,7 +194,8 @@ namespace TranslationServer
             if (verb.StartsWith("remove") || verb.StartsWith("delete"))
             {
                 WSObject gone = named.Values.OfType<WSObject>().LastOrDefault() ?? subject
-                    ?? named.Values.OfType<string>().Select(n => store.Named(typeof(WSObject), n)).FirstOrDefault(o => o != null);
+                    ?? named.Values.OfType<string>().Select(n => store.Named(typeof(WSObject), n)).FirstOrDefault(o => o != null)
+                    ?? store.Objects.FirstOrDefault(o => named.Count > 0 && named.Keys.All(k => Store.Member(o.GetType(), k) != null) && Matches(o, named));
                 if (gone != null) Remove(gone);
             }
             return null;
@@ -232,20 +243,46 @@ namespace TranslationServer
         }
 
         /// <summary>True when every argument named as a member of o equals that member.</summary>
-        static bool Matches(WSObject o, Dictionary<string, object> named)
+        bool Matches(WSObject o, Dictionary<string, object> named)
         {
             bool any = false;
             foreach (KeyValuePair<string, object> arg in named)
             {
-                MemberInfo m = Store.Member(o.GetType(), arg.Key), all = Store.Member(o.GetType(), arg.Key + "s");
+                object value = arg.Value;
+                MemberInfo m = Store.Member(o.GetType(), arg.Key) ?? Short(o.GetType(), arg.Key), all = Store.Member(o.GetType(), arg.Key + "s");
+                if (m == null && arg.Key.EndsWith("Node"))
+                {
+                    m = Store.Member(o.GetType(), arg.Key.Substring(0, arg.Key.Length - 4) + "Path");
+                    if (value is AisWSNode) value = ((AisWSNode)value).path;
+                }
                 if (m == null && all != null && Store.Type(all).IsArray)
                     m = all;
+                if (m == null && value is string && (arg.Key.EndsWith("Name") || arg.Key.EndsWith("Path")))
+                {
+                    any = true;
+                    if (!Around(o).Any(x => Store.NameOf(x) == (string)value || Store.Member(x.GetType(), "path") != null && Store.Get(x, Store.Member(x.GetType(), "path")) as string == (string)value)) return false;
+                }
                 if (m == null) continue;
                 any = true;
-                if (m == all ? !((IEnumerable)Store.Get(o, m) ?? new object[0]).Cast<object>().Contains(arg.Value) : !Equals(Store.Get(o, m), arg.Value)) return false;
+                if (m == all ? !((IEnumerable)Store.Get(o, m) ?? new object[0]).Cast<object>().Contains(value) : !Equals(Store.Get(o, m), value)) return false;
             }
             object lone = named.Count == 1 ? named.Values.Single() : null;
             return any || named.Count != 1 || (lone is string ? Store.NameOf(o) == (string)lone : !(lone is int) || o.id == (int)lone);
+        }
+
+        /// <summary>The one member that begins with name's first word and ends with the rest (configName: configurationName).</summary>
+        static MemberInfo Short(Type type, string name)
+        {
+            string first = new string(name.TakeWhile(char.IsLower).ToArray()), rest = name.Substring(first.Length);
+            MemberInfo[] members = Store.Members(type).Where(m => rest.Length > 0 && m.Name.StartsWith(first) && m.Name.EndsWith(rest) && m.Name.Length > name.Length).ToArray();
+            return members.Length == 1 ? members[0] : null;
+        }
+
+        /// <summary>o, the objects in its members, and the owners of these.</summary>
+        IEnumerable<WSObject> Around(WSObject o)
+        {
+            WSObject[] near = new[] { o }.Concat(Store.Members(o.GetType()).Select(m => Store.Get(o, m)).OfType<WSObject>()).ToArray();
+            return near.Concat(near.Where(store.Owner.ContainsKey).Select(x => store.Owner[x]));
         }
 
         /// <summary>True when a member of o is the target, or an array member holds it.</summary>

@@ -30,7 +30,7 @@ namespace TranslationServer
         /// attributes fill the same-named fields (objects and arrays of objects by name, arrays comma
         /// separated). Three attributes are not fields: password (a user's), in (the owner's name) and
         /// languages (a memory entry's source and target language). An element inside another is owned
-        /// by it and joins its array member of that type (an asset translation's text segments). A
+        /// by it and joins its array member of that type, if any (an asset translation's text segments). A
         /// setting element holds a plain value by name.
         /// </summary>
         public Store(string seedFile)
@@ -59,11 +59,12 @@ namespace TranslationServer
             }
         }
 
-        /// <summary>Makes part owned by owner and adds it to owner's array member of its type.</summary>
+        /// <summary>Makes part owned by owner and adds it to owner's array member of its type, if any.</summary>
         void Join(WSObject owner, WSObject part)
         {
             Owner[part] = owner;
-            MemberInfo m = Members(owner.GetType()).First(a => Type(a).IsArray && Type(a).GetElementType().IsInstanceOfType(part));
+            MemberInfo m = Members(owner.GetType()).FirstOrDefault(a => Type(a).IsArray && Type(a).GetElementType().IsInstanceOfType(part));
+            if (m == null) return;
             Array before = (Array)Get(owner, m) ?? Array.CreateInstance(Type(m).GetElementType(), 0);
             Array after = Array.CreateInstance(Type(m).GetElementType(), before.Length + 1);
             before.CopyTo(after, 0);

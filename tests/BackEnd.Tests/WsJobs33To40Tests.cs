@@ -68,23 +68,31 @@ namespace BackEnd.Tests
             Assert.Equal("HTML", filter);
             Assert.Equal(new[] { "HTML default" }, manager.getFilterConfigurations(filter).Select(c => c.getConfigurationName));
             Assert.Equal("HTML", manager.getFilterConfiguration(filter, "HTML default").getFilterName);
+            Assert.Null(manager.getFilterConfiguration(filter, "XML default"));
         }
 
         [Fact]
         public void LinkIsMadeFoundEnabledAndRemoved()
         {
             WSLinkManager manager = server.SignIn().getLinkManager();
-            string source = "/Job36/en/guide.xml", target = "/Job36/de/guide.xml";
+            string source = "/Job36/en/guide.xml", target = "/Job36/de/guide.xml", other = "/Job36/en/other.xml";
             WSLink link = manager.createLink(source, target);
             Assert.Contains(source, manager.getAllLinks().Select(l => l.getSourcePath));
             Assert.Equal(source, manager.getAllLinksByTarget(target).Single().getSourcePath);
+            manager.createLink(other, target);
+            Assert.Equal(source, manager.getAllLinksForNode_(source).Single().getSourcePath);
+            Assert.Equal(source, manager.getLinksBySource_(source, new Com.Garsavel.Webservices.Data.LinkageWSLinkActivityStatus[0], new Com.Garsavel.Webservices.Data.LinkageWSLinkInheritanceStatus[0]).Single().getSourcePath);
+            Assert.Empty(manager.getEnabledLinks_(source));
             link.isInherited = true;
             link.update();
             Assert.True(manager.getLink(source, target).setEnabled(true).isEnabled);
             WSLink found = manager.getLink(source, target);
             Assert.True(found.isEnabled && found.isInherited);
+            Assert.Equal(target, manager.getEnabledLinks_(source).Single().getTargetPath);
+            manager.removeLink2(other, target);
             manager.removeLink(found);
             Assert.Null(manager.getLink(source, target));
+            Assert.Empty(manager.getAllLinksByTarget(target));
         }
 
         [Fact]
@@ -108,6 +116,10 @@ namespace BackEnd.Tests
             WSMTAdapter adapter = manager.getMTAdapter(int.Parse(manager.getMTAdapter("Word list").getId));
             Assert.Equal(new[] { "Word list default", "Word list glossary" }, adapter.getConfigurations().Select(c => c.getName));
             Assert.Equal("Word list", adapter.getConfiguration("Word list glossary").getComponentName);
+            Assert.Null(manager.getMTService("Word list", "Word list default"));
+            WSMTService service = manager.getMTService("Word list", "Word list glossary");
+            Assert.Equal("Word list glossary", manager.getAssignedMTService("/Job 38/de").getCurrentConfiguration.getName);
+            Assert.Equal("German (Germany)", service.getSupportedLanguagePairs().Single().getTargetLanguage.getName);
         }
 
         [Fact]
