@@ -27,7 +27,7 @@ namespace TranslationServer
         const string SoapNs = "http://schemas.xmlsoap.org/soap/envelope/";
         const string EncodingNs = "http://schemas.xmlsoap.org/soap/encoding/";
         static readonly Assembly Data = typeof(Com.Garsavel.Webservices.Data.WSObject).Assembly;
-        static readonly Dictionary<MethodInfo, XmlSerializer[]> serializers = new Dictionary<MethodInfo, XmlSerializer[]>();
+        static readonly Lazy<Dictionary<MethodInfo, XmlSerializer[]>> serializers = new Lazy<Dictionary<MethodInfo, XmlSerializer[]>>(Serializers);
 
         static int Main(string[] args)
         {
@@ -38,6 +38,7 @@ namespace TranslationServer
             }
             string seed = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "seed.xml");
             Rules rules = new Rules(new Store(seed));
+            System.Threading.Tasks.Task.Run(() => serializers.Value);
             HttpListener listener = new HttpListener();
             string prefix = "http://127.0.0.1:" + int.Parse(args[0]) + "/";
             listener.Prefixes.Add(prefix);
@@ -92,7 +93,7 @@ namespace TranslationServer
                 MethodInfo[] overloads = proxy.GetMethods().Where(m => m.Name == reader.LocalName && m.IsDefined(typeof(SoapRpcMethodAttribute), false)).ToArray();
                 call.Method = overloads.Length > 1 ? overloads.FirstOrDefault(m => m.GetParameters().Length == Parts(envelope)) : overloads.FirstOrDefault();
                 if (call.Method == null) throw new Fault("Client", "no operation " + reader.LocalName + " in " + call.Service);
-                XmlSerializer[] pair = Serializers(proxy, call.Method);
+                XmlSerializer[] pair = serializers.Value[call.Method];
                 call.Args = (object[])pair[0].Deserialize(reader);
                 object result = rules.Answer(call);
                 StartBody(writer, true);
@@ -147,36 +148,40 @@ namespace TranslationServer
         }
 
         /// <summary>
-        /// The serializers of the call's parameters and of its reply, built as the client builds them:
-        /// SOAP-encoded member mappings of each operation's parameters and of its return part `result`,
-        /// for all operations of the proxy at once, since each batch is compiled.
+        /// The serializers of each operation's parameters and of its reply, built as the client builds them:
+        /// SOAP-encoded member mappings of the parameters and of the return part `result`. All proxies'
+        /// operations are built in one batch, since each batch is compiled (about a second apiece): at
+        /// start, in the background; a call waits until they are there.
         /// </summary>
-        static XmlSerializer[] Serializers(Type proxy, MethodInfo method)
+        static Dictionary<MethodInfo, XmlSerializer[]> Serializers()
         {
-            if (serializers.ContainsKey(method)) return serializers[method];
-            WebServiceBindingAttribute binding = (WebServiceBindingAttribute)Attribute.GetCustomAttribute(proxy, typeof(WebServiceBindingAttribute));
-            SoapReflectionImporter importer = new SoapReflectionImporter(binding.Namespace + "encodedTypes");
-            MethodInfo[] methods = proxy.GetMethods().Where(m => m.IsDefined(typeof(SoapRpcMethodAttribute), false)).ToArray();
+            Dictionary<string, SoapReflectionImporter> importers = new Dictionary<string, SoapReflectionImporter>();
+            List<MethodInfo> methods = new List<MethodInfo>();
             List<XmlMapping> mappings = new List<XmlMapping>();
-            foreach (MethodInfo m in methods)
+            foreach (Type proxy in Data.GetTypes().Where(typeof(SoapHttpClientProtocol).IsAssignableFrom))
             {
-                SoapRpcMethodAttribute rpc = (SoapRpcMethodAttribute)Attribute.GetCustomAttribute(m, typeof(SoapRpcMethodAttribute));
-                XmlReflectionMember[] parameters = m.GetParameters().Select(p => new XmlReflectionMember
+                WebServiceBindingAttribute binding = (WebServiceBindingAttribute)Attribute.GetCustomAttribute(proxy, typeof(WebServiceBindingAttribute));
+                if (!importers.ContainsKey(binding.Namespace)) importers[binding.Namespace] = new SoapReflectionImporter(binding.Namespace + "encodedTypes");
+                foreach (MethodInfo m in proxy.GetMethods().Where(m => m.IsDefined(typeof(SoapRpcMethodAttribute), false)))
                 {
-                    MemberName = p.Name, MemberType = p.ParameterType, SoapAttributes = new SoapAttributes(p)
-                }).ToArray();
-                XmlReflectionMember[] results = m.ReturnType == typeof(void) ? new XmlReflectionMember[0] : new[] { new XmlReflectionMember
-                {
-                    MemberName = "result", MemberType = m.ReturnType, SoapAttributes = new SoapAttributes(m.ReturnTypeCustomAttributes)
-                } };
-                mappings.Add(importer.ImportMembersMapping(m.Name, rpc.RequestNamespace, parameters, true, true, false));
-                mappings.Add(importer.ImportMembersMapping(m.Name + "Response", rpc.ResponseNamespace, results, true, true, false));
-                mappings[mappings.Count - 2].SetKey(m + ":Request");
-                mappings[mappings.Count - 1].SetKey(m + ":Response");
+                    SoapRpcMethodAttribute rpc = (SoapRpcMethodAttribute)Attribute.GetCustomAttribute(m, typeof(SoapRpcMethodAttribute));
+                    XmlReflectionMember[] parameters = m.GetParameters().Select(p => new XmlReflectionMember
+                    {
+                        MemberName = p.Name, MemberType = p.ParameterType, SoapAttributes = new SoapAttributes(p)
+                    }).ToArray();
+                    XmlReflectionMember[] results = m.ReturnType == typeof(void) ? new XmlReflectionMember[0] : new[] { new XmlReflectionMember
+                    {
+                        MemberName = "result", MemberType = m.ReturnType, SoapAttributes = new SoapAttributes(m.ReturnTypeCustomAttributes)
+                    } };
+                    mappings.Add(importers[binding.Namespace].ImportMembersMapping(m.Name, rpc.RequestNamespace, parameters, true, true, false));
+                    mappings.Add(importers[binding.Namespace].ImportMembersMapping(m.Name + "Response", rpc.ResponseNamespace, results, true, true, false));
+                    mappings[mappings.Count - 2].SetKey(proxy.Name + " " + m + ":Request");
+                    mappings[mappings.Count - 1].SetKey(proxy.Name + " " + m + ":Response");
+                    methods.Add(m);
+                }
             }
             XmlSerializer[] all = XmlSerializer.FromMappings(mappings.ToArray());
-            for (int i = 0; i < methods.Length; i++) serializers[methods[i]] = new[] { all[2 * i], all[2 * i + 1] };
-            return serializers[method];
+            return methods.Select((m, i) => new { m, i }).ToDictionary(p => p.m, p => new[] { all[2 * p.i], all[2 * p.i + 1] });
         }
     }
 
