@@ -20,10 +20,8 @@ namespace Microsoft.Web.Services2.Dime {
     /// <summary>
     /// The content is the file at path, opened for reading.
     /// </summary>
-    public DimeAttachment (string type, TypeFormat typeFormat, string path) {
-      this.type = type;
-      this.typeFormat = typeFormat;
-      this.stream = new FileStream(path, FileMode.Open, FileAccess.Read);
+    public DimeAttachment (string type, TypeFormat typeFormat, string path)
+      : this(type, typeFormat, new FileStream(path, FileMode.Open, FileAccess.Read)) {
     }
 
     /// <summary>

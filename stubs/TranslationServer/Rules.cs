@@ -73,9 +73,8 @@ namespace TranslationServer
             ParameterInfo[] parameters = method.GetParameters();
             if (call.Service == "WSContext" && method.Name.StartsWith("login")) return Login(call.Args);
             if (call.Service == "rpcrouter") return Stream(call);
-            UserWSUser user;
-            if (parameters.Length == 0 || parameters[0].Name != "token" || !store.Sessions.TryGetValue(((string)call.Args[0] ?? "").Split(',')[0], out user))
-                throw new Fault("Client", "invalid token");
+            UserWSUser user = parameters.Length == 0 || parameters[0].Name != "token" ? null : store.Session((string)call.Args[0]);
+            if (user == null) throw new Fault("Client", "invalid token");
             string verb = method.Name.TrimEnd('_', '0', '1', '2', '3', '4', '5', '6', '7', '8', '9');
             object[] args = call.Args.Select(store.Resolve).ToArray();
             Type type = typeof(WSObject).Assembly.GetType(typeof(WSObject).Namespace + "." + call.Service);
@@ -118,7 +117,7 @@ namespace TranslationServer
                 token = Guid.NewGuid().ToString("N");
                 store.Sessions[token] = user;
             }
-            else if (token == null || !store.Sessions.TryGetValue(token.Split(',')[0], out user))
+            else if ((user = store.Session(token)) == null)
                 throw new Fault("Client", "invalid token");
             return new WSContext { token = token.Split(',')[0], user = user, version = store.Objects.OfType<WSVersion>().FirstOrDefault() };
         }
@@ -128,21 +127,20 @@ namespace TranslationServer
             Type result = method.ReturnType;
             bool get = verb.StartsWith("get") || verb.StartsWith("find");
             string rest = new string(verb.SkipWhile(char.IsLower).ToArray());
+            MemberInfo own = subject == null ? null : Store.Members(subject.GetType()).FirstOrDefault(m => Store.Type(m) == result);
             if (get && result.IsArray && typeof(WSObject).IsAssignableFrom(result.GetElementType()))
             {
                 Type t = result.GetElementType();
-                MemberInfo own = subject == null ? null : Store.Members(subject.GetType()).FirstOrDefault(m => Store.Type(m) == result);
                 if (own != null) return Store.Get(subject, own);
                 IEnumerable<WSObject> found = store.Objects.Where(o => Of(o, t) && Matches(o, named));
                 if (subject != null) found = found.Where(o => store.Owner.ContainsKey(o) && store.Owner[o] == subject || Refers(o, subject));
                 MemberInfo flag = Store.Member(t, new string(rest.Take(1).Concat(rest.Skip(1).TakeWhile(char.IsLower)).ToArray()));
                 if (flag != null && Store.Type(flag) == typeof(bool)) found = found.Where(o => (bool)Store.Get(o, flag));
-                return ToArray(t, found);
+                return Store.ToArray(t, found);
             }
             if (get && typeof(WSObject).IsAssignableFrom(result))
             {
                 if (named.Count > 0) return store.Objects.FirstOrDefault(o => Of(o, result) && Matches(o, named));
-                MemberInfo own = subject == null ? null : Store.Members(subject.GetType()).FirstOrDefault(m => Store.Type(m) == result);
                 if (own != null) return Store.Get(subject, own);
                 return subject == null ? store.Objects.FirstOrDefault(o => Of(o, result)) : null;
             }
@@ -161,7 +159,7 @@ namespace TranslationServer
                     if (Store.Type(m).IsArray && !(value is Array))
                     {
                         IEnumerable<object> items = ((IEnumerable)Store.Get(subject, m) ?? new object[0]).Cast<object>().Where(o => o != value);
-                        value = ToArray(Store.Type(m).GetElementType(), verb.StartsWith("add") ? items.Concat(new[] { value }) : items);
+                        value = Store.ToArray(Store.Type(m).GetElementType(), verb.StartsWith("add") ? items.Concat(new[] { value }) : items);
                     }
                     Store.Set(subject, m, value);
                     return subject;
@@ -219,7 +217,7 @@ namespace TranslationServer
             store.Owner.Remove(gone);
             foreach (WSObject o in store.Objects)
                 foreach (MemberInfo m in Store.Members(o.GetType()).Where(m => Store.Type(m).IsArray && Store.Get(o, m) is WSObject[]))
-                    Store.Set(o, m, ToArray(Store.Type(m).GetElementType(), ((WSObject[])Store.Get(o, m)).Where(x => x != gone)));
+                    Store.Set(o, m, Store.ToArray(Store.Type(m).GetElementType(), ((WSObject[])Store.Get(o, m)).Where(x => x != gone)));
         }
 
         /// <summary>
@@ -316,14 +314,6 @@ namespace TranslationServer
             MemberInfo by = Store.Member(o.GetType(), prefix + "By"), date = Store.Member(o.GetType(), prefix + "Date");
             if (by != null && Store.Type(by) == typeof(string)) Store.Set(o, by, user.userName);
             if (date != null && Store.Type(date) == typeof(string)) Store.Set(o, date, DateTime.UtcNow.ToString("s"));
-        }
-
-        static Array ToArray(Type element, IEnumerable<object> items)
-        {
-            object[] list = items.ToArray();
-            Array array = Array.CreateInstance(element, list.Length);
-            Array.Copy(list, array, list.Length);
-            return array;
         }
 
         static object Empty(Type type)

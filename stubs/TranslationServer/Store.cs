@@ -1,5 +1,6 @@
 // Stand-in translation server (not the server): the in-memory store of data objects and its seed.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
@@ -65,11 +66,15 @@ namespace TranslationServer
             Owner[part] = owner;
             MemberInfo m = Members(owner.GetType()).FirstOrDefault(a => Type(a).IsArray && Type(a).GetElementType().IsInstanceOfType(part));
             if (m == null) return;
-            Array before = (Array)Get(owner, m) ?? Array.CreateInstance(Type(m).GetElementType(), 0);
-            Array after = Array.CreateInstance(Type(m).GetElementType(), before.Length + 1);
-            before.CopyTo(after, 0);
-            after.SetValue(part, before.Length);
-            Set(owner, m, after);
+            Set(owner, m, ToArray(Type(m).GetElementType(), ((IEnumerable)Get(owner, m) ?? new object[0]).Cast<object>().Concat(new[] { part })));
+        }
+
+        public static Array ToArray(Type element, IEnumerable<object> items)
+        {
+            object[] list = items.ToArray();
+            Array array = Array.CreateInstance(element, list.Length);
+            Array.Copy(list, array, list.Length);
+            return array;
         }
 
         /// <summary>Stores a new object with a new id, owned by owner when there is one.</summary>
@@ -79,6 +84,13 @@ namespace TranslationServer
             Objects.Add(o);
             if (owner != null) Owner[o] = owner;
             return o;
+        }
+
+        /// <summary>The user of a live session; a client fingerprint may follow the token after a comma.</summary>
+        public UserWSUser Session(string token)
+        {
+            UserWSUser user;
+            return Sessions.TryGetValue((token ?? "").Split(',')[0], out user) ? user : null;
         }
 
         public IEnumerable<WSObject> OwnedBy(WSObject owner)

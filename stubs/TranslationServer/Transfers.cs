@@ -72,7 +72,7 @@ namespace TranslationServer
         object Stream(Call call)
         {
             WSStream stream = (WSStream)call.Args[0];
-            if (!store.Sessions.ContainsKey((stream.token ?? "").Split(',')[0])) throw new Fault("Client", "invalid token");
+            if (store.Session(stream.token) == null) throw new Fault("Client", "invalid token");
             string path = call.Args.Length > 1 ? (string)call.Args[1] : "/streams/" + stream.getFilename;
             if (call.Method.Name == "upload")
             {

@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using Com.Garsavel.Webservices.Client;
 using Xunit;
 
@@ -22,10 +20,7 @@ namespace BackEnd.Tests
 
         public TranslationServerFixture()
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = MtServiceFixture.FreePort();
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TranslationServer.exe");
             server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port)
             {
