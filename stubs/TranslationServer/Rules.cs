@@ -11,12 +11,14 @@
 //   Object arguments stand for the stored objects of the same type and id (or name).
 // - get/find... returning an array of T: the subject's own T[] member when it has one, else the stored
 //   objects of type T that the subject owns or names in a member (without a subject: all stored T),
-//   kept when their same-named members equal the other arguments (or, for an array member Xs, hold X);
+//   kept when their same-named members equal the other arguments (or, for an array member Xs, hold X;
+//   include<X> false leaves out those with an enum member at X: getIssues(includeClosed));
 //   for get<X>... where T has a bool member X, only those where it is true (getEnabledLinks).
 // - get/find... returning one object T: the first stored T whose members equal the same-named
-//   arguments (a lone string argument with no such member is its name, a lone int its id); without
-//   arguments the subject's member of type T, or when there is no subject the first stored T; nil
-//   when none.
+//   arguments (a lone string argument with no such member is its name, a lone int its id), with a
+//   subject among the objects it owns, names in a member or is named by; without arguments the
+//   subject's member of type T, else its owner when that is a T (term.getEntry, task.getProject), or
+//   when there is no subject the first stored T; nil when none.
 // - An argument stands for the member of its name (the case of the letters aside), else for the one
 //   member that begins with its first word and ends with the rest (configName: configurationName);
 //   <x>Node for the member <x>Path (a node by its path). An argument ...Name or ...Path that stands for
@@ -24,14 +26,19 @@
 //   path (getMTService(adapterName, configName), getAssignedMTService(targetAisPath)).
 // - get/is... returning a plain value: the subject's member named after the operation (getName: name;
 //   a member X may be named isX). Without a subject or arguments, for a string array get<X>s: the X
-//   members of stored objects.
+//   members of stored objects; else the X members (the member whose words all stand in X: name for
+//   AttributeName, targetPath for TargetAssetPath) of what the service's first get... taking the
+//   same arguments and returning objects gives (getAttributeNames: getAttributeDescriptors).
 // - add/remove/set<X> returning the subject's own type, where the subject has a member X or an array of
 //   the argument's type: add to, take from or set that member, and return the subject.
 // - create/add/insert...: a new T of the return type, members filled from the same-named arguments
 //   or, failing that, the one member whose name ends so (severity: issueSeverity), with a new id,
 //   stored, owned by the subject, and returned. A lone string argument with no such member is its
 //   name; else, when no argument fills the name, one named ...Name does (createLocale(localeName, ...)).
-//   A string member takes the name of an object argument.
+//   A string member takes the name of an object argument; an enum member with a value Open starts
+//   Open. It joins the subject's array member of its type, if any. A task made on a workflow gets a
+//   task step for each of the workflow's steps, the first current. Returning an array of T with an
+//   array argument Xs: one T per item, made so with the item as X (createTasks(assets)).
 // - update/set/save...: with no other argument the subject takes the members of the object sent for
 //   it; set<X>(value) sets X; else the subject takes the arguments as create fills them. When the
 //   subject's service has getHistory, a history record of the old content is kept first.
@@ -44,9 +51,11 @@
 //   argument whose name holds "path", else attachedFile), else under its subject; a call returning bool
 //   answers true once they are stored; a call with an attachedFileResult argument gets the bytes
 //   stored under the same key back as an attachment.
+// - A call with username and password arguments, other than create..., checks them as sign-in does:
+//   a wrong pair answers false, or a fault (deployComponent).
 // - Licences: no key is valid (is... is false) and adding a licence is a fault.
-// - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute) and settings
-//   (setSmtpServer, seeded ones): Keyed.cs. Uploads into AIS folders, export and import, and the stream
+// - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute), settings
+//   (setSmtpServer, seeded ones) and values held where no member holds them: Keyed.cs. Uploads into AIS folders, export and import, and the stream
 //   service (WSStream): Transfers.cs.
 // - "Stored T" counts T's subtypes when no object of T itself is stored (getMounts: the filesystem mounts).
 using System;
@@ -101,6 +110,11 @@ namespace TranslationServer
             if (Setting(verb, subject, named, method.ReturnType, out answer)) return answer;
             if (Exchange(verb, named, call, user, out answer)) return answer;
             if (Memory(verb, subject as TmWSTm, named, user, out answer)) return answer;
+            if (named.ContainsKey("username") && named.ContainsKey("password") && !verb.StartsWith("create") && Check((string)named["username"], (string)named["password"]) == null)
+            {
+                if (method.ReturnType == typeof(bool)) return false;
+                throw new Fault("Client", "wrong user name or password");
+            }
             if (method.ReturnType == typeof(bool) && call.Attachments.Count > 0) return true;
             return Generic(verb, method, subject, sent, named, user) ?? Empty(method.ReturnType);
         }
@@ -111,15 +125,20 @@ namespace TranslationServer
             string token = (string)args[0];
             if (args.Length == 2)
             {
-                user = (UserWSUser)store.Named(typeof(UserWSUser), (string)args[0]);
-                if (user == null || !store.Passwords.ContainsKey(user) || store.Passwords[user] != (string)args[1])
-                    throw new Fault("Client", "wrong user name or password");
+                if ((user = Check((string)args[0], (string)args[1])) == null) throw new Fault("Client", "wrong user name or password");
                 token = Guid.NewGuid().ToString("N");
                 store.Sessions[token] = user;
             }
             else if ((user = store.Session(token)) == null)
                 throw new Fault("Client", "invalid token");
             return new WSContext { token = token.Split(',')[0], user = user, version = store.Objects.OfType<WSVersion>().FirstOrDefault() };
+        }
+
+        /// <summary>The stored user of that name and password; null when none.</summary>
+        UserWSUser Check(string userName, string password)
+        {
+            UserWSUser user = (UserWSUser)store.Named(typeof(UserWSUser), userName);
+            return user != null && store.Passwords.ContainsKey(user) && store.Passwords[user] == password ? user : null;
         }
 
         object Generic(string verb, MethodInfo method, WSObject subject, WSObject sent, Dictionary<string, object> named, UserWSUser user)
@@ -131,24 +150,31 @@ namespace TranslationServer
             if (get && result.IsArray && typeof(WSObject).IsAssignableFrom(result.GetElementType()))
             {
                 Type t = result.GetElementType();
-                if (own != null) return Store.Get(subject, own);
+                if (own != null) return Store.ToArray(t, ((IEnumerable)Store.Get(subject, own) ?? new object[0]).Cast<WSObject>().Where(o => Matches(o, named)));
                 IEnumerable<WSObject> found = store.Objects.Where(o => Of(o, t) && Matches(o, named));
-                if (subject != null) found = found.Where(o => store.Owner.ContainsKey(o) && store.Owner[o] == subject || Refers(o, subject));
+                if (subject != null) found = found.Where(o => Near(o, subject));
                 MemberInfo flag = Store.Member(t, new string(rest.Take(1).Concat(rest.Skip(1).TakeWhile(char.IsLower)).ToArray()));
                 if (flag != null && Store.Type(flag) == typeof(bool)) found = found.Where(o => (bool)Store.Get(o, flag));
                 return Store.ToArray(t, found);
             }
             if (get && typeof(WSObject).IsAssignableFrom(result))
             {
-                if (named.Count > 0) return store.Objects.FirstOrDefault(o => Of(o, result) && Matches(o, named));
+                if (named.Count > 0) return store.Objects.FirstOrDefault(o => Of(o, result) && Matches(o, named) && (subject == null || Near(o, subject)));
                 if (own != null) return Store.Get(subject, own);
-                return subject == null ? store.Objects.FirstOrDefault(o => Of(o, result)) : null;
+                WSObject owner;
+                if (subject != null) return store.Owner.TryGetValue(subject, out owner) && result.IsInstanceOfType(owner) ? owner : null;
+                return store.Objects.FirstOrDefault(o => Of(o, result));
             }
             if ((get || verb.StartsWith("is")) && subject != null && Store.Member(subject.GetType(), rest) != null)
                 return Store.Get(subject, Store.Member(subject.GetType(), rest));
             if (subject == null && get && named.Count == 0 && result == typeof(string[]))
                 return store.Objects.Where(o => Store.Member(o.GetType(), rest.TrimEnd('s')) != null)
                     .Select(o => Store.Get(o, Store.Member(o.GetType(), rest.TrimEnd('s')))).OfType<string>().Distinct().ToArray();
+            MethodInfo listing = method.DeclaringType.GetMethods().FirstOrDefault(m => m.Name.StartsWith("get") && m.ReturnType.IsArray && typeof(WSObject).IsAssignableFrom(m.ReturnType.GetElementType())
+                && m.GetParameters().Select(p => p.Name + p.ParameterType).SequenceEqual(method.GetParameters().Select(p => p.Name + p.ParameterType)));
+            if (get && result == typeof(string[]) && listing != null)
+                return ((WSObject[])Generic(listing.Name, listing, subject, sent, named, user)).Where(o => Within(o.GetType(), rest.TrimEnd('s')) != null)
+                    .Select(o => Store.Get(o, Within(o.GetType(), rest.TrimEnd('s')))).OfType<string>().ToArray();
             if (subject != null && result.IsInstanceOfType(subject) && (verb.StartsWith("add") || verb.StartsWith("remove") || verb.StartsWith("set")) && named.Count == 1)
             {
                 object value = named.Values.Single();
@@ -165,18 +191,12 @@ namespace TranslationServer
                     return subject;
                 }
             }
-            if ((verb.StartsWith("create") || verb.StartsWith("add") || verb.StartsWith("insert")) && typeof(WSObject).IsAssignableFrom(result) && !result.IsAbstract)
-            {
-                WSObject made = (WSObject)Activator.CreateInstance(result);
-                bool lone = named.Count == 1 && named.Values.Single() is string && Store.Member(result, named.Keys.Single()) == null;
-                Fill(made, lone ? new Dictionary<string, object> { { "name", named.Values.Single() } } : named);
-                MemberInfo name = Store.Member(result, "name");
-                if (name != null && Store.Get(made, name) == null)
-                    Store.Set(made, name, named.Where(p => p.Key.EndsWith("Name") && p.Value is string).Select(p => p.Value).FirstOrDefault());
-                Stamp(made, "created", user);
-                if (named.ContainsKey("password")) store.Passwords[made] = (string)named["password"];
-                return store.Add(made, subject);
-            }
+            bool create = verb.StartsWith("create") || verb.StartsWith("add") || verb.StartsWith("insert");
+            if (create && typeof(WSObject).IsAssignableFrom(result) && !result.IsAbstract) return Create(result, subject, named, user);
+            string many = named.Where(p => p.Value is WSObject[]).Select(p => p.Key).FirstOrDefault();
+            if (create && result.IsArray && many != null)
+                return Store.ToArray(result.GetElementType(), ((WSObject[])named[many]).Select(item => Create(result.GetElementType(), subject,
+                    named.ToDictionary(p => p.Key == many ? many.TrimEnd('s') : p.Key, p => p.Key == many ? item : p.Value), user)));
             if ((verb.StartsWith("update") || verb.StartsWith("set") || verb.StartsWith("save")) && subject != null)
             {
                 Keep(subject);
@@ -197,6 +217,38 @@ namespace TranslationServer
                 if (gone != null) Remove(gone);
             }
             return null;
+        }
+
+        /// <summary>
+        /// A new T filled from the arguments (an enum member with an Open value starts Open), stored and
+        /// owned by the subject; the arguments that fill no member are held for it (Keyed.cs).
+        /// </summary>
+        WSObject Create(Type result, WSObject subject, Dictionary<string, object> named, UserWSUser user)
+        {
+            WSObject made = (WSObject)Activator.CreateInstance(result);
+            foreach (MemberInfo m in Store.Members(result).Where(m => Store.Type(m).IsEnum && Enum.IsDefined(Store.Type(m), "Open")))
+                Store.Set(made, m, Enum.Parse(Store.Type(m), "Open"));
+            bool lone = named.Count == 1 && named.Values.Single() is string && Store.Member(result, named.Keys.Single()) == null;
+            Fill(made, lone ? new Dictionary<string, object> { { "name", named.Values.Single() } } : named);
+            MemberInfo name = Store.Member(result, "name");
+            if (name != null && Store.Get(made, name) == null)
+                Store.Set(made, name, named.Where(p => p.Key.EndsWith("Name") && p.Value is string).Select(p => p.Value).FirstOrDefault());
+            Stamp(made, "created", user);
+            if (named.ContainsKey("password")) store.Passwords[made] = (string)named["password"];
+            store.Add(made, subject);
+            foreach (KeyValuePair<string, object> arg in named.Where(p => !lone && Store.Member(result, p.Key) == null && Ending(result, p.Key) == null))
+                Hold(made, arg.Key, arg.Value);
+            Steps(made as WorkflowWSTask, named.Values.OfType<WorkflowWSWorkflow>().FirstOrDefault());
+            return made;
+        }
+
+        /// <summary>A task made on a workflow gets a task step for each step of the workflow, in order; the first is current.</summary>
+        void Steps(WorkflowWSTask task, WorkflowWSWorkflow workflow)
+        {
+            if (task == null || workflow == null) return;
+            foreach (WorkflowWSWorkflowStep step in store.Objects.OfType<WorkflowWSWorkflowStep>().Where(s => s.workflow == workflow).ToArray())
+                store.Add(new WorkflowWSTaskStep { workflowStep = step }, task);
+            task.currentTaskStep = store.OwnedBy(task).OfType<WorkflowWSTaskStep>().FirstOrDefault();
         }
 
         /// <summary>Keeps the subject's old content as a history record, when its service has getHistory.</summary>
@@ -253,6 +305,8 @@ namespace TranslationServer
                     m = Store.Member(o.GetType(), arg.Key.Substring(0, arg.Key.Length - 4) + "Path");
                     if (value is AisWSNode) value = ((AisWSNode)value).path;
                 }
+                if (arg.Key.StartsWith("include") && value is bool && !(bool)value
+                    && Store.Members(o.GetType()).Any(x => Store.Type(x).IsEnum && Store.Get(o, x).ToString() == arg.Key.Substring(7))) return false;
                 if (m == null && all != null && Store.Type(all).IsArray)
                     m = all;
                 if (m == null && value is string && (arg.Key.EndsWith("Name") || arg.Key.EndsWith("Path")))
@@ -283,6 +337,12 @@ namespace TranslationServer
             return near.Concat(near.Where(store.Owner.ContainsKey).Select(x => store.Owner[x]));
         }
 
+        /// <summary>True when o is owned by the subject, refers to it, or the subject refers to o.</summary>
+        bool Near(WSObject o, WSObject subject)
+        {
+            return store.Owner.ContainsKey(o) && store.Owner[o] == subject || Refers(o, subject) || Refers(subject, o);
+        }
+
         /// <summary>True when a member of o is the target, or an array member holds it.</summary>
         static bool Refers(WSObject o, WSObject target)
         {
@@ -299,6 +359,19 @@ namespace TranslationServer
                 object value = m != null && Store.Type(m) == typeof(string) && arg.Value is WSObject ? Store.NameOf(arg.Value) : arg.Value;
                 if (m != null && m.Name != "id" && (value == null || Store.Type(m).IsInstanceOfType(value))) Store.Set(o, m, value);
             }
+        }
+
+        /// <summary>The member whose words all stand in name, in order, the most of them (targetAssetPath: targetPath, attributeName: name).</summary>
+        static MemberInfo Within(Type type, string name)
+        {
+            string[] words = Words(name);
+            return Store.Members(type).Where(m => Words(m.Name).Aggregate(0, (at, w) => at < 0 || Array.IndexOf(words, w, at) < 0 ? -1 : Array.IndexOf(words, w, at) + 1) >= 0)
+                .OrderByDescending(m => Words(m.Name).Length).FirstOrDefault();
+        }
+
+        static string[] Words(string name)
+        {
+            return System.Text.RegularExpressions.Regex.Split(name, "(?=[A-Z])").Where(w => w.Length > 0).Select(w => w.ToLowerInvariant()).ToArray();
         }
 
         /// <summary>The one member whose name ends with name (severity: issueSeverity); null when none or more.</summary>

@@ -77,12 +77,12 @@ namespace TranslationServer
             return array;
         }
 
-        /// <summary>Stores a new object with a new id, owned by owner when there is one.</summary>
+        /// <summary>Stores a new object with a new id, owned by owner when there is one (and in its array of that type).</summary>
         public WSObject Add(WSObject o, WSObject owner)
         {
             o.id = ++lastId;
             Objects.Add(o);
-            if (owner != null) Owner[o] = owner;
+            if (owner != null) Join(owner, o);
             return o;
         }
 

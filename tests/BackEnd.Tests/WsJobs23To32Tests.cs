@@ -49,6 +49,9 @@ namespace BackEnd.Tests
             WSTdEntry entry = td.createTdEntry();
             WSTdTerm term = entry.createTerm("power button", Language(context, "English (United States)"));
             Assert.Equal("power button", manager.getTerm(int.Parse(term.getId)).getText);
+            entry.createTerm("Netzschalter", Language(context, "German (Germany)"));
+            Assert.Equal(new[] { "Netzschalter" }, entry.getTermsIn(Language(context, "German (Germany)")).Select(t => t.getText));
+            Assert.Equal(entry.getId, term.getEntry().getId);
             Assert.Equal(entry.getId, td.getEntry(int.Parse(entry.getId)).getId);
             td.getDescription = "changed";
             td.update();
@@ -74,6 +77,12 @@ namespace BackEnd.Tests
             Assert.Equal("German (Germany)", manager.getProject(int.Parse(project.getId)).getLocale.getName);
             Assert.Equal(new[] { task.getId }, project.getTasks().Select(t => t.getId));
             Assert.Equal("Translate and review", manager.getTask(int.Parse(task.getId)).getWorkflow.getName);
+            Assert.Equal(project.getId, task.getProject().getId);
+            Assert.Equal(new[] { project.getId }, manager.getProjectGroup(int.Parse(group.getId)).getProjects.Select(p => p.getId));
+            Assert.Equal(new[] { "Translate", "Review" }, task.getSteps().Select(s => s.getWorkflowStep.getName));
+            Assert.Equal("Translate", task.getCurrentTaskStep.getWorkflowStep.getName);
+            WSNode other = context.getAisManager().create("/Job 24/other.txt", null);
+            Assert.Equal(2, project.createTasks(new[] { asset, other }, workflow).Length);
             group.getDescription = "changed";
             group.update();
             Assert.Equal("changed", manager.getProjectGroup(int.Parse(group.getId)).getDescription);
@@ -163,6 +172,8 @@ namespace BackEnd.Tests
             Assert.Equal("job27", manager.getClient("Job 27 client").getAccountManagers.Single().getUserName);
             WSVendor vendor = manager.createVendor("Job 27 vendor", "a vendor");
             Assert.Equal(vendor.getId, manager.getVendor("Job 27 vendor").getId);
+            vendor.setUsers(new[] { user });
+            Assert.Equal(new[] { "job27" }, vendor.getUsers().Select(u => u.getUserName));
             manager.deleteUser(user);
             Assert.Null(manager.getUser("job27"));
         }
@@ -178,6 +189,8 @@ namespace BackEnd.Tests
             WSCostManager costs = context.getCostManager();
             WSCostModel model = costs.createCostModel("Job 28 model", "per word", context.getUserManager().getLocale("German (Germany)"), "EUR", config, null);
             Assert.Contains("Job 28 model", costs.getCostModels().Select(m => m.getName));
+            Assert.Equal("EUR", model.getCurrencyCode());
+            Assert.Equal(config.getId, model.getScopingConfiguration().getId);
             model.getDescription = "per line";
             model.update();
             Assert.Equal("per line", costs.getCostModel("Job 28 model").getDescription);
@@ -217,9 +230,14 @@ namespace BackEnd.Tests
                 .createProject(german, new[] { asset }, workflow).createTask(asset, workflow);
             WSDependentIssue issue = context.getIssueManager().createDependentIssue("Job 30: wrong term", IssueWSIssueSeverity.Low, task, "seen in review");
             Assert.Equal(IssueWSIssueSeverity.Low, task.getIssues(false).Single().getIssueSeverity);
+            Assert.Equal(IssueWSIssueStatus.Open, task.getIssues(false).Single().getIssueStatus);
             issue.update(IssueWSIssueStatus.Closed, IssueWSIssueSeverity.High, "fixed");
             Assert.Equal(IssueWSIssueStatus.Closed, task.getIssues(true).Single().getIssueStatus);
+            Assert.Empty(task.getIssues(false));
             Assert.Single(issue.getHistory());
+            WSUser translator = context.getUserManager().getUser("translator");
+            WSIndependentIssue independent = context.getIssueManager().createIndependentIssue("Job 30: glossary", IssueWSIssueSeverity.Low, german, null, new WSRole[0], new[] { translator });
+            Assert.Equal(new[] { "translator" }, independent.getAllAssignees().Select(u => u.getUserName));
         }
 
         [Fact]

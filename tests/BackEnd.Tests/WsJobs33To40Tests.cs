@@ -34,6 +34,7 @@ namespace BackEnd.Tests
                 AttributeWSAttributeDescriptorType.Text_Area, new string[0]);
             Assert.Equal(new[] { "client", "job33" }, manager.getAttributeDescriptors("Project").Select(d => d.getName));
             Assert.Equal(new[] { "client" }, manager.getAttributeDescriptors("Task").Select(d => d.getName));
+            Assert.Equal(new[] { "client", "job33" }, manager.getAttributeNames("Project"));
             WSAttributeDescriptor found = manager.getAttributeDescriptor("Project", "job33");
             found.getDescription = "changed by the test";
             found.update();
@@ -51,6 +52,8 @@ namespace BackEnd.Tests
             Assert.Contains("Job 34", manager.getQualityModels().Select(m => m.getName));
             WSQualityModel model = manager.getQualityModel(int.Parse(made.getId));
             Assert.Equal("Job 34", manager.getQualityModel("Job 34").getName);
+            WSQualityModel light = manager.createReviewModel("Job 34 light", "", new[] { manager.createErrorSeverity("Major") }, new WSReviewErrorType[0]);
+            Assert.Equal(light.getErrorSeverities.Single().getId, light.getErrorSeverity("Major").getId);
             WSReviewError error = model.createReviewError(model.getErrorSeverity("Major"), model.getErrorType("Terminology"));
             Assert.Equal(new[] { "Major", "Terminology" }, new[] { error.getErrorSeverity, error.getErrorType });
             manager.deleteReviewModel(model);
@@ -89,6 +92,8 @@ namespace BackEnd.Tests
             WSLink found = manager.getLink(source, target);
             Assert.True(found.isEnabled && found.isInherited);
             Assert.Equal(target, manager.getEnabledLinks_(source).Single().getTargetPath);
+            manager.createLink(source, "/Job36/fr/guide.xml");
+            Assert.Equal(new[] { target, "/Job36/fr/guide.xml" }, manager.getTargetAssetPaths(server.SignIn().getAisManager().create(source, null)));
             manager.removeLink2(other, target);
             manager.removeLink(found);
             Assert.Null(manager.getLink(source, target));
@@ -129,6 +134,7 @@ namespace BackEnd.Tests
             string file = Path.GetTempFileName();
             File.WriteAllText(file, "component");
             Assert.True(context.getComponentManager().deployComponent("admin", "admin", file));
+            Assert.False(context.getComponentManager().deployComponent("admin", "not-the-password", file));
             WSConfigurationManager configuration = context.getConfigurationManager();
             Assert.Equal("http://127.0.0.1/ws", configuration.getWorldServerContextURL());
             configuration.setWorldServerContextURL("http://127.0.0.1/ws2");
