@@ -4,7 +4,7 @@
 //   the text, for that language pair, score 100.
 // - lookup(tm, searchText, sourceLanguage, targetLanguage[, minimumScore, doRepair]): fuzzy hits scored
 //   100 * (1 - edit distance / length of the longer source text), best first, at or above the minimum
-//   score (DefaultMinimumScore when the call gives none).
+//   score (every hit when the call gives none).
 // - insert(tm, sourceText, targetText, sourceLanguage, targetLanguage): a new entry of the memory.
 // - A group looks up in its member memories (tMs) and inserts into its write memory (writeTM).
 using System;
@@ -16,8 +16,6 @@ namespace TranslationServer
 {
     partial class Rules
     {
-        const double DefaultMinimumScore = 70;
-
         bool Memory(string verb, TmWSTm tm, Dictionary<string, object> named, UserWSUser user, out object answer)
         {
             answer = null;
@@ -34,7 +32,7 @@ namespace TranslationServer
                 return true;
             }
             string text = (string)named["searchText"];
-            double minimum = verb == "exactLookup" ? 100 : named.ContainsKey("minimumScore") ? (double)named["minimumScore"] : DefaultMinimumScore;
+            double minimum = verb == "exactLookup" ? 100 : named.ContainsKey("minimumScore") ? (double)named["minimumScore"] : 0;
             TmWSTm[] tms = group == null ? new[] { tm } : group.tMs ?? new TmWSTm[0];
             WSObject owner;
             answer = store.Objects.OfType<TmWSTmEntry>()

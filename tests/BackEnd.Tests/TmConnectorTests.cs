@@ -106,6 +106,9 @@ namespace BackEnd.Tests
             int fuzzy = 0;
             bridge.GetFuzzyTranslationCount("Press the power button.", English, German, 83, ref fuzzy);
             Assert.Equal(1, fuzzy);
+            // Under 70 the percent decides: "Press the reset button." scores 66.67 here.
+            bridge.GetFuzzyTranslationCount("Now press the power button.", English, German, 60, ref fuzzy);
+            Assert.Equal(2, fuzzy);
         }
 
         [Fact]
