@@ -33,9 +33,10 @@ namespace Host
             Console.WriteLine("IsFrameworkAssembly: " + ran + " valid=" + valid + " renamed=" + renamed + " original=" + original
                 + " badFormat=" + badFormat + " culture=" + cultureAbbrev + " (" + culture + ") satelliteContractVersion=" + satelliteVersion
                 + " security=" + security + " framework=" + major + "." + minor);
+            if (!ran) return 2;
             bool baml = q.HasBaml(ref error);
             Console.WriteLine("HasBaml: " + baml + " error=" + error);
-            return ran ? 0 : 2;
+            return 0;
         }
 
         // parse <binary>
