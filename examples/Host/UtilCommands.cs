@@ -12,6 +12,9 @@ namespace Host
         // thumbs <image file> ...
         public static int Thumbs(string[] args)
         {
+            Array.ForEach(Array.FindAll(args, f => !File.Exists(f)), f => Console.WriteLine("cannot read " + f));
+            args = Array.FindAll(args, File.Exists);
+            if (args.Length == 0) return 2;
             ThumbnailsInterface thumbs = new ThumbnailsInterface();
             IntPtr handle = IntPtr.Zero;
             Console.WriteLine("CreateForm: " + thumbs.CreateForm(ref handle));
