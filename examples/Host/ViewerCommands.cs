@@ -17,6 +17,7 @@ namespace Host
 		{
 			string binary = Path.GetFullPath(args[0]), section = args[1];
 			string[] names = BinaryControlNames(binary, section);
+			if (names == null) return 2;
 			BinaryViewer v = OpenBinary(binary);
 			IntPtr hwnd = IntPtr.Zero;
 			bool found = false, autoSized = false, manual = false;
@@ -34,6 +35,7 @@ namespace Host
 		{
 			string binary = Path.GetFullPath(args[0]), section = args[1];
 			string[] names = BinaryControlNames(binary, section);
+			if (names == null) return 2;
 			BinaryViewer v = OpenBinary(binary);
 			IntPtr hwnd = IntPtr.Zero;
 			bool created = v.CreateTempContainer(binary, section, ref hwnd);
@@ -81,11 +83,14 @@ namespace Host
 			ResxParser p = new ResxParser();
 			int major = 0, minor = 0, version = 0, code = 0;
 			string error = "";
-			p.LoadAndParse(resx, "", false, ref major, ref minor, ref version, ref code, ref error);
+			bool parsed = p.LoadAndParse(resx, "", false, ref major, ref minor, ref version, ref code, ref error);
+			Console.WriteLine("LoadAndParse: " + parsed + " errorCode=" + code + " " + error);
+			if (!parsed) return 2;
 			string[] forms = new string[8];
 			p.GetLocalizableFormSectionNames(ref forms);
 			string section = forms[0];
 			string[] names = ControlNames(p, section);
+			if (names == null) return 2;
 
 			ResxViewer v = new ResxViewer();
 			// The host's control-mapping file; the user's mappings are added to it below.
@@ -142,7 +147,9 @@ namespace Host
 		static string[] ControlNames(dynamic p, string section)
 		{
 			int n = 0, rtl = 0;
-			p.GetControlCount(section, false, ref n);
+			bool counted = p.GetControlCount(section, false, ref n);
+			Console.WriteLine("GetControlCount: " + counted + " " + n);
+			if (!counted) return null;
 			string[] names = new string[n], parents = new string[n], text = new string[n], fonts = new string[n];
 			int[,] locations = new int[n, 2], sizes = new int[n, 2];
 			int[] modifiers = new int[n], textOnly = new int[n], types = new int[n];
