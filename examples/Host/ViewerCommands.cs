@@ -59,8 +59,8 @@ namespace Host
 				foreach (string name in names)
 				{
 					int cx = 0, cy = 0;
-					bool sized = v.TidyGetRequiredControlSize(section, name, "$this", ref cx, ref cy);
-					Console.WriteLine("  " + name + ": TidyCheckForClippedText " + v.TidyCheckForClippedText(section, name, "$this")
+					bool sized = v.TidyGetRequiredControlSize(section, name, Parents[name], ref cx, ref cy);
+					Console.WriteLine("  " + name + ": TidyCheckForClippedText " + v.TidyCheckForClippedText(section, name, Parents[name])
 						+ ", TidyGetRequiredControlSize " + sized + " " + cx + "x" + cy);
 				}
 				Console.WriteLine("CloseTempContainer: " + v.CloseTempContainer());
@@ -144,6 +144,9 @@ namespace Host
 			return names;
 		}
 
+		/// <summary>Each control's parent, as GetContainerAndControlProperties gives it.</summary>
+		static readonly Dictionary<string, string> Parents = new Dictionary<string, string>();
+
 		static string[] ControlNames(dynamic p, string section)
 		{
 			int n = 0, rtl = 0;
@@ -157,6 +160,8 @@ namespace Host
 			bool[,] bindings = new bool[n, 4];
 			p.GetContainerAndControlProperties(section, ref names, ref parents, ref text, ref locations, ref sizes, ref fonts,
 				ref modifiers, ref textOnly, ref types, ref autoSizing, ref bindings, ref rtl);
+			for (int i = 0; i < n; i++)
+				if (names[i] != null) Parents[names[i]] = parents[i];
 			return Array.FindAll(names, s => s != null && s != "$this");
 		}
 
@@ -180,9 +185,9 @@ namespace Host
 		{
 			foreach (string name in names)
 			{
-				if (!v.SetCurrentSelection(name, "$this")) continue;
+				if (!v.SetCurrentSelection(name, Parents[name])) continue;
 				CtrlAttrib a = new CtrlAttrib();
-				v.GetSelectedCtrlDetails(name, "$this", ref a);
+				v.GetSelectedCtrlDetails(name, Parents[name], ref a);
 				Console.WriteLine("  " + a.controlName + " in " + a.parentName + " \"" + a.Text + "\" at " + a.X + "," + a.Y
 					+ " size " + a.Cx + "x" + a.Cy + " font " + a.Font);
 			}
@@ -204,11 +209,11 @@ namespace Host
 			// The host selects one control at a time; a multiple selection is made with Ctrl+click in the window.
 			string target = names[names.Length - 1];
 			int edge = 2, space = 1, both = 3;
-			Console.WriteLine("SetCurrentSelection " + target + ": " + v.SetCurrentSelection(target, "$this"));
+			Console.WriteLine("SetCurrentSelection " + target + ": " + v.SetCurrentSelection(target, Parents[target]));
 			Console.WriteLine("AlignControlsEdges(left): " + v.AlignControlsEdges(ref edge));
 			Console.WriteLine("SpaceControlsEvenly(vertically): " + v.SpaceControlsEvenly(ref space));
 			Console.WriteLine("MakeControlsSizesTheSame(both): " + v.MakeControlsSizesTheSame(ref both));
-			Console.WriteLine("SetCurrentSelectionText: " + v.SetCurrentSelectionText(target, "$this", "Edited text of " + target));
+			Console.WriteLine("SetCurrentSelectionText: " + v.SetCurrentSelectionText(target, Parents[target], "Edited text of " + target));
 			Console.WriteLine("SizeControlsToContent: " + v.SizeControlsToContent());
 			string[] selected = new string[names.Length], modified = new string[names.Length];
 			v.GetControlNames(ref selected);
@@ -220,7 +225,7 @@ namespace Host
 			Console.WriteLine("FlipForm: " + v.FlipForm(ref hwnd));
 			Console.WriteLine("form after the edits:");
 			PrintForm(v, names);
-			v.SetCurrentSelection(target, "$this");
+			v.SetCurrentSelection(target, Parents[target]);
 		}
 	}
 }
