@@ -17,6 +17,7 @@ namespace Host
 		{
 			string binary = Path.GetFullPath(args[0]), section = args[1];
 			string[] names = BinaryControlNames(binary, section);
+			if (names == null) return 2;
 			BinaryViewer v = OpenBinary(binary);
 			IntPtr hwnd = IntPtr.Zero;
 			bool found = false, autoSized = false, manual = false;
@@ -34,6 +35,7 @@ namespace Host
 		{
 			string binary = Path.GetFullPath(args[0]), section = args[1];
 			string[] names = BinaryControlNames(binary, section);
+			if (names == null) return 2;
 			BinaryViewer v = OpenBinary(binary);
 			IntPtr hwnd = IntPtr.Zero;
 			bool created = v.CreateTempContainer(binary, section, ref hwnd);
@@ -57,8 +59,8 @@ namespace Host
 				foreach (string name in names)
 				{
 					int cx = 0, cy = 0;
-					bool sized = v.TidyGetRequiredControlSize(section, name, "$this", ref cx, ref cy);
-					Console.WriteLine("  " + name + ": TidyCheckForClippedText " + v.TidyCheckForClippedText(section, name, "$this")
+					bool sized = v.TidyGetRequiredControlSize(section, name, Parents[name], ref cx, ref cy);
+					Console.WriteLine("  " + name + ": TidyCheckForClippedText " + v.TidyCheckForClippedText(section, name, Parents[name])
 						+ ", TidyGetRequiredControlSize " + sized + " " + cx + "x" + cy);
 				}
 				Console.WriteLine("CloseTempContainer: " + v.CloseTempContainer());
@@ -81,11 +83,14 @@ namespace Host
 			ResxParser p = new ResxParser();
 			int major = 0, minor = 0, version = 0, code = 0;
 			string error = "";
-			p.LoadAndParse(resx, "", false, ref major, ref minor, ref version, ref code, ref error);
+			bool parsed = p.LoadAndParse(resx, "", false, ref major, ref minor, ref version, ref code, ref error);
+			Console.WriteLine("LoadAndParse: " + parsed + " errorCode=" + code + " " + error);
+			if (!parsed) return 2;
 			string[] forms = new string[8];
 			p.GetLocalizableFormSectionNames(ref forms);
 			string section = forms[0];
 			string[] names = ControlNames(p, section);
+			if (names == null) return 2;
 
 			ResxViewer v = new ResxViewer();
 			// The host's control-mapping file; the user's mappings are added to it below.
@@ -139,10 +144,15 @@ namespace Host
 			return names;
 		}
 
+		/// <summary>Each control's parent, as GetContainerAndControlProperties gives it.</summary>
+		static readonly Dictionary<string, string> Parents = new Dictionary<string, string>();
+
 		static string[] ControlNames(dynamic p, string section)
 		{
 			int n = 0, rtl = 0;
-			p.GetControlCount(section, false, ref n);
+			bool counted = p.GetControlCount(section, false, ref n);
+			Console.WriteLine("GetControlCount: " + counted + " " + n);
+			if (!counted) return null;
 			string[] names = new string[n], parents = new string[n], text = new string[n], fonts = new string[n];
 			int[,] locations = new int[n, 2], sizes = new int[n, 2];
 			int[] modifiers = new int[n], textOnly = new int[n], types = new int[n];
@@ -150,6 +160,8 @@ namespace Host
 			bool[,] bindings = new bool[n, 4];
 			p.GetContainerAndControlProperties(section, ref names, ref parents, ref text, ref locations, ref sizes, ref fonts,
 				ref modifiers, ref textOnly, ref types, ref autoSizing, ref bindings, ref rtl);
+			for (int i = 0; i < n; i++)
+				if (names[i] != null) Parents[names[i]] = parents[i];
 			return Array.FindAll(names, s => s != null && s != "$this");
 		}
 
@@ -173,9 +185,9 @@ namespace Host
 		{
 			foreach (string name in names)
 			{
-				if (!v.SetCurrentSelection(name, "$this")) continue;
+				if (!v.SetCurrentSelection(name, Parents[name])) continue;
 				CtrlAttrib a = new CtrlAttrib();
-				v.GetSelectedCtrlDetails(name, "$this", ref a);
+				v.GetSelectedCtrlDetails(name, Parents[name], ref a);
 				Console.WriteLine("  " + a.controlName + " in " + a.parentName + " \"" + a.Text + "\" at " + a.X + "," + a.Y
 					+ " size " + a.Cx + "x" + a.Cy + " font " + a.Font);
 			}
@@ -197,11 +209,11 @@ namespace Host
 			// The host selects one control at a time; a multiple selection is made with Ctrl+click in the window.
 			string target = names[names.Length - 1];
 			int edge = 2, space = 1, both = 3;
-			Console.WriteLine("SetCurrentSelection " + target + ": " + v.SetCurrentSelection(target, "$this"));
+			Console.WriteLine("SetCurrentSelection " + target + ": " + v.SetCurrentSelection(target, Parents[target]));
 			Console.WriteLine("AlignControlsEdges(left): " + v.AlignControlsEdges(ref edge));
 			Console.WriteLine("SpaceControlsEvenly(vertically): " + v.SpaceControlsEvenly(ref space));
 			Console.WriteLine("MakeControlsSizesTheSame(both): " + v.MakeControlsSizesTheSame(ref both));
-			Console.WriteLine("SetCurrentSelectionText: " + v.SetCurrentSelectionText(target, "$this", "Edited text of " + target));
+			Console.WriteLine("SetCurrentSelectionText: " + v.SetCurrentSelectionText(target, Parents[target], "Edited text of " + target));
 			Console.WriteLine("SizeControlsToContent: " + v.SizeControlsToContent());
 			string[] selected = new string[names.Length], modified = new string[names.Length];
 			v.GetControlNames(ref selected);
@@ -213,7 +225,7 @@ namespace Host
 			Console.WriteLine("FlipForm: " + v.FlipForm(ref hwnd));
 			Console.WriteLine("form after the edits:");
 			PrintForm(v, names);
-			v.SetCurrentSelection(target, "$this");
+			v.SetCurrentSelection(target, Parents[target]);
 		}
 	}
 }
