@@ -35,16 +35,21 @@ namespace TranslationServer
             }
             string text = (string)named["searchText"];
             double minimum = verb == "exactLookup" ? 100 : named.ContainsKey("minimumScore") ? (double)named["minimumScore"] : DefaultMinimumScore;
-            TmWSTm[] tms = group == null ? new[] { tm } : group.tMs ?? new TmWSTm[0];
-            WSObject owner;
-            answer = store.Objects.OfType<TmWSTmEntry>()
-                .Where(e => store.Owner.TryGetValue(e, out owner) && tms.Contains(owner) && store.Pairs.ContainsKey(e)
-                    && (pair[0] == null || pair[0] == store.Pairs[e][0]) && (pair[1] == null || pair[1] == store.Pairs[e][1]))
+            answer = Entries(group == null ? new[] { tm } : group.tMs ?? new TmWSTm[0], pair)
                 .Select(e => new TmWSTmHit { source = e.source, target = e.target, tmEntry = e, score = Score(text, e.source) })
                 .Where(hit => hit.score >= minimum)
                 .OrderByDescending(hit => hit.score)
                 .ToArray();
             return true;
+        }
+
+        /// <summary>The entries of these memories for that language pair (a language not given: any).</summary>
+        IEnumerable<TmWSTmEntry> Entries(TmWSTm[] tms, string[] pair)
+        {
+            WSObject owner;
+            return store.Objects.OfType<TmWSTmEntry>()
+                .Where(e => store.Owner.TryGetValue(e, out owner) && tms.Contains(owner) && store.Pairs.ContainsKey(e)
+                    && (pair[0] == null || pair[0] == store.Pairs[e][0]) && (pair[1] == null || pair[1] == store.Pairs[e][1]));
         }
 
         /// <summary>The language's name, from a language object or a name; null when the call gives none.</summary>

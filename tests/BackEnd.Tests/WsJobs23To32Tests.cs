@@ -144,10 +144,13 @@ namespace BackEnd.Tests
             WSAssetTranslation translation = manager.getAssetTranslation("/Job 26/readme.txt", "/Job 26/readme.de.txt");
             Assert.Equal("German (Germany)", translation.getTargetLanguage.getName);
             WSTextSegmentTranslation segment = translation.textSegments.First(s => s.getSource == "Read me first.");
+            Assert.Equal(new[] { "Read me first." }, translation.nonTranslatedSegments().Select(s => s.getSource));
+            Assert.Equal(3L, segment.getSourceWordCount());
             segment.getTarget = "Zuerst lesen.";
             segment.update();
             translation = manager.getAssetTranslation("/Job 26/readme.txt", "/Job 26/readme.de.txt");
             Assert.Equal("Zuerst lesen.", translation.textSegments.First(s => s.getSource == "Read me first.").getTarget);
+            Assert.Empty(translation.nonTranslatedSegments());
             Assert.Single(segment.getHistory());
         }
 
@@ -186,7 +189,14 @@ namespace BackEnd.Tests
             WSScopingConfiguration config = scoping.getScopingConfiguration("Standard scoping");
             Assert.Equal(new[] { 100, 75, 0 }, config.getRanges.Select(r => r.getMinScore));
             Assert.Contains(config.getId, scoping.getScopingConfigurations().Select(c => c.getId));
+            WSAssetTranslation buttons = context.getAssetManager().getAssetTranslation("/Job 28/buttons.txt", "/Job 28/buttons.de.txt");
+            WSAssetTranslationScope scope = scoping.getScope(buttons);
+            Assert.Equal(new[] { 4, 15, 4, 4 }, new[] { scope.getTotalSegmentCount, scope.getTotalWordCount, scope.getRepetitionWordCount, scope.getPerfectWordCount });
+            Assert.Equal(new[] { 0, 4, 3 }, scope.getFuzzyWordCount);
+            Assert.Equal(new[] { 0, 7 }, scoping.getScope(buttons, scoping.getScopingConfiguration("Job 28 scoping")).getFuzzyWordCount);
             WSCostManager costs = context.getCostManager();
+            WSCostModelEvaluationResult cost = costs.evaluateCost2(scope, costs.getCostModel("Per word"), context.getUserManager().getLocale("German (Germany)"));
+            Assert.Equal(4 * 0.05 + 4 * 0.03 + 4 * 0.1 + 3 * 0.2, cost.getTotal, 6);
             WSCostModel model = costs.createCostModel("Job 28 model", "per word", context.getUserManager().getLocale("German (Germany)"), "EUR", config, null);
             Assert.Contains("Job 28 model", costs.getCostModels().Select(m => m.getName));
             Assert.Equal("EUR", model.getCurrencyCode());
