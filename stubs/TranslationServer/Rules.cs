@@ -57,7 +57,8 @@
 // - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute), settings
 //   (setSmtpServer, seeded ones) and values held where no member holds them: Keyed.cs. Uploads into AIS folders, export and import, and the stream
 //   service (WSStream): Transfers.cs.
-// - "Stored T" counts T's subtypes when no object of T itself is stored (getMounts: the filesystem mounts).
+// - "Stored T" counts T's subtypes when no object of T itself is stored (getMounts: the filesystem mounts),
+//   and always those that add no members to T (getNode: a versioned node).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -110,6 +111,7 @@ namespace TranslationServer
             if (Setting(verb, subject, named, method.ReturnType, out answer)) return answer;
             if (Exchange(verb, named, call, user, out answer)) return answer;
             if (Memory(verb, subject as TmWSTm, named, user, out answer)) return answer;
+            if (Repository(verb, subject, named, method.ReturnType, user, out answer)) return answer;
             if (named.ContainsKey("username") && named.ContainsKey("password") && !verb.StartsWith("create") && Check((string)named["username"], (string)named["password"]) == null)
             {
                 if (method.ReturnType == typeof(bool)) return false;
@@ -286,10 +288,10 @@ namespace TranslationServer
             if (named.ContainsKey("attachedFileResult") && store.Files.ContainsKey(key)) call.Reply.Add(store.Files[key]);
         }
 
-        /// <summary>True when o is a t, or of a subtype of t when no t of its own type is stored.</summary>
+        /// <summary>True when o is a t, or of a subtype of t that adds no members, or of any subtype when no t of its own type is stored.</summary>
         bool Of(WSObject o, Type t)
         {
-            return o.GetType() == t || t.IsInstanceOfType(o) && !store.Objects.Any(s => s.GetType() == t);
+            return o.GetType() == t || t.IsInstanceOfType(o) && (!store.Objects.Any(s => s.GetType() == t) || Store.Members(o.GetType()).All(m => m.DeclaringType.IsAssignableFrom(t)));
         }
 
         /// <summary>True when every argument named as a member of o equals that member.</summary>

@@ -116,6 +116,20 @@ namespace BackEnd.Tests
             Assert.Contains("Job 25 mount", context.getMountManager().getMounts().Select(m => m.getName));
             WSMimeType type = context.getMimeTypeManager().createMimeType("text/x-job25", "job 25 text", true);
             Assert.Contains(type.getId, context.getMimeTypeManager().getTypes().Select(t => t.getId));
+            string dish = context.getMimeTypeManager().createMimeType("image/x-dish", "dish photo", false).getId;
+            WSMimeType found = context.getMimeTypeManager().getMimeType("image/x-dish");
+            Assert.Equal(new[] { dish, "image", "x-dish" }, new[] { found.getId, found.getType, found.getSubtype });
+            WSVersionedNode file = Assert.IsType<WSVersionedNode>(node);
+            Assert.Equal("1", file.getVersion());
+            Assert.True(file.checkOut("job 25 edit"));
+            Assert.True(file.isCheckedOut());
+            Assert.True(file.checkIn("job 25 edited", true));
+            Assert.False(file.isCheckedOut());
+            Assert.Equal("2", file.getVersion());
+            Assert.True(file.checkOut("job 25 try"));
+            Assert.True(file.undoCheckOut());
+            Assert.False(file.isCheckedOut());
+            Assert.Equal("2", ((WSVersionedNode)ais.getNode("/Job 25/readme.txt")).getVersion());
             ais.delete(node);
             Assert.Null(ais.getNode("/Job 25/readme.txt"));
         }
