@@ -110,6 +110,8 @@ namespace TranslationServer
             if (Setting(verb, subject, named, method.ReturnType, out answer)) return answer;
             if (Exchange(verb, named, call, user, out answer)) return answer;
             if (Memory(verb, subject as TmWSTm, named, user, out answer)) return answer;
+            if (Terms(verb, subject as TdWSTd, named, out answer)) return answer;
+            if (MachineTranslation(verb, subject as MtWSMTService, named, out answer)) return answer;
             if (named.ContainsKey("username") && named.ContainsKey("password") && !verb.StartsWith("create") && Check((string)named["username"], (string)named["password"]) == null)
             {
                 if (method.ReturnType == typeof(bool)) return false;

@@ -58,6 +58,13 @@ namespace BackEnd.Tests
             Assert.Equal("changed", manager.getTd("Job 23").getDescription);
             manager.createTdGroup("Job 23 group", "", new[] { td }, td);
             Assert.Equal(new[] { "Job 23" }, manager.getTdGroup("Job 23 group").getTds.Select(t => t.getName));
+            WSLanguage en = Language(context, "English (United States)"), de = Language(context, "German (Germany)");
+            WSTdEntry whisk = td.createTdEntry();
+            whisk.createTerm("whisk", en);
+            whisk.createTerm("Schneebesen", de);
+            Assert.Equal(new[] { "Schneebesen" }, td.lookup("whisk", en, de).Select(t => t.getText));
+            Assert.Equal(new[] { "Schneebesen" }, td.findTerms("Beat the eggs with a whisk.", en, de).Single().Select(t => t.getText));
+            Assert.Equal(new[] { "whisk" }, td.lookupWithWildcards("wh*", en).Select(t => t.getText));
             manager.remove(td);
             Assert.Null(manager.getTd("Job 23"));
         }

@@ -124,7 +124,9 @@ namespace BackEnd.Tests
             Assert.Null(manager.getMTService("Word list", "Word list default"));
             WSMTService service = manager.getMTService("Word list", "Word list glossary");
             Assert.Equal("Word list glossary", manager.getAssignedMTService("/Job 38/de").getCurrentConfiguration.getName);
-            Assert.Equal("German (Germany)", service.getSupportedLanguagePairs().Single().getTargetLanguage.getName);
+            WSLanguagePair pair = service.getSupportedLanguagePairs().Single();
+            Assert.Equal("German (Germany)", pair.getTargetLanguage.getName);
+            Assert.Equal("Drücken die power Taste.", service.translateText("Press the power button.", pair.getSourceLanguage, pair.getTargetLanguage).Single().getTranslation);
         }
 
         [Fact]
