@@ -55,8 +55,10 @@
 //   a wrong pair answers false, or a fault (deployComponent).
 // - Licences: no key is valid (is... is false) and adding a licence is a fault.
 // - Translation memories: see Memory.cs. Keyed values (setProperty, getAttribute), settings
-//   (setSmtpServer, seeded ones) and values held where no member holds them: Keyed.cs. Uploads into AIS folders, export and import, and the stream
-//   service (WSStream): Transfers.cs.
+//   (setSmtpServer, seeded ones) and values held where no member holds them: Keyed.cs. Uploads into AIS
+//   folders, export and import, and the stream service (WSStream): Transfers.cs. Versions and MIME types
+//   of the content repository: Repository.cs. Word counts, scopes and costs: Scope.cs. Terminology
+//   lookups: Terms.cs. Machine translation: MachineTranslation.cs.
 // - "Stored T" counts T's subtypes when no object of T itself is stored (getMounts: the filesystem mounts),
 //   and always those that add no members to T (getNode: a versioned node).
 using System;
@@ -113,6 +115,8 @@ namespace TranslationServer
             if (Memory(verb, subject as TmWSTm, named, user, out answer)) return answer;
             if (Scope(verb, subject, named, out answer)) return answer;
             if (Repository(verb, subject, named, method.ReturnType, user, out answer)) return answer;
+            if (Terms(verb, subject as TdWSTd, named, out answer)) return answer;
+            if (MachineTranslation(verb, subject as MtWSMTService, named, out answer)) return answer;
             if (named.ContainsKey("username") && named.ContainsKey("password") && !verb.StartsWith("create") && Check((string)named["username"], (string)named["password"]) == null)
             {
                 if (method.ReturnType == typeof(bool)) return false;
