@@ -177,9 +177,9 @@ namespace TranslationServer
             if (subject == null && get && named.Count == 0 && result == typeof(string[]))
                 return store.Objects.Where(o => Store.Member(o.GetType(), rest.TrimEnd('s')) != null)
                     .Select(o => Store.Get(o, Store.Member(o.GetType(), rest.TrimEnd('s')))).OfType<string>().Distinct().ToArray();
-            MethodInfo listing = method.DeclaringType.GetMethods().FirstOrDefault(m => m.Name.StartsWith("get") && m.ReturnType.IsArray && typeof(WSObject).IsAssignableFrom(m.ReturnType.GetElementType())
+            MethodInfo listing = !get || result != typeof(string[]) ? null : method.DeclaringType.GetMethods().FirstOrDefault(m => m.Name.StartsWith("get") && m.ReturnType.IsArray && typeof(WSObject).IsAssignableFrom(m.ReturnType.GetElementType())
                 && m.GetParameters().Select(p => p.Name + p.ParameterType).SequenceEqual(method.GetParameters().Select(p => p.Name + p.ParameterType)));
-            if (get && result == typeof(string[]) && listing != null)
+            if (listing != null)
                 return ((WSObject[])Generic(listing.Name, listing, subject, sent, named, user)).Where(o => Within(o.GetType(), rest.TrimEnd('s')) != null)
                     .Select(o => Store.Get(o, Within(o.GetType(), rest.TrimEnd('s')))).OfType<string>().ToArray();
             if (subject != null && result.IsInstanceOfType(subject) && (verb.StartsWith("add") || verb.StartsWith("remove") || verb.StartsWith("set")) && named.Count == 1)

@@ -35,13 +35,13 @@ namespace TranslationServer
             {
                 ScopingWSScopingConfiguration configuration = named.Values.OfType<ScopingWSScopingConfiguration>().FirstOrDefault()
                     ?? store.Objects.OfType<ScopingWSScopingConfiguration>().FirstOrDefault(c => c.isDefault);
-                TmWSTm[] tms = store.Objects.OfType<TmWSTm>().ToArray();
                 string[] pair = { Store.NameOf(translation.sourceLanguage), Store.NameOf(translation.targetLanguage) };
+                TmWSTmEntry[] entries = Entries(store.Objects.OfType<TmWSTm>().ToArray(), pair).ToArray();
                 var counted = translation.textSegments.Select((s, i) => new
                 {
                     words = WordsIn(s.source),
                     repeated = translation.textSegments.Take(i).Any(before => before.source == s.source),
-                    best = (int)Entries(tms, pair).Select(e => Score(s.source, e.source)).DefaultIfEmpty(0).Max()
+                    best = (int)entries.Select(e => Score(s.source, e.source)).DefaultIfEmpty(0).Max()
                 }).ToArray();
                 answer = new ScopingWSAssetTranslationScope
                 {
