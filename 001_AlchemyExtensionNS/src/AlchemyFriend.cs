@@ -76,8 +76,8 @@ namespace AlchemyExtensionNS
                 _catExtensionBaseInterface = CreateExtensionObject(assemblyPlugin, customType);
             }
 
-            // A previous instance also counts as success here, even if this scan found nothing.
-            if (_catExtensionBaseInterface != null)
+            // Success only when this scan found a plug-in and created its instance.
+            if (assemblyPlugin != null && _catExtensionBaseInterface != null)
             {
                 return true;
             }
@@ -113,7 +113,14 @@ namespace AlchemyExtensionNS
                 foreach (string f in dllPlugins)
                 {
                     // 3.1 load it..
-                    Assembly plugin = LoadPlugin(f);
+                    Assembly plugin = null;
+                    try
+                    {
+                        plugin = LoadPlugin(f);
+                    }
+                    catch (Exception)
+                    {
+                    }
 
                     // 3.1.1 If it's loaded..
                     if (plugin != null)
@@ -152,7 +159,7 @@ namespace AlchemyExtensionNS
                                 }
                             }
                         }
-                        catch (FileNotFoundException)
+                        catch (Exception)
                         {
                         }
                     }
