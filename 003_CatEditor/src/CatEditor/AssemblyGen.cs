@@ -258,6 +258,7 @@ namespace CatEditor
 				{
 					if(null == imIcon)
 					{
+						stm.Position = 0;
 						using(Bitmap img = new Bitmap(stm))
 							WriteData(szKey, img, comment, null, vResxResourceWriter);
 					}
@@ -914,6 +915,7 @@ namespace CatEditor
 				this.BuildArgumentsFile(ref szFileName, ref BuilderProc, signingInfo);
 
 				BuilderProc.Start();
+				string szOutput = BuilderProc.StandardOutput.ReadToEnd();
 				BuilderProc.WaitForExit();
                 
 				// Clear all file names in list
@@ -925,7 +927,7 @@ namespace CatEditor
 				{
 					// On a non-zero exit code, al.exe's console output becomes the failure text,
 					// with code 4.
-					szfailureText = BuilderProc.StandardOutput.ReadToEnd();
+					szfailureText = szOutput;
 					nFailureCode = 4;
 					bRetVal = false;
 				}
