@@ -2483,7 +2483,7 @@ namespace CatEditor
 						for (int nI = 0; nI < arrayICI.GetLength(0); nI++)
 						{
 							string szFormatUpper = System.Drawing.Imaging.ImageFormat.Bmp.ToString().ToUpper();
-							if (-1 != arrayICI[nI].FilenameExtension.IndexOf("bmp"))
+							if (-1 != arrayICI[nI].FilenameExtension.ToUpper().IndexOf(szFormatUpper))
 							{
 								vBitmap.Save(vStream, arrayICI[nI], null);
 								break;
@@ -2505,7 +2505,7 @@ namespace CatEditor
 					Image vThumbImage = vBitmap.GetThumbnailImage(40, 30, vAbortCheck, IntPtr.Zero);
 					Bitmap vThumbBitmap = new Bitmap(vThumbImage);
 					MemoryStream vThumbStream = new MemoryStream();
-					vThumbBitmap.Save(vThumbStream, vBitmap.RawFormat);
+					vThumbBitmap.Save(vThumbStream, vBitmap.RawFormat.Equals(System.Drawing.Imaging.ImageFormat.Icon) ? System.Drawing.Imaging.ImageFormat.Bmp : vBitmap.RawFormat);
 
 					nThumbSize = vThumbStream.Length;
 				}
@@ -2588,7 +2588,7 @@ namespace CatEditor
 						for (int nI = 0; nI < arrayICI.GetLength(0); nI++)
 						{
 							string szFormatUpper = System.Drawing.Imaging.ImageFormat.Bmp.ToString().ToUpper();
-							if (-1 != arrayICI[nI].FilenameExtension.IndexOf("bmp"))
+							if (-1 != arrayICI[nI].FilenameExtension.ToUpper().IndexOf(szFormatUpper))
 							{
 								vBitmap.Save(vStream, arrayICI[nI], null);
 								break;
@@ -3284,8 +3284,10 @@ namespace CatEditor
 			{
 				int nIndex = 0;
 
+				int nPosition = 0;
 				foreach (string szName in aControlNames)
 				{
+					nIndex = nPosition++;
 					string szParent = aControlParents[nIndex];
 
 					Control vCtrl = null;
@@ -3712,7 +3714,8 @@ namespace CatEditor
 				foreach (Control vCtrl in vUserControlTemplate.Controls)
 				{
 					Control vInheritedControlMatch = this.FindControl(vCtrl.Name, vUserControlOnContainer.Controls);
-					CopyControlValues(vCtrl, vInheritedControlMatch);
+					if (vInheritedControlMatch != null)
+						CopyControlValues(vCtrl, vInheritedControlMatch);
 				}
 			}
 			catch (System.Exception vEx)
