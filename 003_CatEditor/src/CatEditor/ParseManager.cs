@@ -1769,7 +1769,7 @@ namespace CatEditor
 				foreach(UserControl aControl in aControls)
 				{
 					Type type = aControl.GetType();
-					string aControlFullName1 = aControl.ToString();
+					string aControlFullName1 = type.FullName;
 					aControlFullName1 += m_szDotResources;
 					int result1 = m_vListPreParsedForms.IndexOfKey(aControlFullName1);
 
