@@ -556,11 +556,11 @@ namespace CatEditor
 
 
 			// This dereferences the container with no null check, so GetControlCount must have
-			// succeeded first. The return value is false even when the arrays were filled.
+			// succeeded first. The return value is true once the arrays were filled.
 			m_vCreatedToGetControlInfo.GetMenuItemInfo1(szFormName, ref aMenuItemNames,ref aMenuItemParents
 				, ref aText, ref aShortCuts, ref aControlModifiers);
 
-			return false;
+			return true;
 		}
 
 		/// <summary>
