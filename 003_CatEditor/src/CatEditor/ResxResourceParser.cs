@@ -652,6 +652,7 @@ namespace CatEditor
                 if(obj is byte[])
                 {
                     baImage = (byte[])_aImages.GetByIndex(nImageIndex);  
+                    return true;
                 }
                 else
                 if(obj is Bitmap)
