@@ -176,7 +176,10 @@ namespace LorreTro
             finally
             {
                 // Unload.
-                AppDomain.Unload(_appDomain);
+                if (_appDomain != null)
+                    AppDomain.Unload(_appDomain);
+                _appDomain = null;
+                _Loader = null;
             }
 
             // This is reached only when the loader call threw, because the other paths return
