@@ -87,7 +87,7 @@ namespace TrackerManagement
 			}
 			set
 			{
-				m_bRevertCalled = value;
+				m_RevertType = value ? eRevertType.TextOnly : eRevertType.All;
 			}
 		}
 
@@ -376,9 +376,10 @@ namespace TrackerManagement
 				if (m_SelectedForm != null)
 				{
 					// A right click opens the report; a form that is not a container template
-					// gives null here and throws.
+					// gives null here and is skipped.
 					CatEditor.CContainerTemplate vTemp = m_SelectedForm as CatEditor.CContainerTemplate;
-					vTemp.Report(null, null);
+					if (vTemp != null)
+						vTemp.Report(null, null);
 				}
 			}
 				
