@@ -265,8 +265,12 @@ namespace TrackerManagement
 				// ControlRect.
 				Rect = m_vCurrentControl.Bounds;
 				this.Region = new Region(BuildFrame());
-				// A new Graphics is created on every call and the old one is not disposed here.
-				// Only the last one is released in Dispose.
+				// A new Graphics is created on every call and the old one is disposed first.
+				// The last one is released in Dispose.
+				if (graphics != null)
+				{
+					graphics.Dispose();
+				}
 				graphics = this.CreateGraphics();
 			}
 			catch(Exception ex)
