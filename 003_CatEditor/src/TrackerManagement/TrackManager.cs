@@ -434,20 +434,22 @@ namespace TrackerManagement
 						// Control_LocationChanged sets it again for every tracker.
 						a_StaticTracker.Modified = false;
 						bool bFoundTab=false;
-						// this code adds 2 extra just for the TabControl, because count on the
-						// control is really "two plus the count" of the children 
+						int nTabPages = 0;
+						// this code adds the tab pages of each TabControl, because ControlsModifiedNames
+						// relays the TabControl name plus the names of its tab pages
 						foreach(StaticTracker st in m_aStaticTrackers)
 						{
 							if (st.Control is TabControl )
 							{
 								bFoundTab = true;
+								nTabPages = nTabPages + st.Control.Controls.Count;
 							}
 						}
 						int cnt = m_aStaticTrackers.Count;
-						// With one TabControl among three selected trackers, the count is 3 + 2 =
-						// 5. The +2 is added once, however many TabControls are selected.
+						// With one TabControl of two pages among three selected trackers, the
+						// count is 3 + 2 = 5. Pages of every selected TabControl are counted.
 						if (bFoundTab )
-							cnt = cnt + 2;
+							cnt = cnt + nTabPages;
 						return cnt;
 					}
 				}
@@ -2492,6 +2494,7 @@ namespace TrackerManagement
 			{
 				return ;
 			}
+			bool bLayoutSuspended = false;
 			// this signals that it is within a FlowLayout or TableLayout panel, the layout
 			// is suspended while the control is selected
 			if((sender as Control).Parent.GetType().ToString().StartsWith("System.Windows.Forms.FlowLayoutPanel") ||
@@ -2499,6 +2502,7 @@ namespace TrackerManagement
 				)
 			{
 				(sender as Control).Parent.SuspendLayout();
+				bLayoutSuspended = true;
 			}
 			// this section determines behavior based on a CTRL key combo being held down,
 			// it will toggle the selection state of the selected control....
@@ -2516,6 +2520,11 @@ namespace TrackerManagement
 							// going on over the changed list.
 							this.m_aStaticTrackers.Remove(aStaticTracker);
 							((Control)sender).Parent.Controls.Remove(aStaticTracker);
+							if (bLayoutSuspended)
+							{	// once for this click and once for the selection being removed
+								((Control)sender).Parent.ResumeLayout();
+								((Control)sender).Parent.ResumeLayout();
+							}
 							//020317 if the un-selected tracker was the primary tracker,
 							// the primary feature is transfered to the last remaining control
 							if (aStaticTracker.PrimaryTracker)	 // is it the primtracker
@@ -2548,6 +2557,10 @@ namespace TrackerManagement
 				// keeps the selection.
 				if (UpdatePrimaryTracker(sender, e))
 				{
+					if (bLayoutSuspended)
+					{
+						((Control)sender).Parent.ResumeLayout();
+					}
 					return;
 				}
 				RemoveTrackers(true,true);
