@@ -331,6 +331,9 @@ namespace CatUtilLib
             this.SuspendLayout();
             // Only the controls are removed; the structs stay in _Thumbs and controls are rebuilt
             // from them with cache false, so nothing is stored twice.
+            for (int i = this.Controls.Count - 1; i >= 0; i--)
+                this.Controls[i].Dispose();
+            _Selected = null;
             this.Controls.Clear();
             foreach (ThumbnailStruct t in _Thumbs)
             {
@@ -350,8 +353,8 @@ namespace CatUtilLib
             foreach (ThumbnailStruct t in this._Thumbs)
                 t.Dispose();
             this._Thumbs.Clear();
-            foreach (Control c in this.Controls)
-                c.Dispose();
+            for (int i = this.Controls.Count - 1; i >= 0; i--)
+                this.Controls[i].Dispose();
             this.Controls.Clear();
 
             this.ResumeLayout(false);
