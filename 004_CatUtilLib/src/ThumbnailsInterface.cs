@@ -216,6 +216,7 @@ namespace CatUtilLib
                     t.ThumbnailBig = ThumbnailStruct.CreateThumb(memStream, 150);
                     // Both thumbnails read the same stream. The entry is added only when the big
                     // thumbnail exists, yet the method still returns true when it does not.
+                    memStream.Position = 0;
                     t.ThumbnailSmall = ThumbnailStruct.CreateThumb(memStream, 70);
                     if (t.ThumbnailBig != null)
                         _ThumbnailForm.AddSingleThumbnail(t, true);
