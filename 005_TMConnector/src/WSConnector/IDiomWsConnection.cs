@@ -349,6 +349,12 @@ namespace WSConnector
             {
                 tm = tmMgr.getTmGroup(_tmName);
             }
+            if (tm == null)
+            {
+                _tmHits = new Com.Garsavel.Webservices.Client.Tm.WSTmHit[0];
+                _aTranslations = new string[0];
+                return 0;
+            }
 
             WSLanguage[] pSourceLanguages = tm.getSourceLanguages;
             WSLanguage[] pTargetLanguages = tm.getTargetLanguages;
@@ -414,24 +420,24 @@ namespace WSConnector
                     targetLang = pLanguage;
                 }
             }
-            _tmHits = tm.lookup(searchFor, sourceLang, targetLang);
+            Com.Garsavel.Webservices.Client.Tm.WSTmHit[] fuzzyHits = tm.lookup(searchFor, sourceLang, targetLang);
 
-            for (int nIndex = 0; nIndex < _tmHits.Length; nIndex++)
+            for (int nIndex = 0; nIndex < fuzzyHits.Length; nIndex++)
             {
-                if (_tmHits[nIndex].getScore >= fuzzyPercent)
+                if (fuzzyHits[nIndex].getScore >= fuzzyPercent)
                 {
                     ++nCountMatches;
                 }
             }
                 _aFuzzyTranslations = new FuzzyMatches[nCountMatches];
                 int nMatch = 0;
-                for (int nIndex = 0; nIndex < _tmHits.Length; nIndex++)
+                for (int nIndex = 0; nIndex < fuzzyHits.Length; nIndex++)
                 {
-                    if (_tmHits[nIndex].getScore >= fuzzyPercent)
+                    if (fuzzyHits[nIndex].getScore >= fuzzyPercent)
                     {
-                        _aFuzzyTranslations[nMatch].Match = _tmHits[nIndex].getTarget;
-                        _aFuzzyTranslations[nMatch].PercentageMatch = _tmHits[nIndex].getScore;
-                        _aFuzzyTranslations[nMatch].SourceFuzzy = _tmHits[nIndex].getSource;
+                        _aFuzzyTranslations[nMatch].Match = fuzzyHits[nIndex].getTarget;
+                        _aFuzzyTranslations[nMatch].PercentageMatch = fuzzyHits[nIndex].getScore;
+                        _aFuzzyTranslations[nMatch].SourceFuzzy = fuzzyHits[nIndex].getSource;
                         ++nMatch;
                     }
                 }
