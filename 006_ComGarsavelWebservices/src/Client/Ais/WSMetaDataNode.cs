@@ -55,8 +55,8 @@ namespace Com.Garsavel.Webservices.Client.Ais {
     /// </summary>
     public override bool Equals(object o) {
       if (this == o) return true;
-      // A null argument throws here rather than returning false, because o.GetType() is called
-      // first.
+      if (o == null) return false;
+      // A null argument returns false before o.GetType() is called.
       if (!Object.ReferenceEquals(GetType(), o.GetType())) return false;
       AisWSMetaDataNode wsMetaDataNode = getWSMetaDataNodeDataTransferObject();
       AisWSMetaDataNode that = ((WSMetaDataNode) o).getWSMetaDataNodeDataTransferObject();
