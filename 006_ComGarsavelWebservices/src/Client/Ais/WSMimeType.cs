@@ -30,7 +30,7 @@ namespace Com.Garsavel.Webservices.Client.Ais {
     }
     /// <summary>
     /// Equality compares every field. A null subtype, defaultExtension, otherExtensions, type or
-    /// filterConfiguration on this side throws.
+    /// filterConfiguration equals only a null in the same field.
     /// </summary>
     public override bool Equals(object o) {
       if (this == o) return true;
@@ -38,13 +38,13 @@ namespace Com.Garsavel.Webservices.Client.Ais {
       AisWSMimeType wsMimeType = getWSMimeTypeDataTransferObject();
       AisWSMimeType that = ((WSMimeType) o).getWSMimeTypeDataTransferObject();
       if (wsMimeType == null || that == null) return false;
-      if (!wsMimeType.subtype.Equals(that.subtype)) return false;
+      if (!Object.Equals(wsMimeType.subtype, that.subtype)) return false;
       if (!wsMimeType.isText.Equals(that.isText)) return false;
-      if (!wsMimeType.defaultExtension.Equals(that.defaultExtension)) return false;
+      if (!Object.Equals(wsMimeType.defaultExtension, that.defaultExtension)) return false;
       // otherExtensions is an array, so Equals here compares references, not contents.
-      if (!wsMimeType.otherExtensions.Equals(that.otherExtensions)) return false;
-      if (!wsMimeType.type.Equals(that.type)) return false;
-      if (!wsMimeType.filterConfiguration.Equals(that.filterConfiguration)) return false;
+      if (!Object.Equals(wsMimeType.otherExtensions, that.otherExtensions)) return false;
+      if (!Object.Equals(wsMimeType.type, that.type)) return false;
+      if (!Object.Equals(wsMimeType.filterConfiguration, that.filterConfiguration)) return false;
       return true;
     }
     public override int GetHashCode() {
