@@ -72,9 +72,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			if (value1 == null || value2 == null)
 				return false;
 			
-			// Throws NullReferenceException when this object's tag is null, even though
-			// GetHashCode treats a null tag as 0.
-			if (!(value1.tag.Equals(value2.tag)))
+			// A null tag is compared as a value, consistent with GetHashCode, which
+			// treats a null tag as 0.
+			if (!(object.Equals(value1.tag, value2.tag)))
 				return false; // Identifier property
 			
 			return true;
