@@ -134,9 +134,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			if (!dataObject1.pHId.Equals(dataObject2.pHId))
 			    return false;
 
-			// Throws NullReferenceException when this placeholder's text is null, unlike
+			// A null text equals only another null text, consistent with
 			// GetHashCode, which treats a null text as 0.
-			if (!dataObject1.text.Equals(dataObject2.text))
+			if (!string.Equals(dataObject1.text, dataObject2.text))
 			    return false;
 
 			return true;
