@@ -215,12 +215,12 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			if (dataObject1 == null || dataObject2 == null)
 			    return false;
 			
-			// Throws NullReferenceException when creator, comments or target is null on this side,
-			// while GetHashCode maps those nulls to 0.
-			if (!dataObject1.creator.Equals(dataObject2.creator))
+			// A null creator, comments or target equals only another null, matching GetHashCode,
+			// which maps those nulls to 0.
+			if (!object.Equals(dataObject1.creator, dataObject2.creator))
 			    return false;
 			
-			if (!dataObject1.comments.Equals(dataObject2.comments))
+			if (!object.Equals(dataObject1.comments, dataObject2.comments))
 			    return false;
 			
 			if (!dataObject1.translationStatus.Equals(dataObject2.translationStatus))
@@ -234,7 +234,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			if (!dataObject1.translationType.Equals(dataObject2.translationType))
 			    return false;
 			
-			if (!dataObject1.target.Equals(dataObject2.target))
+			if (!object.Equals(dataObject1.target, dataObject2.target))
 			    return false;
 
 			return true;
