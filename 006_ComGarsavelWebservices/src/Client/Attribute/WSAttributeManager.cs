@@ -79,8 +79,8 @@ namespace Com.Garsavel.Webservices.Client.Attribute
         {
             if (this == o)
                   return true;
-            // o.GetType() throws NullReferenceException when o is null.
-            if (GetType() != o.GetType())
+            // A null o is never equal.
+            if (o == null || GetType() != o.GetType())
                 return false;
             
             AttributeWSAttributeManager thisWSAttributeManagerDataTransferObject = getWSAttributeManagerDataTransferObject();
