@@ -59,7 +59,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
             if ((this == o)) {
                 return true;
             }
-            if ((!(this.GetType().Equals(o.GetType())))) {
+            if (((o == null) || (!(this.GetType().Equals(o.GetType()))))) {
                 return false;
             }
             Com.Garsavel.Webservices.Data.CostmodelWSCompositeCostModelRule wSCompositeCostModelRule1 = this.getWSCompositeCostModelRuleDataTransferObject();
@@ -68,7 +68,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
                         || (wSCompositeCostModelRule2 == null))) {
                 return false;
             }
-            if ((!(wSCompositeCostModelRule1.name.Equals(wSCompositeCostModelRule2.name)))) {
+            if ((!(object.Equals(wSCompositeCostModelRule1.name, wSCompositeCostModelRule2.name)))) {
                 return false;
             }
             if ((!(wSCompositeCostModelRule1.id.Equals(wSCompositeCostModelRule2.id)))) {
