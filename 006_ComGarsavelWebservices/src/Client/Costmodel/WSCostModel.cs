@@ -62,9 +62,9 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
 			Com.Garsavel.Webservices.Data.CostmodelWSCostModel thisCostmodelWSCostModelDataTransferObject = this.getWSCostModelDataTransferObject();
 			Com.Garsavel.Webservices.Data.CostmodelWSCostModel thatCostmodelWSCostModelDataTransferObject = ((WSCostModel)o).getWSCostModelDataTransferObject();
 			if (thisCostmodelWSCostModelDataTransferObject == null || thatCostmodelWSCostModelDataTransferObject == null) return false;
-			// Throws NullReferenceException when this object's name is null, although GetHashCode
+			// A null name matches only another null name, in line with GetHashCode, which
 			// tolerates a null name.
-			if (!thisCostmodelWSCostModelDataTransferObject.name.Equals(thatCostmodelWSCostModelDataTransferObject.name)) return false;
+			if (!string.Equals(thisCostmodelWSCostModelDataTransferObject.name, thatCostmodelWSCostModelDataTransferObject.name)) return false;
 			if (!thisCostmodelWSCostModelDataTransferObject.id.Equals(thatCostmodelWSCostModelDataTransferObject.id)) return false;
 			return true;
 		}
