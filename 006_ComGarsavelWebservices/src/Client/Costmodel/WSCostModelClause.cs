@@ -45,11 +45,11 @@ namespace Com.Garsavel.Webservices.Client.Costmodel
 			Com.Garsavel.Webservices.Data.CostmodelWSCostModelClause thisCostmodelWSCostModelClauseDataTransferObject = this.getWSCostModelClauseDataTransferObject();
 			Com.Garsavel.Webservices.Data.CostmodelWSCostModelClause thatCostmodelWSCostModelClauseDataTransferObject = ((WSCostModelClause)o).getWSCostModelClauseDataTransferObject();
 			if (thisCostmodelWSCostModelClauseDataTransferObject == null || thatCostmodelWSCostModelClauseDataTransferObject == null) return false;
-			// Throws NullReferenceException when this object's name, generatedDescription or
-			// description is null, although GetHashCode tolerates nulls in these fields.
-			if (!thisCostmodelWSCostModelClauseDataTransferObject.name.Equals(thatCostmodelWSCostModelClauseDataTransferObject.name)) return false;
-			if (!thisCostmodelWSCostModelClauseDataTransferObject.generatedDescription.Equals(thatCostmodelWSCostModelClauseDataTransferObject.generatedDescription)) return false;
-			if (!thisCostmodelWSCostModelClauseDataTransferObject.description.Equals(thatCostmodelWSCostModelClauseDataTransferObject.description)) return false;
+			// A null name, generatedDescription or description equals only another null,
+			// in line with GetHashCode, which tolerates nulls in these fields.
+			if (!string.Equals(thisCostmodelWSCostModelClauseDataTransferObject.name, thatCostmodelWSCostModelClauseDataTransferObject.name)) return false;
+			if (!string.Equals(thisCostmodelWSCostModelClauseDataTransferObject.generatedDescription, thatCostmodelWSCostModelClauseDataTransferObject.generatedDescription)) return false;
+			if (!string.Equals(thisCostmodelWSCostModelClauseDataTransferObject.description, thatCostmodelWSCostModelClauseDataTransferObject.description)) return false;
 			if (!thisCostmodelWSCostModelClauseDataTransferObject.type.Equals(thatCostmodelWSCostModelClauseDataTransferObject.type)) return false;
 			return true;
 		}
