@@ -52,14 +52,14 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
         }
         
         /// <summary>
-        /// Equal when types match and name and id both match. A null name on this side throws
-        /// instead of comparing; a null argument throws on GetType.
+        /// Equal when types match and name and id both match. A null name equals only a null
+        /// name; a null argument is never equal.
         /// </summary>
         public override bool Equals(object o) {
             if ((this == o)) {
                 return true;
             }
-            if ((!(this.GetType().Equals(o.GetType())))) {
+            if (((o == null) || (!(this.GetType().Equals(o.GetType()))))) {
                 return false;
             }
             Com.Garsavel.Webservices.Data.CostmodelWSCostModelRule wSCostModelRule1 = this.getWSCostModelRuleDataTransferObject();
@@ -68,7 +68,7 @@ namespace Com.Garsavel.Webservices.Client.Costmodel {
                         || (wSCostModelRule2 == null))) {
                 return false;
             }
-            if ((!(wSCostModelRule1.name.Equals(wSCostModelRule2.name)))) {
+            if ((!(string.Equals(wSCostModelRule1.name, wSCostModelRule2.name)))) {
                 return false;
             }
             if ((!(wSCostModelRule1.id.Equals(wSCostModelRule2.id)))) {
