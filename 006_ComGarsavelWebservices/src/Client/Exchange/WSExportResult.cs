@@ -78,12 +78,11 @@ namespace Com.Garsavel.Webservices.Client.Exchange {
 			if (! l1.isSuccess.Equals(l2.isSuccess)) { 
 				return false;
 			}
-			// A null responseStream or exportKit on this side throws NullReferenceException,
-			// although GetHashCode tolerates those nulls.
-			if (! l1.responseStream.Equals(l2.responseStream)) { 
+			// A null responseStream or exportKit is tolerated here, as it is in GetHashCode.
+			if (! String.Equals(l1.responseStream, l2.responseStream)) { 
 				return false;
 			}
-			if (! l1.exportKit.Equals(l2.exportKit)) { 
+			if (! String.Equals(l1.exportKit, l2.exportKit)) { 
 				return false;
 			}
 			return true;
