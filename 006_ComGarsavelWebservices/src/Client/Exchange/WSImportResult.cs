@@ -61,9 +61,9 @@ namespace Com.Garsavel.Webservices.Client.Exchange {
 			if (! l1.isSuccess.Equals(l2.isSuccess)) { 
 				return false;
 			}
-			// A null responseStream on this side throws NullReferenceException, although
-			// GetHashCode handles null.
-			if (! l1.responseStream.Equals(l2.responseStream)) { 
+			// A null responseStream is compared as a value, as GetHashCode also
+			// handles null.
+			if (! String.Equals(l1.responseStream, l2.responseStream)) { 
 				return false;
 			}
 			return true;
