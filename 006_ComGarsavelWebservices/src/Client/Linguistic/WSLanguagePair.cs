@@ -45,10 +45,10 @@ namespace Com.Garsavel.Webservices.Client.Linguistic{
 			if(dataObject == null || that == null)
 				return false;
 				// Compares the data objects by reference equality, since the data language type
-				// shows no Equals override; a null target throws.
-				if(!(dataObject.targetLanguage.Equals(that.targetLanguage)))
+				// shows no Equals override; a null language equals only a null language.
+				if(!(Object.Equals(dataObject.targetLanguage, that.targetLanguage)))
 					return false;
-					if(!(dataObject.sourceLanguage.Equals(that.sourceLanguage)))
+					if(!(Object.Equals(dataObject.sourceLanguage, that.sourceLanguage)))
 					return false;
 				
 						return true;
