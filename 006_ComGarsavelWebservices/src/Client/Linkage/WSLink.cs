@@ -57,11 +57,10 @@ using System.Xml.Serialization;
 			LinkageWSLink thisObj = getWSLinkDataTransferObject();
 			LinkageWSLink thatObj = that.getWSLinkDataTransferObject();
 			if (thisObj == null || thatObj == null) return false;
-			// A null target or source path on this side throws NullReferenceException instead of
-			// returning false.
-			if (!thisObj.targetPath.Equals(thatObj.targetPath)) return false;
+			// Null target or source paths compare equal only to null, matching GetHashCode.
+			if (!string.Equals(thisObj.targetPath, thatObj.targetPath)) return false;
 			if (!(thisObj.isEnabled == thatObj.isEnabled)) return false;
-			if (!thisObj.sourcePath.Equals(thatObj.sourcePath)) return false;
+			if (!string.Equals(thisObj.sourcePath, thatObj.sourcePath)) return false;
 			if (!(thisObj.isInherited == thatObj.isInherited)) return false;
 			return true;
 		}
