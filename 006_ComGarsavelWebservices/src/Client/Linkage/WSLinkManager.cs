@@ -52,7 +52,7 @@ using System.Xml.Serialization;
 		public override bool Equals(Object o)
 		{
 			if (this == o) return true;
-			else if (!GetType().Equals(o.GetType())) return false;
+			else if (o == null || !GetType().Equals(o.GetType())) return false;
 			WSLinkManager that = (WSLinkManager) o;
 			LinkageWSLinkManager thisObj = getWSLinkManagerDataTransferObject();
 			LinkageWSLinkManager thatObj = that.getWSLinkManagerDataTransferObject();
