@@ -51,7 +51,7 @@ using System.Xml.Serialization;
 		public override bool Equals(Object o)
 		{
 			if (this == o) return true;
-			else if (!GetType().Equals(o.GetType())) return false;
+			else if (o == null || !GetType().Equals(o.GetType())) return false;
 			WSMTAdapter that = (WSMTAdapter) o;
 			MtWSMTAdapter thisObj = getWSMTAdapterDataTransferObject();
 			MtWSMTAdapter thatObj = that.getWSMTAdapterDataTransferObject();
