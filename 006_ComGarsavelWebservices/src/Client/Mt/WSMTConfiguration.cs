@@ -43,7 +43,7 @@ using Com.Garsavel.Webservices.Client.Component;
 		public override bool Equals(Object o)
 		{
 			if (this == o) return true;
-			else if (!GetType().Equals(o.GetType())) return false;
+			else if (o == null || !GetType().Equals(o.GetType())) return false;
 			WSMTConfiguration that = (WSMTConfiguration) o;
 			MtWSMTConfiguration thisObj = getWSMTConfigurationDataTransferObject();
 			MtWSMTConfiguration thatObj = that.getWSMTConfigurationDataTransferObject();
