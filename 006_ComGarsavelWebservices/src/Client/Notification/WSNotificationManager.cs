@@ -56,7 +56,7 @@ namespace Com.Garsavel.Webservices.Client.Notification
             if (this == o)
                 return true;
             // Exact runtime type match, so a subclass instance never equals a base instance.
-            if (!GetType().Equals(o.GetType()))
+            if (o == null || !GetType().Equals(o.GetType()))
                 return false;
 
             Com.Garsavel.Webservices.Data.NotificationWSNotificationManager thisDto = getWSNotificationManagerDataTransferObject();
