@@ -76,14 +76,14 @@ namespace Com.Garsavel.Webservices.Client.Quote
             if (thisComp == null || thatComp == null) // if the supporting data-object value is null it is unequal
                 return false;
 
-            // Throws NullReferenceException when this entry's text is null, although GetHashCode
+            // A null text equals only a null text, matching GetHashCode, which
             // treats a null text as 0.
-            if (! thisComp.entry.Equals(thatComp.entry))
+            if (! Object.Equals(thisComp.entry, thatComp.entry))
                 return false;
 
             // Compares creator data objects with their own Equals, which may be reference equality
             // unless that type overrides it.
-            if (! thisComp.creator.Equals(thatComp.creator))
+            if (! Object.Equals(thisComp.creator, thatComp.creator))
                 return false;
 
             if (! thisComp.creationDate.Equals(thatComp.creationDate))
