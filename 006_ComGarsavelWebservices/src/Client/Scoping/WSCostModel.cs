@@ -80,9 +80,9 @@ namespace Com.Garsavel.Webservices.Client.Scoping
 			// When either side has no data object, the two are never equal, even if both sides
 			// lack one. Only a reference to the same wrapper counts as equal in that case.
 			if (that == null || thatO == null) return false;
-		    // This throws NullReferenceException when this object's name is null. The hash code
-		    // below, by contrast, accepts a null name.
-		    if (!that.name.Equals(thatO.name)) return false;
+		    // A null name is compared like any other value, as the hash code below also accepts a
+		    // null name.
+		    if (!Object.Equals(that.name, thatO.name)) return false;
 		    if (!that.id.Equals(thatO.id)) return false;
 
 		    return true;
