@@ -88,7 +88,7 @@ namespace Com.Garsavel.Webservices.Client.Td
                 return false;
             }
                     
-            if (!tdTdTd.name.Equals(otherTdTdTd.name)) 
+            if (!string.Equals(tdTdTd.name, otherTdTdTd.name)) 
 			{
                 return false;
             }
