@@ -56,8 +56,9 @@ return tdWSTdEntryHistoryService;
         //jaway method: equals
         public override bool Equals(Object o)
         {
-            // A null argument throws in GetType after this check.
+            // A null argument is never equal to this record.
             if (this == o) return true;
+			else if (o == null) return false;
 			else if (!this.GetType().Equals(o.GetType())) return false;
 			Com.Garsavel.Webservices.Data.TdWSTdEntryHistory wSTdEntryHistory1 = this.getWSTdEntryHistoryDataTransferObject();
 			Com.Garsavel.Webservices.Data.TdWSTdEntryHistory wSTdEntryHistory2 = ((WSTdEntryHistory) o).getWSTdEntryHistoryDataTransferObject();
