@@ -79,9 +79,9 @@ namespace Com.Garsavel.Webservices.Client.Td
             {
                 return false;
             }
-            // Throws NullReferenceException when this group's name is null, while GetHashCode
-            // treats a null name as 0; callers comparing groups should expect names to be set.
-            if (!ths.name.Equals(other.name))
+            // A null name equals only another null name, matching GetHashCode, which treats a
+            // null name as 0.
+            if (!Object.Equals(ths.name, other.name))
             {
                 return false;
             }
