@@ -172,6 +172,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
 			set {
 				
 				Com.Garsavel.Webservices.Client.Linguistic.WSLanguage[] array = value;
+				if (array == null) { getWSTmDataTransferObject().targetLanguages = null; return; }
 				global::Com.Garsavel.Webservices.Data.LinguisticWSLanguage[] result = new Com.Garsavel.Webservices.Data.LinguisticWSLanguage[array.Length];
 				for (int i = 0; i < result.Length; i++)
 				{
@@ -204,6 +205,7 @@ namespace Com.Garsavel.Webservices.Client.Tm
 			set {
 				
 				Com.Garsavel.Webservices.Client.Linguistic.WSLanguage[] array = value;
+				if (array == null) { getWSTmDataTransferObject().sourceLanguages = null; return; }
 				global::Com.Garsavel.Webservices.Data.LinguisticWSLanguage[] result = new Com.Garsavel.Webservices.Data.LinguisticWSLanguage[array.Length];
 				for (int i = 0; i < result.Length; i++)
 				{
