@@ -85,7 +85,7 @@ public class WSTmGroup : WSTm
             // missing.
             if (wSTmGroup1 == null || wSTmGroup2 == null)
                 return false;
-            else if (!wSTmGroup1.name.Equals(wSTmGroup2.name))
+            else if (!Object.Equals(wSTmGroup1.name, wSTmGroup2.name))
                 return false;
             else if (!wSTmGroup1.id.Equals(wSTmGroup2.id))
                 return false;
