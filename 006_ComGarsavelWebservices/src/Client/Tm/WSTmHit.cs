@@ -46,15 +46,14 @@ namespace Com.Garsavel.Webservices.Client.Tm
 			if (source1 == null || source2 == null) 
 				return false;
 
-			// Throws NullReferenceException when the first hit has a null source, target or
-			// tmEntry, because Equals is called on the field itself.
-			if (!source1.source.Equals(source2.source)) 
+			// A null source, target or tmEntry equals only another null value.
+			if (!object.Equals(source1.source, source2.source)) 
 				return false;
 			if (!source1.score.Equals(source2.score)) 
 				return false;
-			if (!source1.target.Equals(source2.target)) 
+			if (!object.Equals(source1.target, source2.target)) 
 				return false;
-			if (!source1.tmEntry.Equals(source2.tmEntry)) 
+			if (!object.Equals(source1.tmEntry, source2.tmEntry)) 
 				return false;
 			return true;
 		}
