@@ -90,7 +90,7 @@ namespace Com.Garsavel.Webservices.Client.User
 			}
 			// Identity is the pair name and id, matching IDENTIFIERS and GetHashCode. If one of
 			// these changes, change all three.
-			if (!dataTransferObject.name.Equals(object2.name))
+			if (!Object.Equals(dataTransferObject.name, object2.name))
 			{
 				return false;
 			}
