@@ -88,7 +88,7 @@ namespace Com.Garsavel.Webservices.Client.User
 				return false;
 			}
 
-			if (!dataTransferObject.userName.Equals(object2.userName))
+			if (!String.Equals(dataTransferObject.userName, object2.userName))
 			{
 				return false;
 			}
