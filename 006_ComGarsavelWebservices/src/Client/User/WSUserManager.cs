@@ -99,9 +99,9 @@ public class WSUserManager:WSObject  {
 		if ((object) this == o) {
 			return true;
 		}
-		// o is dereferenced here without a null check, so Equals(null) throws
-		// NullReferenceException instead of returning false.
-		if (this.GetType() != o.GetType()) {
+		// A null o never equals a manager, so Equals(null) returns false before o is
+		// dereferenced.
+		if (o == null || this.GetType() != o.GetType()) {
 			return false;
 		}
 
