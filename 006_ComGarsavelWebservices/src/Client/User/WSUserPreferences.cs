@@ -77,8 +77,8 @@ public class WSUserPreferences:WSObject  {
 		if ((object) this == o) {
 			return true;
 		}
-		// o is dereferenced without a null check, so Equals(null) throws.
-		if (this.GetType() != o.GetType()) {
+		// A null argument is never equal to this object.
+		if (o == null || this.GetType() != o.GetType()) {
 			return false;
 		}
 
@@ -88,14 +88,12 @@ public class WSUserPreferences:WSObject  {
 		if (dto1 == null || dto2 == null) {
 			return false;
 		}
-		// timeZone is dereferenced directly, so if this side's time zone is null Equals throws,
-		// even though GetHashCode allows null.
-		if (!dto1.timeZone.Equals(dto2.timeZone)) {
+		// timeZone may be null on either side, as GetHashCode allows.
+		if (!object.Equals(dto1.timeZone, dto2.timeZone)) {
 			return false;
 		}
-		// user is compared with the DTO's own Equals; the same null rule applies to this side's
-		// user.
-		if (!dto1.user.Equals(dto2.user)) {
+		// user is compared with the DTO's own Equals; a null user on either side is allowed.
+		if (!object.Equals(dto1.user, dto2.user)) {
 			return false;
 		}
 
