@@ -273,11 +273,11 @@ public class WSContext : WSObject {
 
   /// <summary>
   /// Two contexts are equal when they have the same version, user and system database descriptor. A
-  /// null o throws at o.GetType(), and a null member on the left side throws at Equals.
+  /// null o gives false, and a null member equals only a null member.
   /// </summary>
   public override bool Equals(Object o) {
     if (this == o) return true;
-    if (GetType() != (o.GetType())) return false;
+    if (o == null || GetType() != (o.GetType())) return false;
 
     WSContextDataTransferObject lhs = getWSContextDataTransferObject();
     WSContextDataTransferObject rhs = ((WSContext)o).getWSContextDataTransferObject();
@@ -285,9 +285,9 @@ public class WSContext : WSObject {
 
     // This relies on the version and user data objects defining their own Equals; otherwise these
     // comparisons fall back to reference identity.
-    if (!lhs.version.Equals(rhs.version)) return false;
-    if (!lhs.user.Equals(rhs.user)) return false;
-    if (!lhs.systemDatabaseDescriptor.Equals(rhs.systemDatabaseDescriptor)) return false;
+    if (!Object.Equals(lhs.version, rhs.version)) return false;
+    if (!Object.Equals(lhs.user, rhs.user)) return false;
+    if (!Object.Equals(lhs.systemDatabaseDescriptor, rhs.systemDatabaseDescriptor)) return false;
 
     return true;
   }
