@@ -55,12 +55,12 @@ public class WSVersion : WSObject {
   }
 
   /// <summary>
-  /// Two versions are equal when their major, minor and patch numbers all match. A null o throws at
-  /// o.GetType().
+  /// Two versions are equal when their major, minor and patch numbers all match. A null o is never
+  /// equal.
   /// </summary>
   public override bool Equals(Object o) {
     if (this == o) return true;
-    if (GetType() != (o.GetType())) return false;
+    if (o == null || GetType() != (o.GetType())) return false;
 
     WSVersionDataTransferObject lhs = getWSVersionDataTransferObject();
     WSVersionDataTransferObject rhs = ((WSVersion)o).getWSVersionDataTransferObject();
