@@ -232,6 +232,11 @@ namespace Com.Garsavel.Webservices.Client.Workflow
             set 
             {
                 WSTask[] valueWS = value;
+                if (valueWS == null)
+                {
+                    getWSTaskDataTransferObject().subTasks = null;
+                    return;
+                }
                 Com.Garsavel.Webservices.Data.WorkflowWSTask[] valueDto = new Com.Garsavel.Webservices.Data.WorkflowWSTask[valueWS.Length];
                 for (int i=0; i < valueDto.Length; i++)
                     valueDto[i] = valueWS[i] == null ? null : (valueWS[i]).getWSTaskDataTransferObject();
