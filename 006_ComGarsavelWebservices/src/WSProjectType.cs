@@ -101,9 +101,9 @@ namespace Com . Garsavel . Webservices . Client . Workflow
 			
 			if ((wsprojecttype1 == null) || (wsprojecttype2 == null))
 				return false;
-			// Calling Equals on a null name throws NullReferenceException. The hash code below
-			// treats a null name as 0 instead.
-			if (! ((System.Object) wsprojecttype1.name).Equals((System.Object) wsprojecttype2.name))
+			// Two null names compare equal. The hash code below treats a null name as 0, so the
+			// two stay in step.
+			if (! System.Object.Equals((System.Object) wsprojecttype1.name, (System.Object) wsprojecttype2.name))
 				return false;
 			if (! ((System.Object) wsprojecttype1.id).Equals((System.Object) wsprojecttype2.id))
 				return false;
