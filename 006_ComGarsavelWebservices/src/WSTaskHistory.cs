@@ -70,12 +70,12 @@ namespace Com . Garsavel . Webservices . Client . Workflow
 			
 			if ((wstaskhistory1 == null) || (wstaskhistory2 == null))
 				return false;
-			// A null lastHumanStepUser throws NullReferenceException here. The arrays in
+			// A null lastHumanStepUser is equal only to another null. The arrays in
 			// stepsHistory are compared by reference, so two histories are equal only if they hold
 			// the same array instance.
-			if (! ((System.Object) wstaskhistory1.lastHumanStepUser).Equals((System.Object) wstaskhistory2.lastHumanStepUser))
+			if (! System.Object.Equals((System.Object) wstaskhistory1.lastHumanStepUser, (System.Object) wstaskhistory2.lastHumanStepUser))
 				return false;
-			if (! ((System.Object) wstaskhistory1.stepsHistory).Equals((System.Object) wstaskhistory2.stepsHistory))
+			if (! System.Object.Equals((System.Object) wstaskhistory1.stepsHistory, (System.Object) wstaskhistory2.stepsHistory))
 				return false;
 			return true;
 		}
@@ -144,11 +144,16 @@ namespace Com . Garsavel . Webservices . Client . Workflow
 				return ret;
 			}
 			
-			// Throws NullReferenceException when the value is null. An empty array stores an empty
+			// A null value stores null. An empty array stores an empty
 			// transfer array.
 			set
 			{
 				WSTaskStepHistory[] wsTaskStepHistory1 = value;
+				if (wsTaskStepHistory1 == null)
+				{
+					getWSTaskHistoryDataTransferObject().stepsHistory = null;
+					return;
+				}
 				WorkflowWSTaskStepHistory[] workflowWSTaskStepHistory = new WorkflowWSTaskStepHistory[wsTaskStepHistory1.Length];
 				for (int count = 0; count < workflowWSTaskStepHistory.Length; count++)
 					workflowWSTaskStepHistory[count] = (wsTaskStepHistory1[count] == null)?null:wsTaskStepHistory1[count].getWSTaskStepHistoryDataTransferObject();
