@@ -543,11 +543,10 @@ namespace CatEditor
 										ref string[] aShortCuts, 
 				                    ref string[] aControlModifiers )
 		{
-			// This always returns false, even when the arrays were filled, so callers cannot rely
-			// on the return value.
+			// The return value is true once the arrays were filled.
 			m_vCreatedToGetControlInfo.GetMenuItemInfo1(szFormName, ref aMenuItemNames, ref aMenuItemParents, ref aText, ref aShortCuts, ref aControlModifiers);
 
-			return false;
+			return true;
 		}
 		
 		public void GetResourceManifestInfo(ref int nLocalizFormSections, 
