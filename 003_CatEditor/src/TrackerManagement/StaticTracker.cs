@@ -91,8 +91,7 @@ namespace TrackerManagement
 		}
 
 		/// <summary>
-		/// The getter reports the revert type, but the setter writes the Reverting flag, so setting
-		/// and then reading this property need not agree.
+		/// The getter and the setter both use the revert type.
 		/// </summary>
 		public bool RevertTextOnly
 		{
@@ -105,7 +104,7 @@ namespace TrackerManagement
 			}
 			set
 			{
-				m_bRevertCalled = value;
+				m_RevertType = value ? eRevertType.TextOnly : eRevertType.All;
 			}
 		}
 
