@@ -252,7 +252,10 @@ namespace TrackerManagement
 			// clickable inside it.
 			this.Region = new Region(this.BuildFrame());
 
-			// This graphics object is kept for later drawing and is released in Dispose.
+			// This graphics object is kept for later drawing; the previous one is disposed first
+			// and the last one is released in Dispose.
+			if (graphics != null)
+				graphics.Dispose();
 			graphics = this.CreateGraphics(); 
 
 			this.Bounds = new Rectangle(vLeft, vTop, vWidth + 1, vHeight + 1); 

@@ -65,7 +65,9 @@ namespace TrackerManagement
 			this.Region = new Region( this.BuildFrame() );
 			
 			// The Graphics object is created after the region is set and kept for later Draw
-			// calls.
+			// calls; the previous one is disposed first.
+			if (graphics != null)
+				graphics.Dispose();
 			graphics	=	this.CreateGraphics();
 		}
 
