@@ -399,6 +399,11 @@ namespace WSConnector
             {
                 tm = tmMgr.getTmGroup(_tmName);
             }
+            if (tm == null)
+            {
+                _aFuzzyTranslations = new FuzzyMatches[0];
+                return 0;
+            }
             int nCountMatches = 0;
             WSLanguage sourceLang = null;
             WSLanguage targetLang = null;
