@@ -86,6 +86,12 @@ namespace BackEnd.Tests
             string[] results = null;
             bridge.GetFuzzyTranslations("Press the power button.", English, German, 50, ref results);
             Assert.Equal(new[] { "Drücken Sie die Ein-/Aus-Taste.", "Drücken Sie die Reset-Taste." }, results);
+
+            // A fuzzy lookup between the exact count and the read leaves the exact hits in place.
+            bridge.GetTranslationCount("Press the power button.", English, German, ref exact);
+            bridge.GetFuzzyTranslationCount("Press the reset button.", English, German, 50, ref fuzzy);
+            bridge.GetSingleTranslation(0, English, German, ref source, ref trans);
+            Assert.Equal("Press the power button.", source);
         }
 
         [Fact]
