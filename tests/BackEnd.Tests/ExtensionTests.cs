@@ -53,6 +53,8 @@ namespace BackEnd.Tests
             Assert.False(s.OperationHandled);
             Assert.Null(s.TargetText);
             Assert.False(new AlchemyFriend().Initialize(AlchemyExtensionType.Insert));
+            // The Pseudo instance made before does not count for a type that finds no plug-in.
+            Assert.False(friend.Initialize(AlchemyExtensionType.Insert));
         }
 
         [Fact]
