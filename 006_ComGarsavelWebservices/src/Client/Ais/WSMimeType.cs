@@ -34,7 +34,7 @@ namespace Com.Garsavel.Webservices.Client.Ais {
     /// </summary>
     public override bool Equals(object o) {
       if (this == o) return true;
-      if (!Object.ReferenceEquals(GetType(), o.GetType())) return false;
+      if (o == null || !Object.ReferenceEquals(GetType(), o.GetType())) return false;
       AisWSMimeType wsMimeType = getWSMimeTypeDataTransferObject();
       AisWSMimeType that = ((WSMimeType) o).getWSMimeTypeDataTransferObject();
       if (wsMimeType == null || that == null) return false;

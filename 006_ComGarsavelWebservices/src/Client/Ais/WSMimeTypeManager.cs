@@ -37,8 +37,8 @@ namespace Com.Garsavel.Webservices.Client.Ais {
     }
     public override bool Equals(object o) {
       if (this == o) return true;
-      // A null argument throws here.
-      if (!Object.ReferenceEquals(GetType(), o.GetType())) return false;
+      // A null argument returns false.
+      if (o == null || !Object.ReferenceEquals(GetType(), o.GetType())) return false;
       AisWSMimeTypeManager wsMimeTypeManager = getWSMimeTypeManagerDataTransferObject();
       AisWSMimeTypeManager that = ((WSMimeTypeManager) o).getWSMimeTypeManagerDataTransferObject();
       // There are no fields to compare, so any two managers that both have a transfer object are

@@ -33,11 +33,10 @@ namespace Com.Garsavel.Webservices.Client.Ais {
     }
     public override bool Equals(object o) {
       if (this == o) return true;
-      if (!Object.ReferenceEquals(GetType(), o.GetType())) return false;
+      if (o == null || !Object.ReferenceEquals(GetType(), o.GetType())) return false;
       AisWSMountManager wsMountManager = getWSMountManagerDataTransferObject();
       AisWSMountManager that = ((WSMountManager) o).getWSMountManagerDataTransferObject();
-      // Any two managers that both have a transfer object are equal, and a null argument throws
-      // above.
+      // Any two managers that both have a transfer object are equal.
       if (wsMountManager == null || that == null) return false;
       return true;
     }

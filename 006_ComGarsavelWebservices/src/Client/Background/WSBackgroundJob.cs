@@ -61,13 +61,13 @@ namespace Com.Garsavel.Webservices.Client.Background
         
         /// <summary>
         /// Two jobs are equal when both transfer objects exist and their ids match; o being null
-        /// throws in GetType.
+        /// gives false.
         /// </summary>
         public override bool Equals(object o)
         {
             if (this == o)
                   return true;
-            if (GetType() != o.GetType())
+            if (o == null || GetType() != o.GetType())
                 return false;
             
             BackgroundWSBackgroundJob thisWSBackgroundJobDataTransferObject = getWSBackgroundJobDataTransferObject();

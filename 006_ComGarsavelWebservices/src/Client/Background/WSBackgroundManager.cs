@@ -55,13 +55,13 @@ namespace Com.Garsavel.Webservices.Client.Background
         }
         
         /// <summary>
-        /// All managers with a transfer object compare equal; o being null throws in GetType.
+        /// All managers with a transfer object compare equal; o being null gives false.
         /// </summary>
         public override bool Equals(object o)
         {
             if (this == o)
                   return true;
-            if (GetType() != o.GetType())
+            if (o == null || GetType() != o.GetType())
                 return false;
             
             BackgroundWSBackgroundManager thisWSBackgroundManagerDataTransferObject = getWSBackgroundManagerDataTransferObject();

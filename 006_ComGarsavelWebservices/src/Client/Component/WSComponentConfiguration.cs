@@ -60,7 +60,7 @@ namespace Com.Garsavel.Webservices.Client.Component
                   return true;
             // Because types must match exactly, a WSMTConfiguration never equals a plain
             // WSComponentConfiguration with the same id.
-            if (GetType() != o.GetType())
+            if (o == null || GetType() != o.GetType())
                 return false;
             
             ComponentWSComponentConfiguration thisWSComponentConfigurationDataTransferObject = getWSComponentConfigurationDataTransferObject();

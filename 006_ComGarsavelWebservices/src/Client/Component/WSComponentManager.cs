@@ -50,14 +50,13 @@ namespace Com.Garsavel.Webservices.Client.Component {
         
         /// <summary>
         /// Any two instances of this type that both hold a transfer object compare equal, because
-        /// no identifier fields are compared. A null argument throws on GetType rather than
-        /// returning false.
+        /// no identifier fields are compared. A null argument returns false.
         /// </summary>
         public override bool Equals(object o) {
             if ((this == o)) {
                 return true;
             }
-            if ((!(this.GetType().Equals(o.GetType())))) {
+            if (((o == null) || (!(this.GetType().Equals(o.GetType()))))) {
                 return false;
             }
             Com.Garsavel.Webservices.Data.ComponentWSComponentManager wSComponentManager1 = this.getWSComponentManagerDataTransferObject();

@@ -49,13 +49,13 @@ namespace Com.Garsavel.Webservices.Client.Configuration {
         
         /// <summary>
         /// Equality ignores content: two instances of this type are equal whenever both hold a
-        /// transfer object. A null argument throws on GetType.
+        /// transfer object. A null argument returns false.
         /// </summary>
         public override bool Equals(object o) {
             if ((this == o)) {
                 return true;
             }
-            if ((!(this.GetType().Equals(o.GetType())))) {
+            if (((o == null) || (!(this.GetType().Equals(o.GetType()))))) {
                 return false;
             }
             Com.Garsavel.Webservices.Data.ConfigurationWSConfigurationManager wSConfigurationManager1 = this.getWSConfigurationManagerDataTransferObject();

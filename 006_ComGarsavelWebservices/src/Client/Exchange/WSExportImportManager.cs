@@ -84,8 +84,8 @@ namespace Com.Garsavel.Webservices.Client.Exchange {
 			if (this == o){
 				return true;
 			}
-			// A null argument throws NullReferenceException here instead of returning false.
-			if (! GetType().Equals(o.GetType())){
+			// A null argument returns false.
+			if (o == null || ! GetType().Equals(o.GetType())){
 				return false;
 			}
 			Com.Garsavel.Webservices.Data.ExchangeWSExportImportManager l1 = getWSExportImportManagerDataTransferObject();

@@ -66,8 +66,8 @@ namespace Com.Garsavel.Webservices.Client.Exchange {
 			if (this == o){
 				return true;
 			}
-			// A null argument throws NullReferenceException here.
-			if (! GetType().Equals(o.GetType())){
+			// A null argument returns false.
+			if (o == null || ! GetType().Equals(o.GetType())){
 				return false;
 			}
 			Com.Garsavel.Webservices.Data.ExchangeWSExportResult l1 = getWSExportResultDataTransferObject();

@@ -58,12 +58,12 @@ namespace Com.Garsavel.Webservices.Client.Issue{
 		
 		/// <summary>
 		/// Any two instances with non-null data objects compare equal, because no identifier fields
-		/// are compared. A null o throws here.
+		/// are compared. A null o returns false.
 		/// </summary>
 		public override bool Equals(Object o) {
 			if(this == o)
 				return true;
-			if(!(GetType().Equals(o.GetType())))
+			if(o == null || !(GetType().Equals(o.GetType())))
 				return false;
 			Com.Garsavel.Webservices.Data.IssueWSIssueManager dataObject = getWSIssueManagerDataTransferObject();
 			Com.Garsavel.Webservices.Data.IssueWSIssueManager that = ((WSIssueManager) o).getWSIssueManagerDataTransferObject();

@@ -44,12 +44,12 @@ namespace Com.Garsavel.Webservices.Client.License{
 		}
 		
 		/// <summary>
-		/// All instances with non-null data objects compare equal; a null o throws.
+		/// All instances with non-null data objects compare equal; a null o gives false.
 		/// </summary>
 		public override bool Equals(Object o) {
 			if(this == o)
 				return true;
-			if(!(GetType().Equals(o.GetType())))
+			if(o == null || !(GetType().Equals(o.GetType())))
 				return false;
 			Com.Garsavel.Webservices.Data.LicenseWSLicenseManager dataObject = getWSLicenseManagerDataTransferObject();
 			Com.Garsavel.Webservices.Data.LicenseWSLicenseManager that = ((WSLicenseManager) o).getWSLicenseManagerDataTransferObject();

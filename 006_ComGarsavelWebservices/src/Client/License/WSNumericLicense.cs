@@ -44,7 +44,7 @@ namespace Com.Garsavel.Webservices.Client.License{
 		public override bool Equals(Object o) {
 			if(this == o)
 				return true;
-			if(!(GetType().Equals(o.GetType())))
+			if(o == null || !(GetType().Equals(o.GetType())))
 				return false;
 				Com.Garsavel.Webservices.Data.LicenseWSNumericLicense dataObject = getWSNumericLicenseDataTransferObject();
 			Com.Garsavel.Webservices.Data.LicenseWSNumericLicense that = ((WSNumericLicense) o).getWSNumericLicenseDataTransferObject();

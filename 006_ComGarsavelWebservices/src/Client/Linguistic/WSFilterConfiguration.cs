@@ -40,7 +40,7 @@ namespace Com.Garsavel.Webservices.Client.Linguistic{
 		public override bool Equals(Object o) {
 			if(this == o)
 				return true;
-			if(!(GetType().Equals(o.GetType())))
+			if(o == null || !(GetType().Equals(o.GetType())))
 				return false;
 			Com.Garsavel.Webservices.Data.LinguisticWSFilterConfiguration dataObject = getWSFilterConfigurationDataTransferObject();
 			Com.Garsavel.Webservices.Data.LinguisticWSFilterConfiguration that = ((WSFilterConfiguration) o).getWSFilterConfigurationDataTransferObject();

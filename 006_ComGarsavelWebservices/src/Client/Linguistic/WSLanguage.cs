@@ -39,7 +39,7 @@ namespace Com.Garsavel.Webservices.Client.Linguistic{
 		public override bool Equals(Object o) {
 			if(this == o)
 				return true;
-			if(!(GetType().Equals(o.GetType())))
+			if(o == null || !(GetType().Equals(o.GetType())))
 				return false;
 			Com.Garsavel.Webservices.Data.LinguisticWSLanguage dataObject = getWSLanguageDataTransferObject();
 			Com.Garsavel.Webservices.Data.LinguisticWSLanguage that = ((WSLanguage) o).getWSLanguageDataTransferObject();

@@ -38,7 +38,7 @@ namespace Com.Garsavel.Webservices.Client.Linguistic{
 		public override bool Equals(Object o) {
 			if(this == o)
 				return true;
-			if(!(GetType().Equals(o.GetType())))
+			if(o == null || !(GetType().Equals(o.GetType())))
 				return false;
 			Com.Garsavel.Webservices.Data.LinguisticWSLanguagePair dataObject = getWSLanguagePairDataTransferObject();
 			Com.Garsavel.Webservices.Data.LinguisticWSLanguagePair that = ((WSLanguagePair) o).getWSLanguagePairDataTransferObject();

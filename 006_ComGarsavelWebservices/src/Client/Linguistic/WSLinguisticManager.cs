@@ -60,7 +60,7 @@ using System.Xml.Serialization;
 			// Reference equality short-circuits; otherwise two managers are equal only when both
 			// hold a data object, since no fields are compared.
 			if (this == o) return true;
-			else if (!GetType().Equals(o.GetType())) return false;
+			else if (o == null || !GetType().Equals(o.GetType())) return false;
 			WSLinguisticManager that = (WSLinguisticManager) o;
 			LinguisticWSLinguisticManager thisObj = getWSLinguisticManagerDataTransferObject();
 			LinguisticWSLinguisticManager thatObj = that.getWSLinguisticManagerDataTransferObject();

@@ -52,7 +52,7 @@ using System.Xml.Serialization;
 			// Compares target path, enabled flag, source path and inherited flag, the same four
 			// fields GetHashCode uses.
 			if (this == o) return true;
-			else if (!GetType().Equals(o.GetType())) return false;
+			else if (o == null || !GetType().Equals(o.GetType())) return false;
 			WSLink that = (WSLink) o;
 			LinkageWSLink thisObj = getWSLinkDataTransferObject();
 			LinkageWSLink thatObj = that.getWSLinkDataTransferObject();

@@ -57,10 +57,9 @@ return tdWSTdEntryService;
         //jaway method: equals
         public override bool Equals(Object o)
         {
-            // A null argument passes this check and then throws in GetType, so Equals(null) raises
-            // instead of returning false.
+            // A null argument returns false.
             if (this == o) return true;
-			else if (!this.GetType().Equals(o.GetType())) return false;
+			else if (o == null || !this.GetType().Equals(o.GetType())) return false;
 			// Equality rests only on the id of the data object; other fields such as terms or
 			// attributes are ignored.
 			Com.Garsavel.Webservices.Data.TdWSTdEntry wSTdEntry1 = this.getWSTdEntryDataTransferObject();
