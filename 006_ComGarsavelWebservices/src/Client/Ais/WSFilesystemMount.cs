@@ -70,7 +70,7 @@ public WSFilesystemMount ()
       Com.Garsavel.Webservices.Data.AisWSFilesystemMount arg_wSFilesystemMount = ((WSFilesystemMount)o).getWSFilesystemMountDataTransferObject();
       if (wSFilesystemMount == null || arg_wSFilesystemMount == null)
         return false;
-      if(!wSFilesystemMount.name.Equals(arg_wSFilesystemMount.name)) return false;
+      if(!string.Equals(wSFilesystemMount.name, arg_wSFilesystemMount.name)) return false;
       if(!wSFilesystemMount.id.Equals(arg_wSFilesystemMount.id)) return false;
 
       return true;

@@ -62,8 +62,8 @@ namespace Com.Garsavel.Webservices.Client.Ais {
       AisWSMetaDataNode that = ((WSMetaDataNode) o).getWSMetaDataNodeDataTransferObject();
       // With no transfer object on either side the result is false, even when both sides lack one.
       if (wsMetaDataNode == null || that == null) return false;
-      // Throws if this node's path is null.
-      if (!wsMetaDataNode.path.Equals(that.path)) return false;
+      // A null path equals only a null path.
+      if (!Object.Equals(wsMetaDataNode.path, that.path)) return false;
       return true;
     }
     /// <summary>

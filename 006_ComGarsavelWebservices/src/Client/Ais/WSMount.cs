@@ -52,7 +52,7 @@ public WSMount ()
 
     
     /// <summary>
-    /// Compares name and id. This object's name must be non-null, because Equals is called on it.
+    /// Compares name and id. A null name equals only a null name.
     /// </summary>
     public override bool Equals(Object o)
     {
@@ -66,7 +66,7 @@ public WSMount ()
       Com.Garsavel.Webservices.Data.AisWSMount arg_wSMount = ((WSMount)o).getWSMountDataTransferObject();
       if (wSMount == null || arg_wSMount == null)
         return false;
-      if(!wSMount.name.Equals(arg_wSMount.name)) return false;
+      if(!string.Equals(wSMount.name, arg_wSMount.name)) return false;
       if(!wSMount.id.Equals(arg_wSMount.id)) return false;
 
       return true;

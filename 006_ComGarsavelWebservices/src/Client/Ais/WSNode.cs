@@ -93,7 +93,7 @@ public class WSNode :  WSMetaDataNode
         {
             return false;
         }
-        if (!(thisType.path.Equals(thatType.path))) 
+        if (!(System.String.Equals(thisType.path, thatType.path))) 
         {
             return false;
         }

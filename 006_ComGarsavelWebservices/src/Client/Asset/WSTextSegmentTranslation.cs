@@ -668,8 +668,8 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			    return false;
 
 			// Two translations with equal tags are equal whatever their target, status or flags; a
-			// null tag on this side throws.
-			if (!dataObject1.tag.Equals(dataObject2.tag))
+			// null tag equals only a null tag.
+			if (!object.Equals(dataObject1.tag, dataObject2.tag))
 			    return false;
 
 			return true;

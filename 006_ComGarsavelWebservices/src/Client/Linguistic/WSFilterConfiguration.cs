@@ -46,11 +46,11 @@ namespace Com.Garsavel.Webservices.Client.Linguistic{
 			Com.Garsavel.Webservices.Data.LinguisticWSFilterConfiguration that = ((WSFilterConfiguration) o).getWSFilterConfigurationDataTransferObject();
 			if(dataObject == null || that == null)
 				return false;
-				// A null configurationName throws here, while GetHashCode treats it as 0.
-				if(!(dataObject.configurationName.Equals(that.configurationName)))
+				// A null configurationName equals only a null one, as GetHashCode treats it as 0.
+				if(!(string.Equals(dataObject.configurationName, that.configurationName)))
 					return false;
-					// A null filterName on this side throws as well.
-					if(!(dataObject.filterName.Equals(that.filterName)))
+					// A null filterName likewise equals only a null one.
+					if(!(string.Equals(dataObject.filterName, that.filterName)))
 					return false;
 				
 						return true;

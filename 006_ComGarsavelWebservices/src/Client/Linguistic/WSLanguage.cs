@@ -45,8 +45,8 @@ namespace Com.Garsavel.Webservices.Client.Linguistic{
 			Com.Garsavel.Webservices.Data.LinguisticWSLanguage that = ((WSLanguage) o).getWSLanguageDataTransferObject();
 			if(dataObject == null || that == null)
 				return false;
-				// A null name on this side throws.
-				if(!(dataObject.name.Equals(that.name)))
+				// A null name equals only a null name.
+				if(!(string.Equals(dataObject.name, that.name)))
 					return false;
 					if(!(dataObject.id.Equals(that.id)))
 					return false;

@@ -44,11 +44,10 @@ namespace Com.Garsavel.Webservices.Client.Mt {
 			if (dataObject == null || wsMtResult == null) {
 				return false;
 			} else {
-				// A null translation on this side throws NullReferenceException here rather than
-				// returning false; the same holds for lookupText below.
-				if (!dataObject.translation.Equals(wsMtResult.translation)) return false;
+				// A null translation or lookupText equals only a null one.
+				if (!string.Equals(dataObject.translation, wsMtResult.translation)) return false;
 			}
-			if (!dataObject.lookupText.Equals(wsMtResult.lookupText)) return false;
+			if (!string.Equals(dataObject.lookupText, wsMtResult.lookupText)) return false;
 			if (!dataObject.fuzzyScore.Equals(wsMtResult.fuzzyScore)) return false;
 			return true;
 		}

@@ -50,11 +50,10 @@ namespace Com.Garsavel.Webservices.Client.Mt {
 				return false;
 			}
 			else{
-				// Compared first; a null currentConfiguration on this side then throws on the next
-				// check instead of returning false.
+				// Compared first; a null currentConfiguration below equals only a null one.
 				if (!dataObject.updatable.Equals(wsMtService.updatable)) return false;
 			}
-			if (!dataObject.currentConfiguration.Equals(wsMtService.currentConfiguration)) return false;
+			if (!Object.Equals(dataObject.currentConfiguration, wsMtService.currentConfiguration)) return false;
 			return true;
 		}
 		public override int GetHashCode() {
