@@ -172,7 +172,7 @@ public WSContentCategory ()
       }
     }
     /// <summary>
-    /// Setting null throws because value.Length is read. Null entries are kept as null.
+    /// Setting null stores null. Null entries are kept as null.
     /// </summary>
     public Com.Garsavel.Webservices.Client.Costmodel.WSCostModel[] getCostModels {
       get {
@@ -189,6 +189,7 @@ public WSContentCategory ()
       set {
         
 
+        if (value == null) { getWSContentCategoryDataTransferObject().costModels = null; return; }
         Com.Garsavel.Webservices.Data.CostmodelWSCostModel[] __value = new Com.Garsavel.Webservices.Data.CostmodelWSCostModel[value.Length];
         Com.Garsavel.Webservices.Client.Costmodel.WSCostModel[] _value = value;
         for (int i = 0; i < __value.Length; i++)

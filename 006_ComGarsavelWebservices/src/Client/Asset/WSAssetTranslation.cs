@@ -286,11 +286,11 @@ namespace Com.Garsavel.Webservices.Client.Asset
 				return result;
 			}
 			
-			// Assigning null throws, because newValue.Length is read before any check. Pass an
-			// empty array to clear the segments.
+			// Assigning null stores null.
 			set
 			{
 				WSTextSegmentTranslation[] newValue = value;
+				if (newValue == null) { getWSAssetTranslationDataTransferObject().textSegments = null; return; }
 				Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation[] value_Renamed = new Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation[newValue.Length];
 				
 				for (int i = 0; i < value_Renamed.Length; i++)

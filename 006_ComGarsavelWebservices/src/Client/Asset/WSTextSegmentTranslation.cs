@@ -369,11 +369,11 @@ namespace Com.Garsavel.Webservices.Client.Asset
 				return result;
 			}
 
-		    // A null array throws NullReferenceException at Length; null elements are kept as null
-		    // data objects.
+		    // A null array stores null; null elements are kept as null data objects.
 		    set
 			{
 				WSTextSegmentPlaceholder[] placeholders = value;
+				if (placeholders == null) { getWSTextSegmentTranslationDataTransferObject().sourcePlaceholders = null; return; }
 				AssetWSTextSegmentPlaceholder[] tmpParam = new AssetWSTextSegmentPlaceholder[placeholders.Length];
 				// Only the local data object is changed; update() has to be called to send it to
 				// the server.
@@ -422,6 +422,7 @@ namespace Com.Garsavel.Webservices.Client.Asset
 		    set
 			{
 				WSTextSegmentPlaceholder[] placeholders = value;
+				if (placeholders == null) { getWSTextSegmentTranslationDataTransferObject().targetPlaceholders = null; return; }
 				AssetWSTextSegmentPlaceholder[] tmpParam = new AssetWSTextSegmentPlaceholder[placeholders.Length];
 				for (int i = 0; i < placeholders.Length; i++)
 				    tmpParam[i] = placeholders[i] == null?null:placeholders[i].getWSTextSegmentPlaceholderDataTransferObject();

@@ -261,10 +261,10 @@ namespace Com.Garsavel.Webservices.Client.Quote
                     return instances;
                 }
             }
-            // Assigning null throws, because instances.Length is read before anything else; pass
-            // an empty array to clear the list.
+            // Assigning null stores null.
             set {
                 Com.Garsavel.Webservices.Client.User.WSLocale[] instances = value;
+                if (instances == null) { getWSQuoteDataTransferObject().targetLocales = null; return; }
                 UserWSLocale[] dataObjs = new UserWSLocale[instances.Length];
                 for (int i = 0; i < dataObjs.Length; i++)
                     dataObjs[i] = (instances[i] == null) ? null : instances[i].getWSLocaleDataTransferObject();
@@ -324,9 +324,10 @@ namespace Com.Garsavel.Webservices.Client.Quote
                     return instances;
                 }
             }
-            // Same rule as the other array setters: null throws, null elements are kept as null.
+            // Same rule as the other array setters: null stores null, null elements are kept as null.
             set {
                 WSQuoteDocument[] instances = value;
+                if (instances == null) { getWSQuoteDataTransferObject().quoteDocuments = null; return; }
                 QuoteWSQuoteDocument[] dataObjs = new QuoteWSQuoteDocument[instances.Length];
                 for (int i = 0; i < dataObjs.Length; i++)
                     dataObjs[i] = (instances[i] == null) ? null : instances[i].getWSQuoteDocumentDataTransferObject();
@@ -348,9 +349,10 @@ namespace Com.Garsavel.Webservices.Client.Quote
                     return instances;
                 }
             }
-            // Throws on null for the same reason; null elements are kept in place.
+            // Null stores null likewise; null elements are kept in place.
             set {
                 Com.Garsavel.Webservices.Client.Ais.WSNode[] instances = value;
+                if (instances == null) { getWSQuoteDataTransferObject().assets = null; return; }
                 AisWSNode[] dataObjs = new AisWSNode[instances.Length];
                 for (int i = 0; i < dataObjs.Length; i++)
                     dataObjs[i] = (instances[i] == null) ? null : instances[i].getWSNodeDataTransferObject();

@@ -106,8 +106,8 @@ namespace Com.Garsavel.Webservices.Client.Scoping
             }
             set {
                 WSAssetTranslationScope[] in_ = value;
-                // Assigning null throws NullReferenceException at Length; assign an empty array to
-                // clear the scopes.
+                // Assigning null stores null.
+                if (in_ == null) { getWSAggregateTranslationScopeDataTransferObject().scopes = null; return; }
                 Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope[] _in = new Com.Garsavel.Webservices.Data.ScopingWSAssetTranslationScope[in_.Length];
                 for (int iii = 0; iii < _in.Length; iii++)
            			_in[iii] = in_[iii] != null ? in_[iii].getWSAssetTranslationScopeDataTransferObject() : null;

@@ -144,9 +144,10 @@ namespace Com.Garsavel.Webservices.Client.Scoping
    }
    set
    {
-    // A null value throws. Null entries are stored as null, and the wrapped transfer objects are
+    // A null value stores null. Null entries are stored as null, and the wrapped transfer objects are
     // shared, not copied.
     WSScopeRange[] items = value;
+    if (items == null) { getWSScopingConfigurationDataTransferObject().ranges = null; return; }
     ScopingWSScopeRange[] wSScopeRangeList = new ScopingWSScopeRange[items.Length];
     for (int i = 0; i < wSScopeRangeList.Length; i++)
      wSScopeRangeList[i] = items[i] == null ? null : items[i].getWSScopeRangeDataTransferObject();

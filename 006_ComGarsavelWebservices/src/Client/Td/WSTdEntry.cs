@@ -116,11 +116,11 @@ return tdWSTdEntryService;
 					return wSTdTerms;
 				}
 			}
-			// A null value throws here because its Length is read; an empty array clears the
-			// terms.
+			// A null value stores null; an empty array clears the terms.
 			set
 			{
 				WSTdTerm[] wSTdTerms = value;
+				if (wSTdTerms == null) { getWSTdEntryDataTransferObject().terms = null; return; }
 				Com.Garsavel.Webservices.Data.TdWSTdTerm[] dtos = new Com.Garsavel.Webservices.Data.TdWSTdTerm[wSTdTerms.Length];
 				// The new array holds the terms' own data objects, so later edits to those terms
 				// show up in this entry.

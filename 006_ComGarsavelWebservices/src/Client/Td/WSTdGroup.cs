@@ -176,9 +176,9 @@ namespace Com.Garsavel.Webservices.Client.Td
             }
             set
             {
-                // A null value throws NullReferenceException on the length read below, so clearing
-                // the list needs an empty array rather than null.
+                // A null value stores null.
                 WSTd[] wsTds = value;
+                if (wsTds == null) { getWSTdGroupDataTransferObject().tds = null; return; }
                 TdWSTd[] tds = new TdWSTd[wsTds.Length];
                 for (int i = 0; i < tds.Length; i++)
                 {

@@ -151,6 +151,7 @@ public class WSTmGroup : WSTm
 		{
 			// Replaces the local TM array only. The server sees the change after update() or
 			// setTMs.
+			if (value == null) { getWSTmGroupDataTransferObject().tMs = null; return; }
 			TmWSTm[] tms = new TmWSTm[value.Length];
 			for (int i = 0; i < tms.Length; i++)
 				tms[i] = value[i] == null ? null : value[i].getWSTmDataTransferObject();

@@ -135,10 +135,10 @@ namespace Com.Garsavel.Webservices.Client.User {
                 }
                 return returnValue;
             }
-            // A null array throws here on Length; pass an empty array to clear the list. Null
-            // elements are kept as nulls in the stored array.
+            // A null array stores null. Null elements are kept as nulls in the stored array.
             set {
                 WSUser[] param__ = value;
+                if (param__ == null) { getWSClientDataTransferObject().clientUsers = null; return; }
                 Com.Garsavel.Webservices.Data.UserWSUser[] company = new Com.Garsavel.Webservices.Data.UserWSUser[param__.Length];
                 for (int i = 0; i < company.Length; i++) {
                     company[i] = param__[i] == null ? null : param__[i].getWSUserDataTransferObject();
@@ -149,7 +149,7 @@ namespace Com.Garsavel.Webservices.Client.User {
 
         /// <summary>
         /// Follows the same copying and null rules as getClientUsers: a fresh array on each get,
-        /// and a throw on a null array in set.
+        /// and null stored for a null array in set.
         /// </summary>
         public WSUser[] getAccountManagers {
             get {
@@ -165,6 +165,7 @@ namespace Com.Garsavel.Webservices.Client.User {
             }
             set {
                 WSUser[] param__ = value;
+                if (param__ == null) { getWSClientDataTransferObject().accountManagers = null; return; }
                 Com.Garsavel.Webservices.Data.UserWSUser[] company = new Com.Garsavel.Webservices.Data.UserWSUser[param__.Length];
                 for (int i = 0; i < company.Length; i++) {
                     company[i] = param__[i] == null ? null : param__[i].getWSUserDataTransferObject();

@@ -368,8 +368,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 	      {
 	        Com.Garsavel.Webservices.Client.User.WSLocale[] temp =
 	        	value;
-	        // The assigned array must not be null, because its Length sizes the copy. Null entries
-	        // are kept as nulls in the same position.
+	        // A null array stores null. Null entries are kept as nulls in the same position.
+	        if (temp == null) { this.getWSProjectGroupDataTransferObject().targetLocales = null; return; }
 	        Data.UserWSLocale[] targetLocalesResult = new 
 	            Data.UserWSLocale[temp.Length];
 	          
@@ -539,8 +539,8 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 	      {
 	        Com.Garsavel.Webservices.Client.User.WSLocale[] temp =
 	        	value;
-	        // The assigned array must not be null. Entries are unwrapped in order, and null
-	        // entries are kept.
+	        // A null array stores null. Entries are unwrapped in order, and null entries are kept.
+	        if (temp == null) { this.getWSProjectGroupDataTransferObject().locales = null; return; }
 	        Data.UserWSLocale[] localesResult = new 
 	            Data.UserWSLocale[temp.Length];
 	          
@@ -588,8 +588,9 @@ namespace Com.Garsavel.Webservices.Client.Workflow
 	      {
 	        WSProject[] temp =
 	        	value;
-	        // The assigned array must not be null. Each project is unwrapped to its data object in
+	        // A null array stores null. Each project is unwrapped to its data object in
 	        // the same position.
+	        if (temp == null) { this.getWSProjectGroupDataTransferObject().projects = null; return; }
 	        Data.WorkflowWSProject[] projectsResult = new 
 	            Data.WorkflowWSProject[temp.Length];
 	          
