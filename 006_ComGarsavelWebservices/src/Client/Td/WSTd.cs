@@ -78,22 +78,22 @@ namespace Com.Garsavel.Webservices.Client.Td
                 return false;
             }
                     
-            Com.Garsavel.Webservices.Data.TdWSTd tdTdTd = getWSTdDataTransferObject();
-            Com.Garsavel.Webservices.Data.TdWSTd otherTdTdTd = ((WSTd) o).getWSTdDataTransferObject();
+            Com.Garsavel.Webservices.Data.TdWSTd thisTd = getWSTdDataTransferObject();
+            Com.Garsavel.Webservices.Data.TdWSTd otherTd = ((WSTd) o).getWSTdDataTransferObject();
                     
             // A wrapper without a data object is never equal to another instance, even one that
             // also lacks a data object.
-            if (tdTdTd == null || otherTdTdTd == null) 
+            if (thisTd == null || otherTd == null) 
 			{
                 return false;
             }
                     
-            if (!string.Equals(tdTdTd.name, otherTdTdTd.name)) 
+            if (!string.Equals(thisTd.name, otherTd.name)) 
 			{
                 return false;
             }
                     
-            if (!tdTdTd.id.Equals(otherTdTdTd.id)) 
+            if (!thisTd.id.Equals(otherTd.id)) 
 			{
                 return false;
             }

@@ -69,23 +69,23 @@ namespace Com.Garsavel.Webservices.Client.Td
             }
             // Reaching this point means o has exactly this runtime type, so the cast below cannot
             // fail; a subclass instance is never equal to a plain group.
-            TdWSTdGroup ths = getWSTdGroupDataTransferObject();
+            TdWSTdGroup thisGroup = getWSTdGroupDataTransferObject();
             TdWSTdGroup other = ((WSTdGroup)o).getWSTdGroupDataTransferObject();
 
             // Two groups with no transfer object are unequal even to each other, although
             // GetHashCode gives both 0; only the reference check above makes such an object equal
             // to itself.
-            if (ths == null || other == null)
+            if (thisGroup == null || other == null)
             {
                 return false;
             }
             // A null name equals only another null name, matching GetHashCode, which treats a
             // null name as 0.
-            if (!Object.Equals(ths.name, other.name))
+            if (!Object.Equals(thisGroup.name, other.name))
             {
                 return false;
             }
-            if (!ths.id.Equals(other.id))
+            if (!thisGroup.id.Equals(other.id))
             {
                 return false;
             }
