@@ -150,9 +150,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			set
 			{
 				Com.Garsavel.Webservices.Client.Ais.WSNode newValue = value;
-				Com.Garsavel.Webservices.Data.AisWSNode value_Renamed = null;
-				value_Renamed = newValue == null?null:newValue.getWSNodeDataTransferObject();
-				getWSAssetTranslationDataTransferObject().targetAisNode = value_Renamed;
+				Com.Garsavel.Webservices.Data.AisWSNode dataObject = null;
+				dataObject = newValue == null?null:newValue.getWSNodeDataTransferObject();
+				getWSAssetTranslationDataTransferObject().targetAisNode = dataObject;
 			}
 		}
 		
@@ -172,9 +172,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			set
 			{
 				Com.Garsavel.Webservices.Client.Linguistic.WSLanguage newValue = value;
-				Com.Garsavel.Webservices.Data.LinguisticWSLanguage value_Renamed = null;
-				value_Renamed = newValue == null?null:newValue.getWSLanguageDataTransferObject();
-				getWSAssetTranslationDataTransferObject().targetLanguage = value_Renamed;
+				Com.Garsavel.Webservices.Data.LinguisticWSLanguage dataObject = null;
+				dataObject = newValue == null?null:newValue.getWSLanguageDataTransferObject();
+				getWSAssetTranslationDataTransferObject().targetLanguage = dataObject;
 			}
 		}
 		
@@ -194,9 +194,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			set
 			{
 				Com.Garsavel.Webservices.Client.Td.WSTd newValue = value;
-				Com.Garsavel.Webservices.Data.TdWSTd value_Renamed = null;
-				value_Renamed = newValue == null?null:newValue.getWSTdDataTransferObject();
-				getWSAssetTranslationDataTransferObject().td = value_Renamed;
+				Com.Garsavel.Webservices.Data.TdWSTd dataObject = null;
+				dataObject = newValue == null?null:newValue.getWSTdDataTransferObject();
+				getWSAssetTranslationDataTransferObject().td = dataObject;
 			}
 		}
 		
@@ -216,9 +216,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			set
 			{
 				Com.Garsavel.Webservices.Client.Linguistic.WSLanguage newValue = value;
-				Com.Garsavel.Webservices.Data.LinguisticWSLanguage value_Renamed = null;
-				value_Renamed = newValue == null?null:newValue.getWSLanguageDataTransferObject();
-				getWSAssetTranslationDataTransferObject().sourceLanguage = value_Renamed;
+				Com.Garsavel.Webservices.Data.LinguisticWSLanguage dataObject = null;
+				dataObject = newValue == null?null:newValue.getWSLanguageDataTransferObject();
+				getWSAssetTranslationDataTransferObject().sourceLanguage = dataObject;
 			}
 		}
 		
@@ -238,9 +238,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			set
 			{
 				Com.Garsavel.Webservices.Client.Ais.WSNode newValue = value;
-				Com.Garsavel.Webservices.Data.AisWSNode value_Renamed = null;
-				value_Renamed = newValue == null?null:newValue.getWSNodeDataTransferObject();
-				getWSAssetTranslationDataTransferObject().sourceAisNode = value_Renamed;
+				Com.Garsavel.Webservices.Data.AisWSNode dataObject = null;
+				dataObject = newValue == null?null:newValue.getWSNodeDataTransferObject();
+				getWSAssetTranslationDataTransferObject().sourceAisNode = dataObject;
 			}
 		}
 		
@@ -260,9 +260,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			set
 			{
 				Com.Garsavel.Webservices.Client.Tm.WSTm newValue = value;
-				Com.Garsavel.Webservices.Data.TmWSTm value_Renamed = null;
-				value_Renamed = newValue == null?null:newValue.getWSTmDataTransferObject();
-				getWSAssetTranslationDataTransferObject().tm = value_Renamed;
+				Com.Garsavel.Webservices.Data.TmWSTm dataObject = null;
+				dataObject = newValue == null?null:newValue.getWSTmDataTransferObject();
+				getWSAssetTranslationDataTransferObject().tm = dataObject;
 			}
 		}
 		
@@ -291,12 +291,12 @@ namespace Com.Garsavel.Webservices.Client.Asset
 			{
 				WSTextSegmentTranslation[] newValue = value;
 				if (newValue == null) { getWSAssetTranslationDataTransferObject().textSegments = null; return; }
-				Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation[] value_Renamed = new Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation[newValue.Length];
+				Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation[] dataObjects = new Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation[newValue.Length];
 				
-				for (int i = 0; i < value_Renamed.Length; i++)
-					value_Renamed[i] = newValue[i] == null?null:newValue[i].getWSTextSegmentTranslationDataTransferObject();
+				for (int i = 0; i < dataObjects.Length; i++)
+					dataObjects[i] = newValue[i] == null?null:newValue[i].getWSTextSegmentTranslationDataTransferObject();
 				
-				getWSAssetTranslationDataTransferObject().textSegments = value_Renamed;
+				getWSAssetTranslationDataTransferObject().textSegments = dataObjects;
 			}
 		}
 
@@ -466,9 +466,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
             try
             {
 					WSTextSegmentTranslation target = segment;
-					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation segment_Renamed = null;
-					segment_Renamed = target == null?null:target.getWSTextSegmentTranslationDataTransferObject();
-					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation result = service.mergeSegment(tokenParameter, getWSAssetTranslationDataTransferObject(),segment_Renamed);
+					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation segmentDataObject = null;
+					segmentDataObject = target == null?null:target.getWSTextSegmentTranslationDataTransferObject();
+					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation result = service.mergeSegment(tokenParameter, getWSAssetTranslationDataTransferObject(),segmentDataObject);
 					
 					WSTextSegmentTranslation converted = null;
 					converted = result == null?null:WSTextSegmentTranslation.createWSTextSegmentTranslation(this, result);
@@ -635,9 +635,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
             try
             {
 					WSTextSegmentTranslation target = segment;
-					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation segment_Renamed = null;
-					segment_Renamed = target == null?null:target.getWSTextSegmentTranslationDataTransferObject();
-					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation[] result = service.splitSegment(tokenParameter, getWSAssetTranslationDataTransferObject(),segment_Renamed,offset);
+					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation segmentDataObject = null;
+					segmentDataObject = target == null?null:target.getWSTextSegmentTranslationDataTransferObject();
+					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation[] result = service.splitSegment(tokenParameter, getWSAssetTranslationDataTransferObject(),segmentDataObject,offset);
 					WSTextSegmentTranslation[] converted = new WSTextSegmentTranslation[result.Length];
 					for (int i = 0; i < converted.Length; i++)
 						converted[i] = result[i] == null?null:WSTextSegmentTranslation.createWSTextSegmentTranslation(this, result[i]);
@@ -663,9 +663,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
             try
             {
 					WSTextSegmentTranslation target = segment;
-					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation segment_Renamed = null;
-					segment_Renamed = target == null?null:target.getWSTextSegmentTranslationDataTransferObject();
-					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation[] result = service.splitSegment_(token, sourcePath, targetPath, segment_Renamed, offset);
+					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation segmentDataObject = null;
+					segmentDataObject = target == null?null:target.getWSTextSegmentTranslationDataTransferObject();
+					Com.Garsavel.Webservices.Data.AssetWSTextSegmentTranslation[] result = service.splitSegment_(token, sourcePath, targetPath, segmentDataObject, offset);
 					WSTextSegmentTranslation[] converted = new WSTextSegmentTranslation[result.Length];
 					for (int i = 0; i < converted.Length; i++)
 						converted[i] = result[i] == null?null:WSTextSegmentTranslation.createWSTextSegmentTranslation(this, result[i]);
@@ -740,9 +740,9 @@ namespace Com.Garsavel.Webservices.Client.Asset
             try
             {
 					Com.Garsavel.Webservices.Client.Scoping.WSScopingConfiguration target = scopeConfig;
-					Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration scopeConfig_Renamed = null;
-					scopeConfig_Renamed = target == null?null:target.getWSScopingConfigurationDataTransferObject();
-					service.updateScoping(tokenParameter, getWSAssetTranslationDataTransferObject(),scopeConfig_Renamed);
+					Com.Garsavel.Webservices.Data.ScopingWSScopingConfiguration scopeConfigDataObject = null;
+					scopeConfigDataObject = target == null?null:target.getWSScopingConfigurationDataTransferObject();
+					service.updateScoping(tokenParameter, getWSAssetTranslationDataTransferObject(),scopeConfigDataObject);
             }
             finally
             {

@@ -25,13 +25,13 @@ namespace Com.Garsavel.Webservices.Client.Asset
 				
 				// The inner null test is redundant after the early return; a null creator gives a
 				// null WSUser.
-				WSUser ret_Renamed = null;
+				WSUser ret = null;
 				UserWSUser tmpDataObj = getWSTextSegmentTranslationHistoryDataTransferObject().creator;
 				if (tmpDataObj == null)
 				    return null;
 				else
-				    ret_Renamed = tmpDataObj == null?null:WSUser.createWSUser(this, tmpDataObj);
-				return ret_Renamed;
+				    ret = tmpDataObj == null?null:WSUser.createWSUser(this, tmpDataObj);
+				return ret;
 			}
 
 		    set
