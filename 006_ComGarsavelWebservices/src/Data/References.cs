@@ -41,10 +41,10 @@ public class WSContextService : Microsoft.Web.Services2.WebServicesClientProtoco
         // This name must equal the synchronous method's name. BeginInvoke looks up the SOAP
         // attributes by method name, so a mismatch makes the async call fail.
         string method_name = "getApplicationPath";
-        object[] __dummy_variable = new object[]{token};
+        object[] parameters = new object[]{token};
 		// The call returns before the server answers. Pass the IAsyncResult to
 		// EndgetApplicationPath to get the path or see any fault.
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
 	}
 
 	/// <remarks/>
@@ -79,9 +79,9 @@ public class WSContextService : Microsoft.Web.Services2.WebServicesClientProtoco
     {
         // This must match "loginUser" exactly so the async path reuses that method's SOAP mapping.
         string method_name = "loginUser";
-        object[] __dummy_variable = new object[]
+        object[] parameters = new object[]
                                    {userName, password};
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
 	}
 
 
@@ -113,8 +113,8 @@ public class WSContextService : Microsoft.Web.Services2.WebServicesClientProtoco
         // This name must match the synchronous loginWithToken for BeginInvoke to find its
         // metadata.
         string method_name = "loginWithToken";
-        object[] __dummy_variable = new object[]{token};
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+        object[] parameters = new object[]{token};
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
 	}
     
     
@@ -161,8 +161,8 @@ public class IssueWSIssueManagerService : Microsoft.Web.Services2.WebServicesCli
         // BeginInvoke needs this name to match createDependentIssue, or the message cannot be
         // mapped.
         string method_name = "createDependentIssue";
-        object[] __dummy_variable = new object[]{token, title, severity, task};
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+        object[] parameters = new object[]{token, title, severity, task};
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
 	}
 
 	/// <remarks/>
@@ -189,8 +189,8 @@ public class IssueWSIssueManagerService : Microsoft.Web.Services2.WebServicesCli
     {
         // This must match "createDependentIssue2" for the async mapping to resolve.
         string method_name = "createDependentIssue2";
-        object[] __dummy_variable = new object[]{token, title, severity, task, notes};
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+        object[] parameters = new object[]{token, title, severity, task, notes};
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
     }
 
 
@@ -223,8 +223,8 @@ public class IssueWSIssueManagerService : Microsoft.Web.Services2.WebServicesCli
     {
         // This must equal the synchronous method name "createDependentIssue2_".
         string method_name = "createDependentIssue2_";
-        object[] __dummy_variable = new object[]{token, title, severity, task, notes};
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+        object[] parameters = new object[]{token, title, severity, task, notes};
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
 	}
 
 	/// <remarks/>
@@ -252,8 +252,8 @@ public class IssueWSIssueManagerService : Microsoft.Web.Services2.WebServicesCli
 	public System.IAsyncResult BegincreateDependentIssue_(string token, string title, IssueWSIssueSeverity severity, int task, System.AsyncCallback callback, object asyncState) {
         // This must equal "createDependentIssue_" so the async call finds its SOAP attributes.
         string method_name = "createDependentIssue_";
-        object[] __dummy_variable = new object[]{token, title, severity, task};
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+        object[] parameters = new object[]{token, title, severity, task};
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
 	}
 
 	/// <remarks/>
@@ -286,8 +286,8 @@ public class IssueWSIssueManagerService : Microsoft.Web.Services2.WebServicesCli
 	public System.IAsyncResult BegincreateIndependentIssue(string token, string title, IssueWSIssueSeverity severity, UserWSLocale locale, UserWSWorkgroup workgroup, UserWSRole[] roles, UserWSUser[] users, System.AsyncCallback callback, object asyncState) {
         // This must match "createIndependentIssue" for BeginInvoke's lookup.
         string method_name = "createIndependentIssue";
-        object[] __dummy_variable = new object[]{token, title, severity, locale, workgroup, roles, users};
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+        object[] parameters = new object[]{token, title, severity, locale, workgroup, roles, users};
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
 	}
 
 	/// <remarks/>
@@ -317,8 +317,8 @@ public class IssueWSIssueManagerService : Microsoft.Web.Services2.WebServicesCli
 	public System.IAsyncResult BegincreateIndependentIssue2(string token, string title, IssueWSIssueSeverity severity, UserWSLocale locale, UserWSWorkgroup workgroup, UserWSRole[] roles, UserWSUser[] users, string notes, System.AsyncCallback callback, object asyncState) {
         // This must match "createIndependentIssue2".
         string method_name = "createIndependentIssue2";
-        object[] __dummy_variable = new object[]{token, title, severity, locale, workgroup, roles, users, notes};
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+        object[] parameters = new object[]{token, title, severity, locale, workgroup, roles, users, notes};
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
 	}
 
 	/// <remarks/>
@@ -349,8 +349,8 @@ public class IssueWSIssueManagerService : Microsoft.Web.Services2.WebServicesCli
 	public System.IAsyncResult BegincreateIndependentIssue2_(string token, string title, IssueWSIssueSeverity severity, string locale, string workgroup, string[] roles, string[] users, string notes, System.AsyncCallback callback, object asyncState) {
         // This must match "createIndependentIssue2_".
         string method_name = "createIndependentIssue2_";
-        object[] __dummy_variable = new object[]{token, title, severity, locale, workgroup, roles, users, notes};
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+        object[] parameters = new object[]{token, title, severity, locale, workgroup, roles, users, notes};
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
 	}
 
 	/// <remarks/>
@@ -380,8 +380,8 @@ public class IssueWSIssueManagerService : Microsoft.Web.Services2.WebServicesCli
 	public System.IAsyncResult BegincreateIndependentIssue_(string token, string title, IssueWSIssueSeverity severity, string locale, string workgroup, string[] roles, string[] users, System.AsyncCallback callback, object asyncState) {
         // This must match "createIndependentIssue_" so the async call resolves its SOAP mapping.
         string method_name = "createIndependentIssue_";
-        object[] __dummy_variable = new object[]{token, title, severity, locale, workgroup, roles, users};
-		return this.BeginInvoke(method_name, __dummy_variable, callback, asyncState);
+        object[] parameters = new object[]{token, title, severity, locale, workgroup, roles, users};
+		return this.BeginInvoke(method_name, parameters, callback, asyncState);
 	}
 
 	/// <remarks/>
