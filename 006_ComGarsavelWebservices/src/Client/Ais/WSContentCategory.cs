@@ -140,12 +140,12 @@ public WSContentCategory ()
       set {
         
 
-        Com.Garsavel.Webservices.Data.AisWSContentCategory __value = null;
-        WSContentCategory _value = value;
-        __value = _value == null ? null : _value.getWSContentCategoryDataTransferObject();
+        Com.Garsavel.Webservices.Data.AisWSContentCategory dataObject = null;
+        WSContentCategory newValue = value;
+        dataObject = newValue == null ? null : newValue.getWSContentCategoryDataTransferObject();
         
 
-        getWSContentCategoryDataTransferObject().parent = __value;
+        getWSContentCategoryDataTransferObject().parent = dataObject;
         
       }
     }
@@ -162,12 +162,12 @@ public WSContentCategory ()
       set {
         
 
-        Com.Garsavel.Webservices.Data.AisWSNode __value = null;
-        WSNode _value = value;
-        __value = _value == null ? null : _value.getWSNodeDataTransferObject();
+        Com.Garsavel.Webservices.Data.AisWSNode dataObject = null;
+        WSNode newValue = value;
+        dataObject = newValue == null ? null : newValue.getWSNodeDataTransferObject();
         
 
-        getWSContentCategoryDataTransferObject().node = __value;
+        getWSContentCategoryDataTransferObject().node = dataObject;
         
       }
     }
@@ -190,13 +190,13 @@ public WSContentCategory ()
         
 
         if (value == null) { getWSContentCategoryDataTransferObject().costModels = null; return; }
-        Com.Garsavel.Webservices.Data.CostmodelWSCostModel[] __value = new Com.Garsavel.Webservices.Data.CostmodelWSCostModel[value.Length];
-        Com.Garsavel.Webservices.Client.Costmodel.WSCostModel[] _value = value;
-        for (int i = 0; i < __value.Length; i++)
-          __value[i] = _value[i] == null ? null : _value[i].getWSCostModelDataTransferObject();
+        Com.Garsavel.Webservices.Data.CostmodelWSCostModel[] dataObjects = new Com.Garsavel.Webservices.Data.CostmodelWSCostModel[value.Length];
+        Com.Garsavel.Webservices.Client.Costmodel.WSCostModel[] newValue = value;
+        for (int i = 0; i < dataObjects.Length; i++)
+          dataObjects[i] = newValue[i] == null ? null : newValue[i].getWSCostModelDataTransferObject();
       
 
-        getWSContentCategoryDataTransferObject().costModels = __value;
+        getWSContentCategoryDataTransferObject().costModels = dataObjects;
         
       }
     }

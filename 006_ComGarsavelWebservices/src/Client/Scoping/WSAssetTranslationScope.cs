@@ -145,11 +145,11 @@ namespace Com.Garsavel.Webservices.Client.Scoping
     return result;
             }
             set {
-                Com.Garsavel.Webservices.Client.Linguistic.WSLanguage in_ = value;
-                Com.Garsavel.Webservices.Data.LinguisticWSLanguage _in = null;
+                Com.Garsavel.Webservices.Client.Linguistic.WSLanguage newValue = value;
+                Com.Garsavel.Webservices.Data.LinguisticWSLanguage dataObject = null;
                 // Setting null clears the target language on the record.
-                _in = in_ != null ? in_.getWSLanguageDataTransferObject() : null;
-                getWSAssetTranslationScopeDataTransferObject().targetLanguage = _in;
+                dataObject = newValue != null ? newValue.getWSLanguageDataTransferObject() : null;
+                getWSAssetTranslationScopeDataTransferObject().targetLanguage = dataObject;
             }
         }
 
@@ -185,10 +185,10 @@ namespace Com.Garsavel.Webservices.Client.Scoping
     return result;
             }
             set {
-                Com.Garsavel.Webservices.Client.Linguistic.WSLanguage in_ = value;
-                Com.Garsavel.Webservices.Data.LinguisticWSLanguage _in = null;
-                _in = in_ != null ? in_.getWSLanguageDataTransferObject() : null;
-                getWSAssetTranslationScopeDataTransferObject().sourceLanguage = _in;
+                Com.Garsavel.Webservices.Client.Linguistic.WSLanguage newValue = value;
+                Com.Garsavel.Webservices.Data.LinguisticWSLanguage dataObject = null;
+                dataObject = newValue != null ? newValue.getWSLanguageDataTransferObject() : null;
+                getWSAssetTranslationScopeDataTransferObject().sourceLanguage = dataObject;
             }
         }
 
