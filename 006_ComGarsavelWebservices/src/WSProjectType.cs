@@ -103,7 +103,7 @@ namespace Com . Garsavel . Webservices . Client . Workflow
 				return false;
 			// Two null names compare equal. The hash code below treats a null name as 0, so the
 			// two stay in step.
-			if (! System.Object.Equals((System.Object) wsprojecttype1.name, (System.Object) wsprojecttype2.name))
+			if (! System.Object.Equals(wsprojecttype1.name, wsprojecttype2.name))
 				return false;
 			if (! ((System.Object) wsprojecttype1.id).Equals((System.Object) wsprojecttype2.id))
 				return false;

@@ -73,9 +73,9 @@ namespace Com . Garsavel . Webservices . Client . Workflow
 			// A null lastHumanStepUser is equal only to another null. The arrays in
 			// stepsHistory are compared by reference, so two histories are equal only if they hold
 			// the same array instance.
-			if (! System.Object.Equals((System.Object) wstaskhistory1.lastHumanStepUser, (System.Object) wstaskhistory2.lastHumanStepUser))
+			if (! System.Object.Equals(wstaskhistory1.lastHumanStepUser, wstaskhistory2.lastHumanStepUser))
 				return false;
-			if (! System.Object.Equals((System.Object) wstaskhistory1.stepsHistory, (System.Object) wstaskhistory2.stepsHistory))
+			if (! System.Object.Equals(wstaskhistory1.stepsHistory, wstaskhistory2.stepsHistory))
 				return false;
 			return true;
 		}
