@@ -156,13 +156,13 @@ namespace CatUtilLib
                         // Control height is the thumbnail size plus 27 for the caption, the same
                         // text space used for row spacing: 150 + 27 = 177, 70 + 27 = 97.
                         image.Height = 177;
-                        image.Width = 150;
+                        image.Width = (int)thumbnailSize.Large;
                     }
                     else if (_thumbnailSize == thumbnailSize.Small)
                     {
                         image.Image = thumb.ThumbnailSmall;
                         image.Height = 97;
-                        image.Width = 70;
+                        image.Width = (int)thumbnailSize.Small;
                     }
                 }
                 this.SetImageControlLocation(image); // Sets all the info.

@@ -213,11 +213,11 @@ namespace CatUtilLib
                     ThumbnailStruct t = new ThumbnailStruct(imageText, resourceLocation, resourceTypeGroupLocation, category, parentFilename);
 
                     // HACK: 150 large, 70 small is default for JAVA, but can be changed
-                    t.ThumbnailBig = ThumbnailStruct.CreateThumb(memStream, 150);
+                    t.ThumbnailBig = ThumbnailStruct.CreateThumb(memStream, (int)thumbnailSize.Large);
                     // Both thumbnails read the same stream. The entry is added only when the big
                     // thumbnail exists, yet the method still returns true when it does not.
                     memStream.Position = 0;
-                    t.ThumbnailSmall = ThumbnailStruct.CreateThumb(memStream, 70);
+                    t.ThumbnailSmall = ThumbnailStruct.CreateThumb(memStream, (int)thumbnailSize.Small);
                     if (t.ThumbnailBig != null)
                         _ThumbnailForm.AddSingleThumbnail(t, true);
                     // The Controls and the ThumbnailSmall/Big images need to both be cached, in the View object.
