@@ -65,10 +65,8 @@ namespace TrackerManagement
 			this.Region = new Region( this.BuildFrame() );
 			
 			// The Graphics object is created after the region is set and kept for later Draw
-			// calls; the previous one is disposed first.
-			if (graphics != null)
-				graphics.Dispose();
-			graphics	=	this.CreateGraphics();
+			// calls.
+			RenewGraphics();
 		}
 
 		protected override GraphicsPath BuildFrame()

@@ -61,9 +61,7 @@ namespace TrackerManagement
 			this.BringToFront();
 			Rect = m_vCurrentControl.Bounds;
 			this.Region = new Region(BuildFrame());
-			if (graphics != null)
-				graphics.Dispose();
-			graphics = this.CreateGraphics();
+			RenewGraphics();
 		}
 
 

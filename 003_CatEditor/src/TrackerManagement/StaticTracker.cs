@@ -264,16 +264,23 @@ namespace TrackerManagement
 				// ControlRect.
 				Rect = m_vCurrentControl.Bounds;
 				this.Region = new Region(BuildFrame());
-				// A new Graphics is created on every call and the old one is disposed first.
-				// The last one is released in Dispose.
-				if (graphics != null)
-				{
-					graphics.Dispose();
-				}
-				graphics = this.CreateGraphics();
+				RenewGraphics();
 			}
 			catch(Exception ex)
 			{}
+		}
+
+		/// <summary>
+		/// Create runs again on every redraw, nudge or left mouse-up: the old Graphics is disposed
+		/// before a new one is made, and the last one is released in Dispose.
+		/// </summary>
+		protected void RenewGraphics()
+		{
+			if (graphics != null)
+			{
+				graphics.Dispose();
+			}
+			graphics = this.CreateGraphics();
 		}
 
 
