@@ -95,6 +95,25 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void LookupsUseTheLanguagesTheyAreGiven()
+        {
+            // The connection names English to German; these calls ask for English to French.
+            TmBridge bridge = Connect("Manuals");
+            int exact = 0, fuzzy = 0;
+            string source = "", trans = "";
+            bridge.GetTranslationCount("Press the power button.", English, French, ref exact);
+            bridge.GetSingleTranslation(0, English, French, ref source, ref trans);
+            Assert.Equal("Appuyez sur le bouton d'alimentation.", trans);
+            bridge.GetTranslationCount("Press the power button.", English, German, ref exact);
+            bridge.GetFuzzyTranslationCount("Press the reset button.", English, French, 50, ref fuzzy);
+            Assert.Equal(1, fuzzy);
+            string[] results = null;
+            bridge.GetFuzzyTranslationCount("Press the power button.", English, German, 50, ref fuzzy);
+            bridge.GetFuzzyTranslations("Press the power button.", English, French, 50, ref results);
+            Assert.Equal(new[] { "Appuyez sur le bouton d'alimentation." }, results);
+        }
+
+        [Fact]
         public void GroupNameLooksUpInTheGroupsMemories()
         {
             TmBridge bridge = Connect("(TMGroup) All memories");

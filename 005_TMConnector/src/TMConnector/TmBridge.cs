@@ -163,7 +163,9 @@ namespace TMConnector
         if (_CurrentTMConnection != null)
         {
           // resultCount is overwritten only when a connection exists. Any exception from the web
-          // service becomes false and leaves resultCount as it was.
+          // service becomes false and leaves resultCount as it was. The given languages replace the
+          // connection's pair before the lookup.
+          _CurrentTMConnection.SetTTKLanguages(sourceLang + ";" + targetLang);
           resultCount = _CurrentTMConnection.GetTranslationCount(toSearchFor);
         }
       }
@@ -229,7 +231,9 @@ namespace TMConnector
       {
         if (_CurrentTMConnection != null)
         {
-          // fuzzyPercent is forwarded as the match threshold, for example 75 for 75%.
+          // fuzzyPercent is forwarded as the match threshold, for example 75 for 75%, and the given
+          // languages replace the connection's pair.
+          _CurrentTMConnection.SetTTKLanguages(sourceLang + ";" + targetLang);
           resultCount = _CurrentTMConnection.GetFuzzyTranslationCount(toSearchFor, fuzzyPercent);
         }
       }
@@ -298,8 +302,11 @@ namespace TMConnector
       {
         if (_CurrentTMConnection != null)
         {
-          // The whole array reference is replaced with the one the connection returns. Unlike
-          // GetTMNames, the caller does not need to presize it.
+          // The lookup runs for the given text, threshold and languages, then the whole array
+          // reference is replaced with the one the connection returns. Unlike GetTMNames, the
+          // caller does not need to presize it.
+          _CurrentTMConnection.SetTTKLanguages(sourceLang + ";" + targetLang);
+          _CurrentTMConnection.GetFuzzyTranslationCount(toSearchFor, fuzzyPercent);
           results = _CurrentTMConnection.GetFuzzyTranslations(toSearchFor, fuzzyPercent);
         }
       }
