@@ -30,7 +30,8 @@ namespace MachineTranslate
 		#region "Gettting Language Codes"
 		/// <summary>
 		/// Matches the English-style display name of a neutral culture case-insensitively, e.g.
-		/// "French" gives "fr"; an unknown name gives an empty string.
+		/// "French" gives "fr"; an unknown name gives an empty string. Where googleTransCodes holds
+		/// the code with a region, that code is given, e.g. "zh-CN" for "zh".
 		/// </summary>
 		private string GetLangCode(string language)
 		{
@@ -47,6 +48,9 @@ namespace MachineTranslate
 			   		break;
 			   }
 			}
+			foreach (string code in googleTransCodes)
+				if (code.Split('-')[0] == langCode)
+					langCode = code;
 					
 			return langCode;
 		}
@@ -299,7 +303,7 @@ namespace MachineTranslate
 			    
 				if(_ProxySettings)
 				{
-					textRequest = string.Format("http://www.google.com/translate_t?hl=en&ie=UTF8&text={0}&langpair={1}", sourceText, _SelectedLangPair);
+					textRequest = string.Format("http://www.google.com/translate_t?hl=en&ie=UTF8&text={0}&langpair={1}", HttpUtility.UrlEncode(sourceText), _SelectedLangPair);
 					
 					Uri startingUri = new Uri(textRequest);
 					
@@ -315,7 +319,7 @@ namespace MachineTranslate
 					request.Timeout = 7000;
 				}else
 				{
-					textRequest = string.Format("http://www.google.com/translate_t?hl=en&ie=UTF8&text={0}&langpair={1}", sourceText, _SelectedLangPair);
+					textRequest = string.Format("http://www.google.com/translate_t?hl=en&ie=UTF8&text={0}&langpair={1}", HttpUtility.UrlEncode(sourceText), _SelectedLangPair);
 					
 					Uri startingUri = new Uri(textRequest);
 					request = WebRequest.Create(startingUri);
@@ -342,6 +346,8 @@ namespace MachineTranslate
 				StringWriter stWriter = new StringWriter();
 				
 				//Filter out everything but the translation		//The last </div is crucial, it ends the translation.			
+				if (respond.IndexOf("id=result_box") < 0)
+					throw new WebException("The response holds no translation");
 				respond = respond.Substring(respond.IndexOf("id=result_box") + 24, respond.Length - (respond.IndexOf("id=result_box") + 24));
 				respond = respond.Substring(0, respond.IndexOf("</div")); 
 				
@@ -356,6 +362,8 @@ namespace MachineTranslate
 			}
 			catch(System.Exception)
 			{
+				// The caller is told of the failure; trans keeps the value it had.
+				throw;
 			}
 			finally
 			{

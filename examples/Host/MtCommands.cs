@@ -10,7 +10,12 @@ namespace Host
         public static int Mt(string[] args)
         {
             string trans = "";
-            new MachTrans().GetMtTranslation(args[0], args[1], args[2], ref trans, args[3]);
+            try { new MachTrans().GetMtTranslation(args[0], args[1], args[2], ref trans, args[3]); }
+            catch (Exception e)
+            {
+                Console.WriteLine("no translation: " + e.Message);
+                return 2;
+            }
             Console.WriteLine(trans);
             return 0;
         }

@@ -87,6 +87,9 @@ namespace BackEnd.Tests
             int opened;
             Assert.Equal("Bonjour monde", Translate("French (France)", Saved("job3", mt.Port), null, out opened));
             Assert.Equal(0, opened);
+            string trans = "";
+            new MachTrans().GetMtTranslation("Hello + world", "English (United States)", "French (France)", ref trans, Saved("job3", mt.Port));
+            Assert.Equal("Bonjour + monde", trans);
         }
 
         [Fact]
@@ -123,10 +126,34 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void FailedCallLeavesTheCallersTextUnchanged()
+        public void FailedCallIsReportedAndLeavesTheCallersTextUnchanged()
         {
-            int opened;
-            Assert.Equal("kept", Translate("French (France)", Saved("failed", MtServiceFixture.FreePort()), null, out opened, "kept"));
+            string trans = "kept";
+            Assert.Throws<WebException>(() => new MachTrans().GetMtTranslation("Hello world", "English (United States)",
+                "French (France)", ref trans, Saved("failed", MtServiceFixture.FreePort())));
+            Assert.Equal("kept", trans);
+
+            // A page without the result box, e.g. an error page, is no translation.
+            TcpListener page = new TcpListener(IPAddress.Loopback, 0);
+            page.Start();
+            page.BeginAcceptTcpClient(r =>
+            {
+                using (TcpClient client = page.EndAcceptTcpClient(r))
+                {
+                    NetworkStream stream = client.GetStream();
+                    StreamReader reader = new StreamReader(stream);
+                    while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                    byte[] body = System.Text.Encoding.UTF8.GetBytes("<html><body><div>The service is busy, try again later.</div></body></html>");
+                    byte[] head = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Type: text/html; charset=utf-8\r\nContent-Length: "
+                        + body.Length + "\r\nConnection: close\r\n\r\n");
+                    stream.Write(head, 0, head.Length);
+                    stream.Write(body, 0, body.Length);
+                }
+            }, null);
+            Assert.Throws<WebException>(() => new MachTrans().GetMtTranslation("Hello world", "English (United States)",
+                "French (France)", ref trans, Saved("busy", ((IPEndPoint)page.LocalEndpoint).Port)));
+            page.Stop();
+            Assert.Equal("kept", trans);
         }
 
         [Fact]
