@@ -126,6 +126,11 @@ namespace BackEnd.Tests
             string dish = context.getMimeTypeManager().createMimeType("image/x-dish", "dish photo", false).getId;
             WSMimeType found = context.getMimeTypeManager().getMimeType("image/x-dish");
             Assert.Equal(new[] { dish, "image", "x-dish" }, new[] { found.getId, found.getType, found.getSubtype });
+            WSMimeType again = context.getMimeTypeManager().getMimeType("image/x-dish");
+            found.getOtherExtensions = new[] { "dish", "dsh" };
+            again.getOtherExtensions = new[] { "dish", "dsh" };
+            Assert.Equal(found, again);
+            Assert.Equal(found.GetHashCode(), again.GetHashCode());
             WSVersionedNode file = Assert.IsType<WSVersionedNode>(node);
             Assert.Equal("1", file.getVersion());
             Assert.True(file.checkOut("job 25 edit"));

@@ -29,8 +29,9 @@ namespace Com.Garsavel.Webservices.Client.Ais {
       if (wsMimeType == null) return null; else return new WSMimeType(wsObject, wsMimeType);
     }
     /// <summary>
-    /// Equality compares every field. A null subtype, defaultExtension, otherExtensions, type or
-    /// filterConfiguration equals only a null in the same field.
+    /// Equality compares every field, otherExtensions by its strings. A null subtype,
+    /// defaultExtension, otherExtensions, type or filterConfiguration equals only a null in the
+    /// same field.
     /// </summary>
     public override bool Equals(object o) {
       if (this == o) return true;
@@ -41,8 +42,7 @@ namespace Com.Garsavel.Webservices.Client.Ais {
       if (!Object.Equals(wsMimeType.subtype, that.subtype)) return false;
       if (!wsMimeType.isText.Equals(that.isText)) return false;
       if (!Object.Equals(wsMimeType.defaultExtension, that.defaultExtension)) return false;
-      // otherExtensions is an array, so Equals here compares references, not contents.
-      if (!Object.Equals(wsMimeType.otherExtensions, that.otherExtensions)) return false;
+      if (!StructuralComparisons.StructuralEqualityComparer.Equals(wsMimeType.otherExtensions, that.otherExtensions)) return false;
       if (!Object.Equals(wsMimeType.type, that.type)) return false;
       if (!Object.Equals(wsMimeType.filterConfiguration, that.filterConfiguration)) return false;
       return true;
@@ -55,9 +55,7 @@ namespace Com.Garsavel.Webservices.Client.Ais {
       // Note that true maps to 0 and false to 1.
       result = 31 * result + (wsMimeType.isText ? 0 : 1);
       result = 31 * result + (wsMimeType.defaultExtension == null ? 0 : wsMimeType.defaultExtension.GetHashCode());
-      // Array hash is reference based, so equal contents in separate arrays usually hash
-      // differently.
-      result = 31 * result + (wsMimeType.otherExtensions == null ? 0 : wsMimeType.otherExtensions.GetHashCode());
+      result = 31 * result + StructuralComparisons.StructuralEqualityComparer.GetHashCode(wsMimeType.otherExtensions);
       result = 31 * result + (wsMimeType.type == null ? 0 : wsMimeType.type.GetHashCode());
       result = 31 * result + (wsMimeType.filterConfiguration == null ? 0 : wsMimeType.filterConfiguration.GetHashCode());
       return result;
