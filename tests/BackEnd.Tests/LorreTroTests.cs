@@ -78,6 +78,27 @@ namespace BackEnd.Tests
             Assert.False(q.HasBaml(ref error));
         }
 
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static WeakReference QueryAndLetGo()
+        {
+            bool valid, renamed;
+            string original, culture;
+            int error = 0;
+            AssemblyQuery q = Query(Sample.File("Sample.exe"), out valid, out renamed, out original, out culture);
+            q.HasBaml(ref error);
+            return new WeakReference(q);
+        }
+
+        [Fact]
+        public void FinishedQueryKeepsNoHoldOnTheProcessEvents()
+        {
+            WeakReference query = QueryAndLetGo();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            GC.Collect();
+            Assert.False(query.IsAlive);
+        }
+
         [Fact]
         public void SatelliteAssemblyReportsItsCulture()
         {

@@ -150,7 +150,7 @@ namespace LorreTro
         /// <summary>
         /// Error codes: 1 = a resource stream could not be read, 2 = resources could not be listed,
         /// 3 = no loader exists, 4 = the loader call threw. The query domain is unloaded in every
-        /// case.
+        /// case, and the handlers the constructor added are removed.
         /// </summary>
         public bool HasBaml(ref int Error)
         {
@@ -180,6 +180,8 @@ namespace LorreTro
                     AppDomain.Unload(_appDomain);
                 _appDomain = null;
                 _Loader = null;
+                AppDomain.CurrentDomain.UnhandledException -= new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
+                Application.ThreadException -= new ThreadExceptionEventHandler(Application_ThreadException);
             }
 
             // This is reached only when the loader call threw, because the other paths return
