@@ -62,9 +62,10 @@ namespace BackEnd.Tests
         }
 
         // Calls GetMtTranslation; when the dialog opens, fill (if any) sets it and OK is clicked.
-        static string Translate(string target, string key, Action<MTSetup> fill, out int opened, string trans = "")
+        static string Translate(string target, string key, Action<MTSetup> fill, out int opened)
         {
             int seen = 0;
+            string trans = "";
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
